@@ -1,0 +1,51 @@
+using System;
+using UnityEngine.Playables;
+using UnityEngine;
+using UnityEngine.Timeline;
+using Sirenix.OdinInspector;
+namespace CustomTimeline
+{
+    public class ClipBoundsClip : UnityEngine.Playables.PlayableAsset
+    {
+        /// <summary>
+        /// Recomputed on every read, so the dropdown reflects the signal IDs current at that
+        /// moment.
+        /// </summary>
+        private static Il2CppSystem.Collections.IEnumerable signalTypeDefine =>Main.SignalDataUtil.GetAllSignalID().ToIl2CppEnumerable();
+        public ClipBoundsBehaviour template;
+        public string signalType;
+        public string signalArguments;
+
+        /// <summary>
+        /// 声明Clip拓展属性
+        /// </summary>
+        public static ValueDropdownList<string> ClipBoundsType = new ValueDropdownList<string>{
+            {EnumTool.GetEnumDescription("int、string" , EnumTool.ClipBoundsType.ValueChange),EnumTool.ClipBoundsType.ValueChange.ToString()},
+            {EnumTool.GetEnumDescription("int、string" , EnumTool.ClipBoundsType.Signal),EnumTool.ClipBoundsType.Signal.ToString()},
+        };
+        public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+        {
+            // ScriptPlayable.Create copies the template's serialized fields into a new behaviour,
+            // so the per-instance values below must be set on the copy returned by GetBehaviour,
+            // not on template.
+            var playable = ScriptPlayable<ClipBoundsBehaviour>.Create(graph, template);
+            var doubleClip = playable.GetBehaviour();
+            // Each CreatePlayable call draws a new id, so rebuilding the graph gives the same clip
+            // a different instanceId.
+            doubleClip.instanceId = Game.Util.IDUtil.GenId();
+            // Only signalType is copied; the behaviour's signalArguments keeps the template's
+            // value.
+            doubleClip.signalType = signalType;
+            return playable;
+        }
+        
+    }
+
+    [Serializable]
+    public class ClipBoundsBehaviour : UnityEngine.Playables.PlayableBehaviour
+    {
+        public int instanceId;
+        public string signalType;
+        public string signalArguments;
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace DigitalOpus.MB.Core
+{
+    /// <summary>
+    /// Values are stored as integers in serialized data, so never renumber existing members.
+    /// </summary>
+    [Serializable]
+    public enum MB2_LightmapOptions
+    {
+        preserve_current_lightmapping = 0,
+        ignore_UV2 = 1,
+        copy_UV2_unchanged = 2,
+        generate_new_UV2_layout = 3,
+        copy_UV2_unchanged_to_separate_rects = 4
+    }
+}

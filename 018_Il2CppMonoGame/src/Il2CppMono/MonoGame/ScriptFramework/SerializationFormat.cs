@@ -1,0 +1,8 @@
+namespace Il2CppMono.MonoGame.ScriptFramework;
+
+[Il2CppInterop.Common.Attributes.OriginalName("Mono.dll", "Mono.MonoGame.ScriptFramework", "SerializationFormat")]
+public enum SerializationFormat : byte
+{
+    Json,
+    MessagePack
+}

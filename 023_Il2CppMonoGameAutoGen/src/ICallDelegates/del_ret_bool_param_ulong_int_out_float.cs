@@ -1,0 +1,36 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppMonoGameAutoGen.ICallDelegates
+{
+    /// <summary>
+    /// Wraps a native delegate taking a ulong and an int, returning bool and writing one float
+    /// through a by-ref slot.
+    /// </summary>
+    public sealed class del_ret_bool_param_ulong_int_out_float : Il2CppSystem.MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_UInt64_Int32_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_Int32_byref_Single_AsyncCallback_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_byref_Single_IAsyncResult_0;
+
+        static del_ret_bool_param_ulong_int_out_float()
+        {
+            // Set before the token lookups, since each lookup reads this class pointer.
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_bool_param_ulong_int_out_float>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_bool_param_ulong_int_out_float");
+            // Four consecutive tokens, 100673443 to 100673446, in the order constructor, Invoke,
+            // BeginInvoke, EndInvoke.
+            del_ret_bool_param_ulong_int_out_float.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_bool_param_ulong_int_out_float>.NativeClassPtr, 100673443);
+            del_ret_bool_param_ulong_int_out_float.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_UInt64_Int32_byref_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_bool_param_ulong_int_out_float>.NativeClassPtr, 100673444);
+            del_ret_bool_param_ulong_int_out_float.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_Int32_byref_Single_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_bool_param_ulong_int_out_float>.NativeClassPtr, 100673445);
+            del_ret_bool_param_ulong_int_out_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_byref_Single_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_bool_param_ulong_int_out_float>.NativeClassPtr, 100673446);
+        }
+        /// <summary>
+        /// Adopts an existing native object by pointer without calling the native constructor.
+        /// </summary>
+        public del_ret_bool_param_ulong_int_out_float(IntPtr pointer) : base(pointer) { }
+    }
+}
