@@ -113,9 +113,18 @@ namespace Il2CppSystem
         {
         }
 
-        public static Delegate Combine(Delegate a, Delegate b) => b ?? a;
+        public static Delegate Combine(Delegate a, Delegate b) => a == null ? b : b == null ? a : Joined(a, System.Delegate.Combine(NativeRuntime.AttachedDelegate(a.Pointer), NativeRuntime.AttachedDelegate(b.Pointer)));
 
-        public static Delegate Remove(Delegate source, Delegate value) => source != null && value != null && source.Pointer == value.Pointer ? null : source;
+        public static Delegate Remove(Delegate source, Delegate value) => source == null || value == null ? source : source.Pointer == value.Pointer ? null : Joined(source, System.Delegate.Remove(NativeRuntime.AttachedDelegate(source.Pointer), NativeRuntime.AttachedDelegate(value.Pointer)));
+
+        // A native delegate of the same class whose invocation list is the managed list given.
+        private static Delegate Joined(Delegate like, System.Delegate list)
+        {
+            if (list == null) return null;
+            var obj = IL2CPP.il2cpp_object_new(like.ObjectClass);
+            NativeRuntime.AttachDelegate(obj, list);
+            return new Delegate(obj);
+        }
     }
 
     public partial class MulticastDelegate : Delegate

@@ -124,7 +124,7 @@ public abstract class ReusableObjectFactory : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(17)]
 	[CachedScanResults(RefRangeStart = 448681L, RefRangeEnd = 448698L, XrefRangeStart = 448678L, XrefRangeEnd = 448681L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static T CreateReusableObject<T>() where T : ReusableObjectBase, new()
+	public unsafe static T CreateReusableObject<T>() where T : _ReusableObjectBase, new()
 	{
 		nint exception = 0;
 		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateReusableObject_Public_Static_T_0<T>.Pointer, 0, null, ref exception);

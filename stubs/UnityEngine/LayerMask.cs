@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.LayerMask: the engine's 4-byte layer bit mask.
+namespace UnityEngine
+{
+    public partial struct LayerMask
+    {
+        private int m_Mask;
+
+        public int value
+        {
+            get => m_Mask;
+            set => m_Mask = value;
+        }
+
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+
+        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+    }
+}
