@@ -40,6 +40,8 @@ namespace Start
         {
             new GameObject("EventSystem").AddComponent<AndroidStudioMemoryTouchPoint>();
             new GameObject("HLOD").AddComponent<HLODTypeIndex>();
+            new GameObject("TreeRender").AddComponent<TreeResourceRuntime>();
+            new GameObject("Camera").AddComponent<FlareLayer>();
         }
     }
 }

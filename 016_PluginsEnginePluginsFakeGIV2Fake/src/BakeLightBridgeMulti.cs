@@ -39,10 +39,73 @@ public abstract unsafe class BakeLightBridgeMulti : global::Il2CppSystem.Object
         // resource was released if this throws.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
+    public static unsafe int CreateHost(global::UnityEngine.Vector3 voxelNum, float voxelSize)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+        args[0] = (global::System.IntPtr)(&voxelNum);
+        args[1] = (global::System.IntPtr)(&voxelSize);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHost_Public_Static_Int32_Vector3_Single_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+    public static unsafe int CreateTexture(int slotIndex, int resolutionX, int resolutionY, int resolutionZ)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+        args[0] = (global::System.IntPtr)(&slotIndex);
+        args[1] = (global::System.IntPtr)(&resolutionX);
+        args[2] = (global::System.IntPtr)(&resolutionY);
+        args[3] = (global::System.IntPtr)(&resolutionZ);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTexture_Public_Static_Int32_Int32_Int32_Int32_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+    public static unsafe void EnableHost(int hostId)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = (global::System.IntPtr)(&hostId);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+    public static unsafe void BindHostTexture(int hostId, int textureId)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+        args[0] = (global::System.IntPtr)(&hostId);
+        args[1] = (global::System.IntPtr)(&textureId);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindHostTexture_Public_Static_Void_Int32_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+    public static unsafe void BakeHost(int hostId, bool force)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+        args[0] = (global::System.IntPtr)(&hostId);
+        args[1] = (global::System.IntPtr)(&force);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeHost_Public_Static_Void_Int32_Boolean_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+    public static unsafe void TickHost(int hostId)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = (global::System.IntPtr)(&hostId);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TickHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+    public static unsafe void DestroyHost(int hostId)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+        args[0] = (global::System.IntPtr)(&hostId);
+        global::System.IntPtr ptr = default;
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
     private static readonly global::System.IntPtr NativeFieldInfoPtr_s_Manager;
     /// <summary>
-    /// Only ReleaseAll has a managed wrapper here; the remaining handles are resolved but not
-    /// called in this class.
+    /// The handles without a wrapper above are resolved but not called in this class.
     /// </summary>
     private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateHost_Public_Static_Int32_Vector3_Single_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateTexture_Public_Static_Int32_Int32_Int32_Int32_Int32_0;

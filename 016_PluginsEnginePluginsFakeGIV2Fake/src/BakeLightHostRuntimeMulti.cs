@@ -1,5 +1,4 @@
 using System;
-using BakeFakeGIV2Multi;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 

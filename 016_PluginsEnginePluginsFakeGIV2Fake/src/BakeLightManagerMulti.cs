@@ -209,6 +209,54 @@ public sealed class BakeLightManagerMulti : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe int CreateHost(Vector3 voxelNum, float voxelSize)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&voxelNum);
+        args[1] = (IntPtr)(&voxelSize);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHost_Public_Int32_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe int CreateTexture(int slotIndex, Vector3Int resolution)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&slotIndex);
+        args[1] = (IntPtr)(&resolution);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTexture_Public_Int32_Int32_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// The host with this id, or null when the native manager holds none.
+    /// </summary>
+    public unsafe BakeLightHostRuntimeMulti? GetHost(int hostId)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&hostId);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHost_Public_BakeLightHostRuntimeMulti_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BakeLightHostRuntimeMulti>(result);
+    }
+
+    /// <summary>
+    /// The texture with this id, or null when the native manager holds none.
+    /// </summary>
+    public unsafe BakeLightTextureRuntimeMulti? GetTexture(int textureId)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&textureId);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTexture_Public_BakeLightTextureRuntimeMulti_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BakeLightTextureRuntimeMulti>(result);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running the native constructor.
     /// </summary>

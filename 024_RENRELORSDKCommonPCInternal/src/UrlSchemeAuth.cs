@@ -75,26 +75,32 @@ public abstract partial class UrlSchemeAuth
         DeepLinkService.OnDeepLink += onDeepLink;
 
         Dictionary<string, object>? result;
-        if (httpFallback != null)
+        try
         {
-            var httpTask = httpFallback();
-            await Task.WhenAny(deepLinkTcs.Task, httpTask);
-            // When both sources have finished, the deep link result wins; otherwise the HTTP
-            // fallback's result is returned, which may be null.
-            result = deepLinkTcs.Task.IsCompleted ? await deepLinkTcs.Task : await httpTask;
+            if (httpFallback != null)
+            {
+                var httpTask = httpFallback();
+                await Task.WhenAny(deepLinkTcs.Task, httpTask);
+                // When both sources have finished, the deep link result wins; otherwise the HTTP
+                // fallback's result is returned, which may be null.
+                result = deepLinkTcs.Task.IsCompleted ? await deepLinkTcs.Task : await httpTask;
+            }
+            else
+            {
+                // With no fallback, this waits until a valid deep link arrives.
+                result = await deepLinkTcs.Task;
+            }
         }
-        else
+        finally
         {
-            // With no fallback, this waits until a valid deep link arrives.
-            result = await deepLinkTcs.Task;
-        }
-        // This block runs at most once per call. The deep link handler may already have stopped
-        // the listeners, so Stop and Close can run twice; each is wrapped in try/catch for that
-        // reason.
-        if (Interlocked.Exchange(ref cleaned, 1) == 0)
-        {
-            DeepLinkService.OnDeepLink -= onDeepLink;
-            Cleanup();
+            // This block runs at most once per call. The deep link handler may already have stopped
+            // the listeners, so Stop and Close can run twice; each is wrapped in try/catch for that
+            // reason.
+            if (Interlocked.Exchange(ref cleaned, 1) == 0)
+            {
+                DeepLinkService.OnDeepLink -= onDeepLink;
+                Cleanup();
+            }
         }
         return result;
     }

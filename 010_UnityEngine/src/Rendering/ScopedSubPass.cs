@@ -1,11 +1,12 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Rendering;
 
 [StructLayout(LayoutKind.Explicit)]
-public struct ScopedSubPass
+public struct ScopedSubPass : IDisposable
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_Context;
 
@@ -16,6 +17,16 @@ public struct ScopedSubPass
 	/// </summary>
 	[FieldOffset(0)]
 	public ScriptableRenderContext m_Context;
+
+	/// <summary>
+	/// Ends the sub-pass: the native method runs on this struct's own memory.
+	/// </summary>
+	public unsafe void Dispose()
+	{
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 
 	static ScopedSubPass()
 	{

@@ -1,4 +1,4 @@
-using Il2CppMicrosoft.Experimental.Collections;
+using Il2CppMicrosoft.Collections.Extensions;
 
 using UnityEngine;
 

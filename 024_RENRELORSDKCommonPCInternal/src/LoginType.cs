@@ -1,0 +1,14 @@
+namespace RENRELOR.SDK.Account
+{
+    public enum LoginType
+    {
+        Guest,
+        TapTap,
+        Apple,
+        Google,
+        Facebook,
+        Twitter,
+        Line,
+        Steam
+    }
+}
