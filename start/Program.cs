@@ -42,6 +42,12 @@ namespace Start
             new GameObject("HLOD").AddComponent<HLODTypeIndex>();
             new GameObject("TreeRender").AddComponent<TreeResourceRuntime>();
             new GameObject("Camera").AddComponent<FlareLayer>();
+            var fish = new GameObject("TalleNia");
+            new GameObject("Flock").AddComponent<TalleNia.TalleNiaFlockAgent>().transform.SetParent(fish.transform);
+            new GameObject("Drive").AddComponent<TalleNia.TalleNiaDriveController>().transform.SetParent(fish.transform);
+            fish.AddComponent<TalleNia.TalleNiaDebugSimulator>();
+            new GameObject("SdfView").AddComponent<TalleNia.TalleNiaSdfDebugVisualizer>();
+            new GameObject("Attractor").AddComponent<TalleNia.Demo.TalleNiaMonoBridgeGlobalSphereForce>();
         }
     }
 }

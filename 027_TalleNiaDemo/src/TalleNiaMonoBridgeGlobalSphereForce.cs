@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace TalleNia.Demo
 {
-    // One MonoBehaviour synchronizes one SharkAPI.GlobalSphereForce.Create(...) instance.
+    // One MonoBehaviour synchronizes one TalleNiaApi.GlobalSphereForce.Create(...) instance.
     // It supports the following runtime combinations:
     // Bridge only, Api only, or both Bridge and Api together through Fish_SetSource.
     // One MonoBehaviour only drives one flockId. Optional broadcast mode adds Broadcast on top of that target.
@@ -76,7 +76,7 @@ namespace TalleNia.Demo
             if (IsCurrentRuntimeReady())
             {
                 runtimePath = RuntimePath.Bridge;
-                _forceId = RuntimeBridge.CreateGlobalSphereForce(transform.position, radius, weight, linearFalloff, flockId);
+                _forceId = TalleNiaMonoBridge.CreateGlobalSphereForce(transform.position, radius, weight, linearFalloff, flockId);
             }
             else
             {
@@ -84,7 +84,7 @@ namespace TalleNia.Demo
                 // If no descriptor can be built or Api creation fails, the object stays without a
                 // force and Update does nothing until the next enable.
                 if (!TryBuildApiDescriptor(out descriptor) ||
-                    !SharkAPI.GlobalSphereForce.Create(transform.position, radius, weight, linearFalloff, in descriptor, out _forceId))
+                    !TalleNiaApi.GlobalSphereForce.Create(transform.position, radius, weight, linearFalloff, in descriptor, out _forceId))
                 {
                     _forceId = 0;
                     _runtimePath = RuntimePath.None;
@@ -105,10 +105,10 @@ namespace TalleNia.Demo
                 return;
             }
 
-            // When flockId holds no bits except Broadcast, the path is re-derived every frame; a
-            // force created through Api is switched to Bridge, or to None when no target resolves
-            // and Broadcast is unset.
-            if ((flockId & ~RuntimeBridgeLayerMask.Broadcast) == 0)
+            // When flockId holds no bits except Broadcast, a Bridge force is re-derived every frame:
+            // Bridge, or None when no target resolves and Broadcast is unset. A force created
+            // through Api keeps its path.
+            if (_runtimePath != RuntimePath.Api && (flockId & ~RuntimeBridgeLayerMask.Broadcast) == 0)
             {
                 int resolvedApiFlockId;
                 if (!TryResolveApiTargetFlockId(flockId, out resolvedApiFlockId))
@@ -133,11 +133,11 @@ namespace TalleNia.Demo
             {
                 DriveSourceDescriptor descriptor;
                 updated = TryBuildApiDescriptor(out descriptor) &&
-                    SharkAPI.GlobalSphereForce.Update(_forceId, transform.position, radius, weight, linearFalloff, in descriptor);
+                    TalleNiaApi.GlobalSphereForce.Update(_forceId, transform.position, radius, weight, linearFalloff, in descriptor);
             }
             else
             {
-                updated = RuntimeBridge.UpdateGlobalSphereForce(_forceId, transform.position, radius, weight, linearFalloff, flockId);
+                updated = TalleNiaMonoBridge.UpdateGlobalSphereForce(_forceId, transform.position, radius, weight, linearFalloff, flockId);
             }
 
             // The cache is refreshed only on success, so a failed update is retried on the next
@@ -157,7 +157,7 @@ namespace TalleNia.Demo
 
             // The force is removed through the path it was created on; on failure the id is kept
             // and a later disable tries again.
-            if (_runtimePath == RuntimePath.Api ? SharkAPI.GlobalSphereForce.Remove(_forceId) : RuntimeBridge.RemoveGlobalSphereForce(_forceId))
+            if (_runtimePath == RuntimePath.Api ? TalleNiaApi.GlobalSphereForce.Remove(_forceId) : TalleNiaMonoBridge.RemoveGlobalSphereForce(_forceId))
             {
                 _forceId = 0;
                 _runtimePath = RuntimePath.None;
@@ -187,7 +187,7 @@ namespace TalleNia.Demo
         // Determine and pin the ownership path during creation so Bridge and Api do not double-count.
         private bool IsCurrentRuntimeReady()
         {
-            return RuntimeBridge.IsAvailable;
+            return TalleNiaMonoBridge.IsReady();
         }
 
         private void OnDrawGizmos()

@@ -34,8 +34,16 @@ namespace TalleNia
     }
 
     [Serializable]
-    public sealed class SplineDescriptor
+    public sealed class SplineDescriptor : Il2CppSystem.Object
     {
+        public SplineDescriptor() : base()
+        {
+        }
+
+        public SplineDescriptor(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [UnityEngine.SerializeField] public UnityEngine.Vector3[] points;
         [UnityEngine.SerializeField] public bool loop;
 

@@ -1,3 +1,8 @@
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 namespace TalleNia;
 /// <summary>
@@ -75,4 +80,40 @@ public struct FlockDescriptor
     public FlockDescriptor()
     {
     }
+
+    /// <summary>
+    /// Reads a descriptor the runtime boxed: fields lie packed in declaration order, object fields
+    /// as native pointers.
+    /// </summary>
+    public FlockDescriptor(System.IntPtr boxed) : this()
+    {
+        object copy = this;
+        Copy(copy, IL2CPP.il2cpp_object_unbox(boxed), false);
+        this = (FlockDescriptor)copy;
+    }
+
+    /// <summary>Boxes the descriptor into a native object, laid out as the pointer constructor reads it.</summary>
+    public static implicit operator Il2CppObjectBase(FlockDescriptor desc)
+    {
+        var box = new Il2CppSystem.ValueType(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlockDescriptor>.NativeClassPtr));
+        Copy(desc, IL2CPP.il2cpp_object_unbox(box.Pointer), true);
+        return box;
+    }
+
+    private static unsafe void Copy(object desc, System.IntPtr data, bool toNative)
+    {
+        int offset = 0;
+        foreach (var field in typeof(FlockDescriptor).GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            bool reference = !field.FieldType.IsValueType;
+            System.IntPtr at = data + offset;
+            offset += reference ? System.IntPtr.Size : Marshal.SizeOf(field.FieldType);
+            if (reference && toNative) *(System.IntPtr*)at = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field.GetValue(desc));
+            else if (reference) field.SetValue(desc, *(System.IntPtr*)at == 0 ? null : GetObject.MakeGenericMethod(field.FieldType).Invoke(null, new object[] { *(System.IntPtr*)at }));
+            else if (toNative) Marshal.StructureToPtr(field.GetValue(desc), at, false);
+            else field.SetValue(desc, Marshal.PtrToStructure(at, field.FieldType));
+        }
+    }
+
+    private static readonly MethodInfo GetObject = typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get));
 }

@@ -12,7 +12,7 @@ namespace TalleNia;
 /// Static-only bridge to the native flocking API; every member forwards to the native runtime
 /// through method or field pointers resolved once in the static constructor.
 /// </summary>
-public abstract class TalleNiaApi : Il2CppSystem.Object
+public abstract partial class TalleNiaApi : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr__engine;
 
@@ -135,6 +135,83 @@ public abstract class TalleNiaApi : Il2CppSystem.Object
         // The native side receives the array by reference, so the same array object is passed
         // through rather than a copy of its elements.
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigurePausedStorage_Public_Static_Void_Il2CppStructArray_1_Int32_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe static void Initialize(ref TalleNiaEngine.Config config, UnityEngine.Bounds worldBounds)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[2];
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(config));
+        ptr[1] = &worldBounds;
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_byref_Config_Bounds_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe static void Tick(float deltaTime)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[1];
+        *ptr = &deltaTime;
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Static_Void_Single_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe static int ClaimSlotAt(int slot, int activeCount, ref FlockDescriptor desc, bool visible)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[4];
+        *ptr = &slot;
+        ptr[1] = &activeCount;
+        ptr[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(desc));
+        ptr[3] = &visible;
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClaimSlotAt_Public_Static_Int32_Int32_Int32_byref_FlockDescriptor_Boolean_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(int*)IL2CPP.il2cpp_object_unbox(num);
+    }
+
+    [CallerCount(0)]
+    public unsafe static void ReleaseSlot(int slot)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[1];
+        *ptr = &slot;
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSlot_Public_Static_Void_Int32_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe static int AddDriveSource(ref DriveSourceDescriptor desc)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[1];
+        *ptr = System.Runtime.CompilerServices.Unsafe.AsPointer(ref desc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDriveSource_Public_Static_Int32_byref_DriveSourceDescriptor_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(int*)IL2CPP.il2cpp_object_unbox(num);
+    }
+
+    [CallerCount(0)]
+    public unsafe static void UpdateDriveSource(int id, ref DriveSourceDescriptor desc)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[2];
+        *ptr = &id;
+        ptr[1] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref desc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDriveSource_Public_Static_Void_Int32_byref_DriveSourceDescriptor_0, (nint)0, (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe static void RemoveDriveSource(int id)
+    {
+        nint intPtr = default(nint);
+        void** ptr = stackalloc void*[1];
+        *ptr = &id;
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDriveSource_Public_Static_Void_Int32_0, (nint)0, (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

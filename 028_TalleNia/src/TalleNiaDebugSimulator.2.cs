@@ -220,6 +220,27 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
     }
 
     [CallerCount(0)]
+    public unsafe void Tick(float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* intPtr2 = stackalloc IntPtr[1];
+        *intPtr2 = (IntPtr)(&deltaTime);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe void CreateRuntime()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        void* intPtr2 = null;
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRuntime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 775508, XrefRangeEnd = 775510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static float GetRuntimeAlignedDeltaTime()
     {

@@ -4,11 +4,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Mathematics;
-using XDScanCollect;
-using XDPrimitive;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppSystem.Runtime.InteropServices;
 
 namespace TalleNia;
 

@@ -225,6 +225,43 @@ public sealed partial class TalleNiaEngine : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
+    public unsafe int ClaimSlotAt(int slot, int activeCount, [In] ref FlockDescriptor desc, bool visible)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[4];
+        *ptr = (IntPtr)(&slot);
+        ptr[1] = (IntPtr)(&activeCount);
+        ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(desc));
+        ptr[3] = (IntPtr)(&visible);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClaimSlotAt_Public_Int32_Int32_Int32_byref_FlockDescriptor_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
+    public unsafe void ReleaseSlot(int slot)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&slot);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSlot_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    public unsafe void Tick(float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&deltaTime);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 777792, XrefRangeEnd = 777797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static bool IsSdfResidencyChanged([In] ref FlockDescriptor oldDesc, [In] ref FlockDescriptor newDesc)
     {

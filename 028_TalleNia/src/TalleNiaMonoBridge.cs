@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using TalleNia;
-using TalleNia.Data;
-using TalleNia.Simulation;
-using TalleNia.Simulation.SdfKernels;
-using TalleNia.Simulation.Spline;
 
 namespace TalleNia
 {
@@ -96,6 +92,62 @@ namespace TalleNia
         public static int[] GetFlockIds()
         {
             return _flockIds;
+        }
+
+        /// <summary>
+        /// Keeps a sphere force under a new bridge id (from 1) and, while the runtime is ready,
+        /// mirrors it there as a drive source.
+        /// </summary>
+        public static int CreateGlobalSphereForce(Vector3 position, float radius, float weight, bool linearFalloff, int targetFlockId)
+        {
+            _globalSphereForces ??= new Dictionary<int, GlobalSphereForceState>();
+            var state = new GlobalSphereForceState { position = position, radius = radius, weight = weight, linearFalloff = linearFalloff, targetFlockId = targetFlockId };
+            var desc = new DriveSourceDescriptor { targetFlockId = targetFlockId };
+            if (!TalleNiaApi.GlobalSphereForce.Create(position, radius, weight, linearFalloff, in desc, out state.runtimeDriveId))
+            {
+                state.runtimeDriveId = 0;
+            }
+
+            int id = ++_nextGlobalSphereForceId;
+            _globalSphereForces[id] = state;
+            return id;
+        }
+
+        public static bool UpdateGlobalSphereForce(int id, Vector3 position, float radius, float weight, bool linearFalloff, int targetFlockId)
+        {
+            if (_globalSphereForces == null || !_globalSphereForces.TryGetValue(id, out var state))
+            {
+                return false;
+            }
+
+            var desc = new DriveSourceDescriptor { targetFlockId = targetFlockId };
+            if (state.runtimeDriveId != 0 && !TalleNiaApi.GlobalSphereForce.Update(state.runtimeDriveId, position, radius, weight, linearFalloff, in desc))
+            {
+                return false;
+            }
+
+            state.position = position;
+            state.radius = radius;
+            state.weight = weight;
+            state.linearFalloff = linearFalloff;
+            state.targetFlockId = targetFlockId;
+            _globalSphereForces[id] = state;
+            return true;
+        }
+
+        public static bool RemoveGlobalSphereForce(int id)
+        {
+            if (_globalSphereForces == null || !_globalSphereForces.TryGetValue(id, out var state))
+            {
+                return false;
+            }
+
+            if (state.runtimeDriveId != 0)
+            {
+                TalleNiaApi.GlobalSphereForce.Remove(state.runtimeDriveId);
+            }
+
+            return _globalSphereForces.Remove(id);
         }
 
         private static void BuildFlockIdMap()

@@ -5,8 +5,16 @@ using UnityEngine;
 
 namespace TalleNia
 {
-    public sealed class TalleNiaResidentScheduler
+    public sealed class TalleNiaResidentScheduler : Il2CppSystem.Object
     {
+        public TalleNiaResidentScheduler() : base()
+        {
+        }
+
+        public TalleNiaResidentScheduler(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public enum FlockRuntimeState
         {
             OutOfRange = 0,

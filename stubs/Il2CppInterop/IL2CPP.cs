@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
 {
-    public static unsafe class IL2CPP
+    public static unsafe partial class IL2CPP
     {
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) => NativeRuntime.ClassByName(assemblyName, namespaze, className);
 

@@ -1,11 +1,11 @@
 // Stand-in for the game's version server: on localhost, it serves the version JSON (GET /version) and
-// the hot-fix DLL files (GET /dll/<name>) from a folder (version.json and dll/), and logs each request.
+// the hot-fix DLL files (GET /dll/<name>) from a folder (version.json and dll/); each request is
+// written to the console and kept in Requests.
 using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using UnityEngine;
 
 namespace Servers
 {
@@ -25,6 +25,9 @@ namespace Servers
 
         /// <summary>The folder served: version.json and dll/.</summary>
         public string Folder { get; }
+
+        /// <summary>The paths asked for, in order.</summary>
+        public System.Collections.Concurrent.ConcurrentQueue<string> Requests { get; } = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
         /// <summary>Serves the folder on a free localhost port.</summary>
         public static VersionServer Start(string folder)
@@ -76,7 +79,8 @@ namespace Servers
         private void Answer(HttpListenerContext context)
         {
             string path = context.Request.Url.AbsolutePath;
-            Debug.Log("VersionServer: " + context.Request.HttpMethod + " " + path);
+            Requests.Enqueue(path);
+            Console.WriteLine("VersionServer: " + context.Request.HttpMethod + " " + path);
             string file = null;
             if (context.Request.HttpMethod == "GET" && path == "/version") file = Path.Combine(Folder, "version.json");
             else if (context.Request.HttpMethod == "GET" && path.StartsWith("/dll/", StringComparison.Ordinal))

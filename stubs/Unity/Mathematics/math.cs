@@ -18,8 +18,6 @@ namespace Unity.Mathematics
         public static float4 float4(float x, float y, float z, float w) => new float4(x, y, z, w);
         public static float4 float4(float3 xyz, float w) => new float4(xyz, w);
         public static int2 int2(int x, int y) => new int2(x, y);
-        public static quaternion quaternion(float x, float y, float z, float w) => new quaternion(x, y, z, w);
-        public static quaternion quaternion(float4 v) => new quaternion(v);
 
         public static float3 up() => new float3(0, 1, 0);
         public static float3 down() => new float3(0, -1, 0);

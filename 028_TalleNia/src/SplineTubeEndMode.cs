@@ -1,0 +1,5 @@
+namespace TalleNia;
+
+public enum SplineTubeEndMode
+{
+}
