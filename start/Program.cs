@@ -48,6 +48,10 @@ namespace Start
             fish.AddComponent<TalleNia.TalleNiaDebugSimulator>();
             new GameObject("SdfView").AddComponent<TalleNia.TalleNiaSdfDebugVisualizer>();
             new GameObject("Attractor").AddComponent<TalleNia.Demo.TalleNiaMonoBridgeGlobalSphereForce>();
+            new GameObject("Curve").AddComponent<Roller_Coaster_Tycoon_3.CurveDrawer>();
+            var animator = new GameObject("Animator").AddComponent<Animator>();
+            animator.AddBehaviour(ScriptableObject.CreateInstance<CaldaRel.Components.AnimationSoundBehaviour>());
+            animator.Play("Idle");
         }
     }
 }

@@ -194,7 +194,7 @@ namespace LeanCloud.Realtime {
     /// <param name="signatureFactory">用于身份验证的方法</param>
     public LCIMClient(
       string id, string tag, string deviceId, ILCIMSignatureFactory signatureFactory = null
-    ) => SetUpClient(id.Trim(), tag?.Trim(), deviceId?.Trim(), signatureFactory);
+    ) => SetUpClient(id?.Trim(), tag?.Trim(), deviceId?.Trim(), signatureFactory);
 
     /// <summary>
     /// 初始化实时通讯客户端。
@@ -212,8 +212,7 @@ namespace LeanCloud.Realtime {
     /// creates the controllers.
     /// </summary>
     void SetUpClient(string id, string tag, string deviceId, ILCIMSignatureFactory signatureFactory) {
-      // Callers trim id before this check, so a whitespace-only id is rejected. A null id from the
-      // first constructor fails earlier, at Trim.
+      // Callers trim id before this check, so a whitespace-only id is rejected, and so is a null id.
       if (string.IsNullOrEmpty(id))
         throw new ArgumentException("客户端 ID 不能为空！", "id");
 

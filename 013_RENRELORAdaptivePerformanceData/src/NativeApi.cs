@@ -30,6 +30,16 @@ namespace RENRELOR.AdaptivePerformance.Data
             }
         }
         
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        private unsafe void onHighTempWarning(Int32 level)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&level);
+            nint exc;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeApi.NativeMethodInfoPtr_onHighTempWarning_Private_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public NativeApi(IntPtr pointer) : base(pointer) { }
         
         static NativeApi()

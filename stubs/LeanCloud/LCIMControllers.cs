@@ -83,8 +83,6 @@ namespace LeanCloud.Realtime
             this.client = client;
         }
 
-        public bool IsOpen => server != null;
-
         /// <summary>Opens the session on the server; true when it resumed one this device had open.</summary>
         public Task<bool> Open() => LCIMClientAccess.Run(() =>
         {
