@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
+using Servers;
 using UnityEngine;
 
 namespace Start
@@ -16,6 +18,7 @@ namespace Start
         {
             string root = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "game-start");
             Boot(root);
+            using var versionServer = StartLauncher(root);
             BuildScene();
             EngineLoop.Frames(Frames);
             Debug.Log("Start: ran " + Time.frameCount + " frames");
@@ -33,6 +36,23 @@ namespace Start
             Directory.CreateDirectory(Application.dataPath);
             Directory.CreateDirectory(Application.persistentDataPath);
             Directory.CreateDirectory(Application.temporaryCachePath);
+            Directory.CreateDirectory(Path.Combine(Application.dataPath, "Managed"));
+            UnitySynchronizationContext.Install();
+        }
+
+        /// <summary>
+        /// Serves the game script assembly as the hot-fix DLL from the stand-in version server, points the
+        /// launcher at it, starts the launcher as its scene does and runs the loop until it has copied the assemblies.
+        /// </summary>
+        public static VersionServer StartLauncher(string root)
+        {
+            var server = VersionServer.Start(Path.Combine(root, "version-server"));
+            File.Copy(typeof(GameLauncherManagerForUpdate).Assembly.Location, Path.Combine(server.Folder, "dll", "GameScriptAssembly.dll"), true);
+            server.Publish("1.0.1");
+            SharedData.CheckUrl = server.Url + "version?auth={0}";
+            new GameObject("GameLauncher").AddComponent<GameLauncherManagerForUpdate>().StartGame();
+            EngineLoop.RunUntil(() => { lock (Debug.Lines) return Debug.Lines.Exists(l => l.StartsWith("Copied ")); }, 3000);
+            return server;
         }
 
         /// <summary>Creates the scene's entry objects, each part's on its own line.</summary>
@@ -40,6 +60,7 @@ namespace Start
         {
             new GameObject("EventSystem").AddComponent<AndroidStudioMemoryTouchPoint>();
             new GameObject("HLOD").AddComponent<HLODTypeIndex>();
+            new GameObject("MouseHover").AddComponent<MouseHover>().EventSystem = new GameObject("UIEventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
             new GameObject("TreeRender").AddComponent<TreeResourceRuntime>();
             new GameObject("Camera").AddComponent<FlareLayer>();
             var fish = new GameObject("TalleNia");

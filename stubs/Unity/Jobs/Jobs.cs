@@ -43,7 +43,7 @@ namespace Unity.Jobs
         public override int GetHashCode() => HashCode.Combine(jobGroup, version);
     }
 
-    /// <summary>The pending jobs behind the handles; handle 0 (the default) is always complete.</summary>
+    /// <summary>The pending jobs behind the handles; handle 0 (the default) and unknown handles are complete.</summary>
     internal static class JobScheduler
     {
         private sealed class Node
@@ -72,7 +72,7 @@ namespace Unity.Jobs
             lock (Gate)
             {
                 if (handle.jobGroup == IntPtr.Zero || !Nodes.TryGetValue(handle.jobGroup, out var node)) return true;
-                if (!node.Done) return false;
+                if (!node.Done && node.Work != null) return false;
                 foreach (var d in node.DependsOn)
                     if (!IsDone(d)) return false;
                 return true;
@@ -87,7 +87,15 @@ namespace Unity.Jobs
             foreach (var d in node.DependsOn) Complete(d);
             if (node.Done) return;
             node.Done = true;
-            node.Work?.Invoke();
+            try
+            {
+                node.Work?.Invoke();
+            }
+            finally
+            {
+                // A finished job with finished dependencies reads as complete once it is gone.
+                lock (Gate) Nodes.Remove(handle.jobGroup);
+            }
         }
     }
 

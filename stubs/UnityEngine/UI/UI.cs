@@ -1,5 +1,5 @@
 // Stand-in for the engine's UI components that the parts look up: Selectable with its interactable
-// flag, Button, Toggle, and the Graphic/Image heads.
+// flag, Button, Toggle (isOn raises onValueChanged), and the Graphic/Image heads.
 using System;
 
 namespace UnityEngine.UI
@@ -38,7 +38,26 @@ namespace UnityEngine.UI
         {
         }
 
-        public bool isOn { get; set; }
+        private bool on;
+
+        public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
+
+        public bool isOn
+        {
+            get => on;
+            set
+            {
+                if (on == value) return;
+                on = value;
+                onValueChanged.Invoke(value);
+            }
+        }
+
+        public void SetIsOnWithoutNotify(bool value) => on = value;
+
+        public partial class ToggleEvent : Events.UnityEvent<bool>
+        {
+        }
     }
 
     public partial class Graphic : EventSystems.UIBehaviour

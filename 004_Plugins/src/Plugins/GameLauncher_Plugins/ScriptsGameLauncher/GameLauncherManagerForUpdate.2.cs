@@ -50,5 +50,6 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
         public static readonly int downloadLimitTime;
         public static readonly float singleFileDownloadLimitTime;
         public int curLimitTime;
+        public static HotFix.GameVersion curLoadVersionRecord_common;
     }
 }

@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 {
-    public class GameLauncherManagerForUpdate: MonoBehaviour
+    public partial class GameLauncherManagerForUpdate: MonoBehaviour
     {
         public async void StartGame()
         {
@@ -39,10 +39,10 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 GameLauncherRunner.CheckForLocalVersionFileExist();
                 string localGameVersion = await GetLocalGameVersion();
                 
-                // Both strings must parse as System.Version, and the parts compare as numbers, so
-                // "1.10.0" counts as newer than "1.9.0". A null server answer skips the download
-                // and goes straight to copying.
-                if (ServerGameVersion != null && Version.Parse(ServerGameVersion.version) > Version.Parse(localGameVersion))
+                // The parts compare as numbers, so "1.10.0" counts as newer than "1.9.0". A local
+                // version that is missing or does not parse (first install) counts as older. A null
+                // server answer skips the download and goes straight to copying.
+                if (ServerGameVersion != null && (!Version.TryParse(localGameVersion, out var localVersion) || Version.Parse(ServerGameVersion.version) > localVersion))
                 {
                     this.DownloadHotFixDll();
                 }
@@ -218,6 +218,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 }
                 
             });
+            Debug.Log("Copied " + copyCount + " of " + filesToCopy.Length + " assemblies into " + targetPath);
             yield  return null;
         }
         

@@ -119,7 +119,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
                 if (!string.IsNullOrEmpty(webRequest.error))
                 {
-                    Debug.LogError(LogType.Resource, "Failed to get LocalDllHotFixConfig with error: " + webRequest.error);
+                    Engine.Debug.LogError(Engine.LogType.Resource, "Failed to get LocalDllHotFixConfig with error: " + webRequest.error);
                 }
                 else
                 {
@@ -158,7 +158,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
                 if (!string.IsNullOrEmpty(webRequest.error))
                 {
-                    Debug.LogError(LogType.Resource, "Failed to get resDownLoadConfig with error: " + webRequest.error);
+                    Engine.Debug.LogError(Engine.LogType.Resource, "Failed to get resDownLoadConfig with error: " + webRequest.error);
                 }
                 else
                 {

@@ -249,5 +249,9 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public _LoadVersion_d__66(nint pointer) : base(pointer)
+            {
+            }
         }
     }

@@ -101,6 +101,25 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
                 *(int*)num = value;
             }
         }
+
+        static _LoadAsyncRemoteDllHotFixConfig_d__69()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "<LoadAsyncRemoteDllHotFixConfig>d__69");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr);
+            NativeFieldInfoPtr_needHint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr, "needHint");
+            NativeFieldInfoPtr_downLoadUrl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr, "downLoadUrl");
+            NativeFieldInfoPtr___8__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr, "<>8__1");
+            NativeFieldInfoPtr__i_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoadAsyncRemoteDllHotFixConfig_d__69>.NativeClassPtr, "<i>5__2");
+        }
+
+        public _LoadAsyncRemoteDllHotFixConfig_d__69(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_needHint;
+        private static readonly IntPtr NativeFieldInfoPtr_downLoadUrl;
+        private static readonly IntPtr NativeFieldInfoPtr___8__1;
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
     }
 
     /// <summary>

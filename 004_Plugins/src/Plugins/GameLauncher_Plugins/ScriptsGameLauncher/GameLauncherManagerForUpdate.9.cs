@@ -103,6 +103,27 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
             }
         }
+
+        static __c__DisplayClass80_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "<>c__DisplayClass80_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_downLoadUrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "downLoadUrl");
+            NativeFieldInfoPtr___9__0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "<>9__0");
+            NativeFieldInfoPtr___9__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "<>9__5");
+            NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "<>9__3");
+        }
+
+        public __c__DisplayClass80_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_downLoadUrl;
+        private static readonly IntPtr NativeFieldInfoPtr___9__0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__5;
+        private static readonly IntPtr NativeFieldInfoPtr___9__3;
     }
 
     /// <summary>
@@ -343,6 +364,10 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DownloadFiles_d__80>.NativeClassPtr, 100664110);
             NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DownloadFiles_d__80>.NativeClassPtr, 100664111);
             NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DownloadFiles_d__80>.NativeClassPtr, 100664112);
+        }
+
+        public _DownloadFiles_d__80(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -385,5 +385,64 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                          .NativeFieldInfoPtr__baseResHotFixConfig)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+
+        public enum UpdateStatus
+        {
+        }
+
+        static GameLauncherManagerForUpdate()
+        {
+            Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Client.dll", "Plugins.GameLauncher_Plugins.ScriptsGameLauncher", "GameLauncherManagerForUpdate");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr);
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr_skipCheckVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "skipCheckVersion");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr_GameLauncherUILoadingView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "GameLauncherUILoadingView");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr_GameLauncherUIAlertView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "GameLauncherUIAlertView");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr_lerp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "lerp");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__currentUpdateStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_currentUpdateStatus");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__roughRemoteGameVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_roughRemoteGameVersion");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__remoteGameVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_remoteGameVersion");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__localGameVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_localGameVersion");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__baseGameVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_baseGameVersion");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__baseDllHotFixConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_baseDllHotFixConfig");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__localDllHotFixConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_localDllHotFixConfig");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__remoteDllHotFixConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_remoteDllHotFixConfig");
+            GameLauncherManagerForUpdate.NativeFieldInfoPtr__baseResHotFixConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, "_baseResHotFixConfig");
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_StartDownload_Private_Void_String_List_1_PatchInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664010);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_DownloadFiles_Private_IEnumerator_String_List_1_PatchInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664011);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_Quit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664012);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664013);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_InitHotFix_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664014);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr_HotFixEnd_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664015);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664016);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr__RequestFail_b__65_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664017);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr__LoadRemoteDllHotFixConfigFailed_b__70_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664018);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr__LoadRemoteResHotFixConfigFailed_b__72_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664019);
+            GameLauncherManagerForUpdate.NativeMethodInfoPtr__Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_b__83_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameLauncherManagerForUpdate>.NativeClassPtr, 100664020);
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_skipCheckVersion;
+        private static readonly IntPtr NativeFieldInfoPtr_GameLauncherUILoadingView;
+        private static readonly IntPtr NativeFieldInfoPtr_GameLauncherUIAlertView;
+        private static readonly IntPtr NativeFieldInfoPtr_lerp;
+        private static readonly IntPtr NativeFieldInfoPtr__currentUpdateStatus;
+        private static readonly IntPtr NativeFieldInfoPtr__roughRemoteGameVersion;
+        private static readonly IntPtr NativeFieldInfoPtr__remoteGameVersion;
+        private static readonly IntPtr NativeFieldInfoPtr__localGameVersion;
+        private static readonly IntPtr NativeFieldInfoPtr__baseGameVersion;
+        private static readonly IntPtr NativeFieldInfoPtr__baseDllHotFixConfig;
+        private static readonly IntPtr NativeFieldInfoPtr__localDllHotFixConfig;
+        private static readonly IntPtr NativeFieldInfoPtr__remoteDllHotFixConfig;
+        private static readonly IntPtr NativeFieldInfoPtr__baseResHotFixConfig;
+        private static readonly IntPtr NativeMethodInfoPtr_StartDownload_Private_Void_String_List_1_PatchInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DownloadFiles_Private_IEnumerator_String_List_1_PatchInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Quit_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitHotFix_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HotFixEnd_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__RequestFail_b__65_0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__LoadRemoteDllHotFixConfigFailed_b__70_0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__LoadRemoteResHotFixConfigFailed_b__72_0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_b__83_0_Private_Void_0;
     }
 }

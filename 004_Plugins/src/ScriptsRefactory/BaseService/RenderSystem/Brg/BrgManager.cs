@@ -7,8 +7,39 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 {
     public abstract unsafe partial class BrgManager : Il2CppSystem.Object
     {
+        static BrgManager()
+        {
+            Il2CppClassPointerStore<BrgManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Client.dll", "ScriptsRefactory.BaseService.RenderSystem.Brg", "BrgManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BrgManager>.NativeClassPtr);
+        }
+
+        public BrgManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe partial class MaterialData : Il2CppSystem.Object
         {
+            static MaterialData()
+            {
+                Il2CppClassPointerStore<MaterialData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BrgManager>.NativeClassPtr, "MaterialData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialData>.NativeClassPtr);
+                NativeFieldInfoPtr_instanceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialData>.NativeClassPtr, "instanceId");
+                NativeFieldInfoPtr_usedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialData>.NativeClassPtr, "usedTime");
+                NativeFieldInfoPtr_useTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialData>.NativeClassPtr, "useTexture");
+            }
+
+            public MaterialData(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public MaterialData() : base()
+            {
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_instanceId;
+            private static readonly IntPtr NativeFieldInfoPtr_usedTime;
+            private static readonly IntPtr NativeFieldInfoPtr_useTexture;
+
             /// <summary>
             /// Reads and writes go straight to the native object's field; no managed copy of the
             /// array is kept, so every get reflects the current native value.
