@@ -70,6 +70,11 @@ namespace Start
             new GameObject("SdfView").AddComponent<TalleNia.TalleNiaSdfDebugVisualizer>();
             new GameObject("Attractor").AddComponent<TalleNia.Demo.TalleNiaMonoBridgeGlobalSphereForce>();
             new GameObject("Curve").AddComponent<Roller_Coaster_Tycoon_3.CurveDrawer>();
+            new GameObject("ShaderWarmUp").AddComponent<ShaderWarmUp>();
+            new GameObject("SpotlightBeam").AddComponent<SpotlightBeamController>();
+            new GameObject("MatcapGlobals").AddComponent<SetMatcapGlobals>();
+            CustomLightVolume.Initialize();
+            CustomScreenSpaceVolume.Initialize();
             var animator = new GameObject("Animator").AddComponent<Animator>();
             animator.AddBehaviour(ScriptableObject.CreateInstance<CaldaRel.Components.AnimationSoundBehaviour>());
             animator.Play("Idle");

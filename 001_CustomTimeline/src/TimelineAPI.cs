@@ -33,9 +33,9 @@ namespace CustomTimeline
             // Each CreatePlayable call draws a new id, so rebuilding the graph gives the same clip
             // a different instanceId.
             doubleClip.instanceId = Game.Util.IDUtil.GenId();
-            // Only signalType is copied; the behaviour's signalArguments keeps the template's
-            // value.
+            // The clip's signalType and signalArguments replace the template's values.
             doubleClip.signalType = signalType;
+            doubleClip.signalArguments = signalArguments;
             return playable;
         }
         
@@ -44,6 +44,9 @@ namespace CustomTimeline
     [Serializable]
     public class ClipBoundsBehaviour : UnityEngine.Playables.PlayableBehaviour
     {
+        static ClipBoundsBehaviour() => Il2CppInterop.Runtime.Il2CppClassPointerStore<ClipBoundsBehaviour>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("CustomTimeline.dll", "CustomTimeline", "ClipBoundsBehaviour");
+        public ClipBoundsBehaviour() { }
+        public ClipBoundsBehaviour(IntPtr pointer) : base(pointer) { }
         public int instanceId;
         public string signalType;
         public string signalArguments;

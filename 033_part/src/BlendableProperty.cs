@@ -6,8 +6,10 @@ using UnityEngine;
 /// come from the source entry.
 /// </summary>
 [Serializable]
-public class BlendableProperty
+public class BlendableProperty : Il2CppSystem.Object
 {
+    public BlendableProperty() { }
+    public BlendableProperty(IntPtr pointer) : base(pointer) { }
     // 属性名称
     public string name;
     // 属性名称（显示用）

@@ -5,6 +5,10 @@ using UnityEngine.Rendering;
 [Serializable]
 public class MaterialParameter : VolumeParameter<Material>
 {
+    public MaterialParameter(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Volume parameter holding a material; blending is left to the base class.
     /// </summary>

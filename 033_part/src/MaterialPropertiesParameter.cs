@@ -9,6 +9,10 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
 {
     BlendableProperty[] m_CachedResult;
 
+    public MaterialPropertiesParameter(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public MaterialPropertiesParameter(BlendableProperty[] value, bool overrideState = false)
         : base(value, overrideState)
     {
@@ -23,10 +27,10 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
         {
             for (var i = 0; i < from.Length; i++)
             {
-                // This stores the source element itself, not a copy, so the writes below change
-                // the source entry in place.
-                m_CachedResult[i] = from[i];
+                // The result is the cached entry: a copy of the source, so the writes below leave
+                // the source entry unchanged.
                 var result = m_CachedResult[i];
+                CopyFrom(result, from[i]);
                 // Returns null when no entry in to has this nameId, and the Lerp lines then throw.
                 var toParam = FindByNameId(to, from[i].nameId);
 
@@ -48,8 +52,8 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
 
             for (var i = 0; i < from.Length; i++)
             {
-                m_CachedResult[i] = from[i];
                 var result = m_CachedResult[i];
+                CopyFrom(result, from[i]);
 
                 // Throws if a source entry's name is null; entries without a match keep their
                 // source values.
@@ -63,6 +67,15 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
                 }
             }
         }
+
+        m_Value = m_CachedResult;
+    }
+
+    static void CopyFrom(BlendableProperty to, BlendableProperty from)
+    {
+        to.name = from.name; to.displayName = from.displayName; to.nameId = from.nameId; to.type = from.type;
+        to.floatValue = from.floatValue; to.colorValue = from.colorValue; to.vectorValue = from.vectorValue;
+        to.isRange = from.isRange; to.rangeMin = from.rangeMin; to.rangeMax = from.rangeMax; to.isHDR = from.isHDR;
     }
 
     void EnsureCache(int lenght)

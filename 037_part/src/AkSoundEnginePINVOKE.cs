@@ -198,7 +198,7 @@ public partial class AkSoundEnginePINVOKE : Il2CppSystem.Object {
   }
 
   /// <summary>
-  /// This creates an initialization settings record; no settings are applied by this call. The
+  /// This creates a communication settings record; no settings are applied by this call. The
   /// returned handle is used by later configuration calls.
   /// </summary>
   [CallerCount(3)]
