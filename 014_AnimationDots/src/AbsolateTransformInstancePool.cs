@@ -136,7 +136,8 @@ namespace AnimationDots
     {
       IntPtr exc = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[1];
-      *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(makeAbsoluateTransformJob));
+      // MakeAbsoluateTransformJob is a plain struct here, so its address is passed as the by-ref argument.
+      *ptr = (IntPtr)Unity.Collections.LowLevel.Unsafe.UnsafeUtility.AddressOf(ref makeAbsoluateTransformJob);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_MakeAbsoluateTransformJob_0, IntPtr.Zero, (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The boxed native int result is unboxed and copied out.

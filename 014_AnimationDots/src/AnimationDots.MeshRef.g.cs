@@ -43,6 +43,7 @@ namespace AnimationDots
         private static readonly IntPtr NativeMethodInfoPtr_AddMatId_Public_Int32_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddMatIds_Public_NativeArray_1_Int32_NativeArray_1_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_meshId;
 
         static MeshRef()
         {
@@ -59,6 +60,7 @@ namespace AnimationDots
             NativeFieldInfoPtr_matIdList = IL2CPP.GetIl2CppField(classPtr, "matIdList");
             NativeFieldInfoPtr_referenceList = IL2CPP.GetIl2CppField(classPtr, "referenceList");
             NativeFieldInfoPtr_instanceId = IL2CPP.GetIl2CppField(classPtr, "instanceId");
+            NativeFieldInfoPtr_meshId = IL2CPP.GetIl2CppField(classPtr, "meshId");
 
             NativeMethodInfoPtr_DelRefMatId_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663923);
             NativeMethodInfoPtr_DelRefMatIds_Public_Void_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663924);
@@ -265,6 +267,12 @@ namespace AnimationDots
 
         public MeshRef() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeshRef>.NativeClassPtr))
         {
+        }
+
+        public unsafe int meshId
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meshId));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meshId)) = value;
         }
     }
 }

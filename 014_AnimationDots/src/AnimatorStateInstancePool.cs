@@ -196,12 +196,10 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 527920, RefRangeEnd = 527921, XrefRangeStart = 527815, XrefRangeEnd = 527920, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
-	public unsafe static JobHandle ParallelSchedule(AfterCustomJobFunction customJob = null)
+	public unsafe static JobHandle ParallelSchedule(AfterCustomJobFunction customJob = AfterCustomJobFunction.None)
 	{
-		// A null customJob becomes a null pointer rather than an exception, since the non-throwing
-		// conversion is used here; the native side then receives no custom job to run before the
-		// animation jobs.
-		void** intPtr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customJob).ToPointer() };
+		// AfterCustomJobFunction is an enum, so it is passed by address like any value argument.
+		void** intPtr = stackalloc void*[1] { &customJob };
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParallelSchedule_Public_Static_JobHandle_AfterCustomJobFunction_0, IntPtr.Zero, (void**)intPtr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native call returns the JobHandle boxed, so the result is unboxed and copied out by

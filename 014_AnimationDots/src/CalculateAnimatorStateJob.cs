@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;

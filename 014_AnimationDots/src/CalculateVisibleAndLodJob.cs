@@ -303,7 +303,7 @@ namespace AnimationDots
                                 for (int k = matOffset; k < matOffset + this.avatarLodLevels[defaultLod].matCount; ++k)
                                 {
                                     var index1 = (defaultLod + 1) * k + this.materialArray[avatarMesh.matIndex + (int) ids.y];
-                                    if (index1 >= this.avatarLodLevels[i].matCount * 2)
+                                    if (index1 >= this.avatarLodLevels[defaultLod].matCount * 2)
                                     {
                                         indexArray[(this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y)] = (int) index1;
                                     }
@@ -318,11 +318,8 @@ namespace AnimationDots
             
             for (int i = 0; i < meshCount; i++)
             {
-                var index1 = meshOffset + i; 
-                // indexArrays is indexed here with meshOffset + i, while ExtractMeshMatList filled
-                // it from 0, so a nonzero meshOffset needs a list long enough to cover that
-                // offset.
-                var ids = indexArrays[index1];
+                // ExtractMeshMatList filled indexArrays from 0, one slot per mesh.
+                var ids = indexArrays[i];
                 indexArray[avatarMesh.meshIndex + i] = ids.y;
 
                 var j = meshOffset + i;
@@ -606,7 +603,7 @@ namespace AnimationDots
             if (this.absoluateTransformIndex < 0)
                 return;
 
-            float4x4* worldMatrixArrayPtr = &this.worldMatrixArray.Ptr[absoluateTransformIndex];
+            float4x4* worldMatrixArrayPtr = (float4x4*)this.worldMatrixArray.Ptr() + absoluateTransformIndex;
             {
                 *worldMatrixArrayPtr = localToWorldMatrix;
                 worldBound = localBound;
@@ -630,12 +627,12 @@ namespace AnimationDots
 
             Bounds bounds = farLod.bounds;
             bounds.center += worldBound.center;
-            float lodDistance1 = (worldBound.min - bounds.max).magnitude; //sqrDistance of Far
+            float lodDistance1 = (worldBound.min - bounds.max).sqrMagnitude; //sqrDistance of Far
             // Subtracting twice the center negates it, mirroring the far bound to the opposite
             // side of the origin.
             bounds.center -= 2.0f * bounds.center;
 
-            float lodDistance2 = (worldBound.min - bounds.max).magnitude; //max sqrDistance
+            float lodDistance2 = (worldBound.min - bounds.max).sqrMagnitude; //max sqrDistance
             // The far threshold is written only when the near one changed.
             if (lodDistanceThresolds[mainThreadData.Value.defaultLod] != lodDistance1)
             {
@@ -764,7 +761,7 @@ namespace AnimationDots
             }
 
             worldBound = localBound;
-            worldBound.center = math.mul(worldMatrixArray.Ptr[absoluateTransformIndex],
+            worldBound.center = math.mul(((float4x4*)worldMatrixArray.Ptr())[absoluateTransformIndex],
                 new float4(localBound.center, 1.0f)).xyz;
             // Unlike UpdateWorldMatrix, the extents are scaled here while rotation is ignored.
             worldBound.extents = (localBound.size * scale) * 0.5f;
@@ -777,6 +774,15 @@ namespace AnimationDots
             UpdateLodLevel(lightProbePosition.Data);
         }
         
+        /// <summary>
+        /// Drops the pending mesh and material references this instance added.
+        /// </summary>
+        private void d_ReleaseAvatarRestResource(int instanceId)
+        {
+            RenderingManager.meshReferenceList.RemoveAll(r => r.instanceId == instanceId);
+            RenderingManager.matReferenceList.RemoveAll(r => r.instanceId == instanceId);
+        }
+
         public unsafe void Dispose()
         {
             // -1 means no LOD switch is pending.

@@ -470,6 +470,15 @@ namespace AnimationDots
 		private static readonly nint NativeMethodInfoPtr_RemoveInstance_Public_Boolean_Int32_Boolean_0;
 		[Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 531777, RefRangeEnd = 531779, XrefRangeStart = 531728, XrefRangeEnd = 531777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		/// <summary>
+		/// Queues an instance for a LOD adjustment in this avatar's adjustLodInstances field, in place.
+		/// </summary>
+		public unsafe void AddAdjustLodInstances(int instanceId)
+		{
+			nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adjustLodInstances);
+			FastFreeQueue<int>.Enqueue((void*)fieldPtr, instanceId);
+		}
+
 		public unsafe void AdjustLodLevel()
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -221,6 +221,11 @@ namespace AnimationDots
             return *(IntPtr*)(IL2CPP.il2cpp_object_unbox(ret));
         }
 
+        /// <summary>
+        /// A slot holds a job once its flags buffer is set; a default slot has none.
+        /// </summary>
+        public unsafe bool IsValid => flags.m_Buffer != null;
+
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 537559, RefRangeEnd = 537561, XrefRangeStart = 537553, XrefRangeEnd = 537559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Dispose()

@@ -26,6 +26,7 @@ public sealed class MaterialRef : Il2CppSystem.ValueType
 	private static readonly IntPtr NativeFieldInfoPtr_instanceId;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_materialId;
 
 	static MaterialRef()
 	{
@@ -39,6 +40,7 @@ public sealed class MaterialRef : Il2CppSystem.ValueType
 		NativeFieldInfoPtr_reference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialRef>.NativeClassPtr, "reference");
 		NativeFieldInfoPtr_asset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialRef>.NativeClassPtr, "asset");
 		NativeFieldInfoPtr_instanceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialRef>.NativeClassPtr, "instanceId");
+		NativeFieldInfoPtr_materialId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialRef>.NativeClassPtr, "materialId");
 		// Dispose is found by metadata token rather than by name, so the token must match the
 		// loaded runtime assembly.
 		NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MaterialRef>.NativeClassPtr, 100663931);
@@ -167,5 +169,11 @@ public sealed class MaterialRef : Il2CppSystem.ValueType
 			byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceId);
 			*(int*)address = value;
 		}
+	}
+
+	public unsafe int materialId
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materialId));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materialId)) = value;
 	}
 }

@@ -28,6 +28,22 @@ namespace AnimationDots
         private static readonly IntPtr NativeFieldInfoPtr_socketList;
         
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_meshStreamReady;
+
+        private static readonly IntPtr NativeFieldInfoPtr_materialStreamReady;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mesh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mat;
+
+        private static readonly IntPtr NativeFieldInfoPtr_avatarMeshRendererItemIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_skinMeshRendererIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_boundTransformIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_bounds;
+
         
         static MeshSockets()
         {
@@ -37,6 +53,14 @@ namespace AnimationDots
             NativeFieldInfoPtr_lodForMeshSocket = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "lodForMeshSocket");
             NativeFieldInfoPtr_meshList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "meshList");
             NativeFieldInfoPtr_socketList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "socketList");
+            NativeFieldInfoPtr_meshStreamReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "meshStreamReady");
+            NativeFieldInfoPtr_materialStreamReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "materialStreamReady");
+            NativeFieldInfoPtr_mesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "mesh");
+            NativeFieldInfoPtr_mat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "mat");
+            NativeFieldInfoPtr_avatarMeshRendererItemIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "avatarMeshRendererItemIndex");
+            NativeFieldInfoPtr_skinMeshRendererIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "skinMeshRendererIndex");
+            NativeFieldInfoPtr_boundTransformIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "boundTransformIndex");
+            NativeFieldInfoPtr_bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, "bounds");
             NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MeshSockets>.NativeClassPtr, 100663732);
         }
         
@@ -113,6 +137,54 @@ namespace AnimationDots
             System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MeshSockets.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        public unsafe bool meshStreamReady
+        {
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meshStreamReady));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meshStreamReady)) = value;
+        }
+
+        public unsafe bool materialStreamReady
+        {
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materialStreamReady));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materialStreamReady)) = value;
+        }
+
+        public unsafe int mesh
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh)) = value;
+        }
+
+        public unsafe int mat
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mat));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mat)) = value;
+        }
+
+        public unsafe int avatarMeshRendererItemIndex
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avatarMeshRendererItemIndex));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avatarMeshRendererItemIndex)) = value;
+        }
+
+        public unsafe int skinMeshRendererIndex
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinMeshRendererIndex));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinMeshRendererIndex)) = value;
+        }
+
+        public unsafe int boundTransformIndex
+        {
+            get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boundTransformIndex));
+            set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boundTransformIndex)) = value;
+        }
+
+        public unsafe Bounds bounds
+        {
+            get => *(Bounds*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds));
+            set => *(Bounds*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds)) = value;
+        }
     }
 
     /// <summary>
@@ -138,6 +210,36 @@ namespace AnimationDots
 
         [FieldOffset(4)] 
         public ushort requireLod;
+
+        [FieldOffset(8)]
+        public int validRendererCount;
+
+        [FieldOffset(12)]
+        public int meshOffset;
+
+        [FieldOffset(16)]
+        public int meshCount;
+
+        [FieldOffset(20)]
+        public int matOffset;
+
+        [FieldOffset(24)]
+        public int matCount;
+
+        /// <summary>
+        /// LOD indexes; 255 marks the end of a near or far chain.
+        /// </summary>
+        [FieldOffset(28)]
+        public byte defaultLod;
+
+        [FieldOffset(29)]
+        public byte nearLod;
+
+        [FieldOffset(30)]
+        public byte farLod;
+
+        [FieldOffset(32)]
+        public Bounds bounds;
         
         static OptimizeAvatar()
         {
@@ -198,6 +300,21 @@ namespace AnimationDots
         
         [FieldOffset(48)]
         public float localSize;
+
+        [FieldOffset(52)]
+        public int meshIndex;
+
+        [FieldOffset(56)]
+        public int matIndex;
+
+        [FieldOffset(60)]
+        public int matCount;
+
+        [FieldOffset(64)]
+        public unsafe fixed int combinedMeshIndex[16];
+
+        [FieldOffset(128)]
+        public bool combinedMeshReady;
         
         static AvatarMesh()
         {

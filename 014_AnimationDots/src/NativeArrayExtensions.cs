@@ -11,6 +11,17 @@ public static class NativeArrayExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_ConvertIntPtr_Public_Static_NativeArrayPtr_1_Int32_NativeArray_1_Int32_0;
 
+    /// <summary>
+    /// Binds the class; its one method takes the token after UnsafeListExtensions' four, following their order
+    /// in the native image.
+    /// </summary>
+    static NativeArrayExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DotsAnimation.Runtime.dll", "AnimationDots", "NativeArrayExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_ConvertIntPtr_Public_Static_NativeArrayPtr_1_Int32_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663922);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 536735, XrefRangeEnd = 536739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe NativeArrayPtr<int> ConvertIntPtr(this Unity.Collections.NativeArray<int> arrayValue)

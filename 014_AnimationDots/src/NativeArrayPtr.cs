@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 
 namespace AnimationDots;
@@ -14,6 +15,7 @@ namespace AnimationDots;
 public sealed class NativeArrayPtr<T> : Il2CppSystem.ValueType where T : new()
 {
     private static readonly nint NativeFieldInfoPtr_m_Buffer;
+    private static readonly nint NativeFieldInfoPtr_length;
     private static readonly nint NativeMethodInfoPtr_Create_Public_Static_NativeArrayPtr_1_T_UnsafeList_1_T_0;
     private static readonly nint NativeMethodInfoPtr_IsValid_Public_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_Void_0;
@@ -42,6 +44,8 @@ public sealed class NativeArrayPtr<T> : Il2CppSystem.ValueType where T : new()
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeArrayPtr<T>>.NativeClassPtr);
         NativeFieldInfoPtr_m_Buffer =
             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeArrayPtr<T>>.NativeClassPtr, "m_Buffer");
+        NativeFieldInfoPtr_length =
+            IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeArrayPtr<T>>.NativeClassPtr, "length");
         // Tokens follow on from UnsafeListPtr's range; they must match the loaded assembly.
         NativeMethodInfoPtr_Create_Public_Static_NativeArrayPtr_1_T_UnsafeList_1_T_0 =
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeArrayPtr<T>>.NativeClassPtr, 100663911);
@@ -143,5 +147,40 @@ public sealed class NativeArrayPtr<T> : Il2CppSystem.ValueType where T : new()
                                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Buffer));
             *(void**)intPtr3 = value;
         }
+    }
+    public unsafe int length
+    {
+        get => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_length));
+        set => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_length)) = value;
+    }
+
+    /// <summary>
+    /// Allocates length zeroed elements.
+    /// </summary>
+    public unsafe NativeArrayPtr(int length, Allocator allocator) : this()
+    {
+        m_Buffer = UnsafeUtility.Malloc((long)length * UnsafeUtility.SizeOf<T>(), UnsafeUtility.AlignOf<T>(), allocator);
+        this.length = length;
+    }
+
+    public unsafe ref T this[int index]
+    {
+        get
+        {
+            if ((uint)index >= (uint)LengthSafe) throw new IndexOutOfRangeException($"Index {index} is out of range of '{LengthSafe}' Length.");
+            return ref UnsafeUtility.ArrayElementAsRef<T>(m_Buffer, index);
+        }
+    }
+
+    public unsafe int LengthSafe => m_Buffer == null ? 0 : length;
+
+    public unsafe T* Ptr => (T*)m_Buffer;
+
+    public unsafe void CopyFrom(T* source, int count)
+    {
+        if ((uint)count > (uint)LengthSafe) throw new ArgumentOutOfRangeException(nameof(count));
+        UnsafeUtility.MemCpy(m_Buffer, source, (long)count * UnsafeUtility.SizeOf<T>());
     }
 }

@@ -187,5 +187,16 @@ namespace AnimationDots
     public NativePtr() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativePtr<T>>.NativeClassPtr))
     {
     }
+
+    /// <summary>
+    /// The value in the buffer, read and written in place.
+    /// </summary>
+    public unsafe T Data
+    {
+      get => Unity.Collections.LowLevel.Unsafe.UnsafeUtility.ReadArrayElement<T>(m_Buffer, 0);
+      set => Unity.Collections.LowLevel.Unsafe.UnsafeUtility.WriteArrayElement(m_Buffer, 0, value);
+    }
+
+    public T Value => Data;
   }
 }

@@ -114,7 +114,7 @@ namespace AnimationDots
         internal static void DisposeStaticFields()
         {
             // Free-listed slots that still hold a valid job are disposed too.
-            if (pool.IsCreate)
+            if (pool.IsCreate())
             {
                 for (int i = 0; i < pool.Length; i++)
                 {

@@ -17,10 +17,24 @@ public static class UnsafeListExtensions
     private static readonly nint NativeMethodInfoPtr_RemoveAllSwapBack_Public_Static_Void_byref_UnsafeList_1_Int32_Int32_0;
     private static readonly nint NativeMethodInfoPtr_RemoveAtSwapLast_Public_Static_Void_byref_UnsafeList_1_Int32_Int32_0;
 
+    /// <summary>
+    /// Binds the class; its methods take the tokens between NativeArrayPtr's and NativeArrayExtensions', in
+    /// declaration order.
+    /// </summary>
+    static UnsafeListExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DotsAnimation.Runtime.dll", "AnimationDots", "UnsafeListExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_AddSorted_Public_Static_Int32_byref_UnsafeList_1_Int32_Int32_TComparer_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663918);
+        NativeMethodInfoPtr_RemoveIf_Public_Static_Void_byref_UnsafeList_1_Int32_Func_2_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663919);
+        NativeMethodInfoPtr_RemoveAllSwapBack_Public_Static_Void_byref_UnsafeList_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663920);
+        NativeMethodInfoPtr_RemoveAtSwapLast_Public_Static_Void_byref_UnsafeList_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663921);
+    }
+
     [CachedScanResults(RefRangeStart = 536681, RefRangeEnd = 536682, XrefRangeStart = 536664, XrefRangeEnd = 536681,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
-    public static unsafe void RemoveIf(this ref UnsafeList<int> list, Il2CppSystem.Func<int, bool> predicateToRemove)
+    public static unsafe void RemoveIf(this UnsafeList<int> list, Il2CppSystem.Func<int, bool> predicateToRemove)
     {
         // Two argument slots: the list's data address, then the delegate object pointer.
         var intPtr2 = stackalloc void*[2];
@@ -32,6 +46,16 @@ public static class UnsafeListExtensions
         // change it in place.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveIf_Public_Static_Void_byref_UnsafeList_1_Int32_Func_2_Int32_Boolean_0, IntPtr.Zero, intPtr2, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Removes and returns the last item; an empty list throws.
+    /// </summary>
+    public static int Pop(this UnsafeList<int> list)
+    {
+        var value = list[list.Length - 1];
+        list.Length -= 1;
+        return value;
     }
 
     /// <summary>

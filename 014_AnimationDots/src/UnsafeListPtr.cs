@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 
 namespace AnimationDots;
 
@@ -217,5 +218,43 @@ public sealed class UnsafeListPtr<T> : Il2CppSystem.ValueType where T : new()
                                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Buffer));
             *(void**)intPtr3 = value;
         }
+    }
+    /// <summary>
+    /// Allocates a new list; m_Buffer points at the list's native data.
+    /// </summary>
+    public unsafe UnsafeListPtr(Allocator allocator) : this()
+    {
+        var list = new UnsafeList<T>(1, allocator);
+        m_Buffer = (void*)IL2CPP.il2cpp_object_unbox(list.Pointer);
+    }
+
+    // m_Buffer is the list's data; its boxed object starts one object header (two pointers) before it.
+    private unsafe UnsafeList<T> List =>
+        Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnsafeList<T>>((IntPtr)m_Buffer - 2 * IntPtr.Size);
+
+    public void Add(T value) => List.Add(value);
+
+    public ref T ElementAt(int index) => ref List.ElementAt(index);
+
+    /// <summary>
+    /// The index of the element the reference points at, or -1.
+    /// </summary>
+    public int IndexOf(ref T value)
+    {
+        var list = List;
+        for (int i = 0; i < list.Length; i++)
+        {
+            ref var item = ref list.ElementAt(i);
+            if (Unsafe.AreSame(ref item, ref value) ||
+                (item is Il2CppObjectBase a && value is Il2CppObjectBase b && a.Pointer == b.Pointer))
+                return i;
+        }
+        return -1;
+    }
+
+    public unsafe void Dispose()
+    {
+        List.Dispose();
+        m_Buffer = null;
     }
 }

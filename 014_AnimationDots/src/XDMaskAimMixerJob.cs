@@ -86,7 +86,7 @@ namespace AnimationDots
             xdMaskAimMixerJob.angleOffset = 0f;
             // -1 marks that no forearm joint is set.
             xdMaskAimMixerJob.forearmIndex = -1;
-            xdMaskAimMixerJob.axis = float3.zero;
+            xdMaskAimMixerJob.axis = float3(0, 0, 0);
             return xdMaskAimMixerJob;
         }
 

@@ -37,8 +37,8 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 result;
-            // The native side writes the whole field into the address of the local; its size comes
-            // from the native type, not from this managed struct.
+            // The native side writes the whole field into the address of the local, which has the
+            // native type's size.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__04D9D643E5A26924DC98C9906714082D395DCB17CEE9674D5EBFEC15D098C2B5, (void*) (&result));
             return result;
         }
@@ -68,7 +68,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The size in the native type name gives the byte length of the static data block, here 32
     /// bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=32")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -83,7 +83,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Native block of 220 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 220)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=220")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -96,7 +96,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Native block of 255 bytes, the largest of the three tables.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 255)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=255")]
     public struct ValueTypeNPrivateSealed2
     {
