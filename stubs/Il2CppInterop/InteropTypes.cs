@@ -38,7 +38,8 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             if (this is T self) return self;
             var managed = NativeRuntime.ManagedTypeOf(ObjectClass);
-            if (managed != null && !typeof(T).IsAssignableFrom(managed) && !typeof(T).IsInterface && !managed.IsAssignableFrom(typeof(T)) && !typeof(T).IsAbstract)
+            // Interface proxies derive from the base type directly; the stand-in does not know which classes implement them.
+            if (managed != null && !typeof(T).IsAssignableFrom(managed) && typeof(T).BaseType != typeof(Il2CppObjectBase))
                 return null;
             return Il2CppObjectPool.Get<T>(Pointer);
         }
