@@ -78,6 +78,14 @@ namespace Start
             var animator = new GameObject("Animator").AddComponent<Animator>();
             animator.AddBehaviour(ScriptableObject.CreateInstance<CaldaRel.Components.AnimationSoundBehaviour>());
             animator.Play("Idle");
+            var character = new GameObject("Character");
+            character.AddComponent<RENRAZO.EngineSystem.AnimationSystem.AnimationController>();
+            character.AddComponent<RENRAZO.EngineSystem.AnimationSystem.AnimationControllerBase>();
+            character.AddComponent<DraveNia.BriviLix.XDDotsAvatar>();
+            character.AddComponent<DraveNia.BriviLix.XDDotsLookAt>();
+            character.AddComponent<DraveNia.BriviLix.XDDotsMaskAimMixer>();
+            character.AddComponent<UGC.AnimationSystem.TimelineAnimationController>();
+            character.AddComponent<UGC.AnimationSystem.TimelineFaceAnimController>();
         }
     }
 }

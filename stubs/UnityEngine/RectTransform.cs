@@ -1,5 +1,5 @@
 // Stand-in for the engine's uGUI layout types: RectTransform (anchors, pivot, size, position kept as set),
-// Canvas, CanvasRenderer, RectOffset, Font and TextAnchor.
+// Canvas, CanvasRenderer, RectOffset, Font, FontStyle and TextAnchor.
 using System;
 
 namespace UnityEngine
@@ -90,6 +90,14 @@ namespace UnityEngine
         public int top { get; set; }
 
         public int bottom { get; set; }
+    }
+
+    public enum FontStyle
+    {
+        Normal,
+        Bold,
+        Italic,
+        BoldAndItalic
     }
 
     public enum TextAnchor

@@ -41,6 +41,8 @@ namespace UnityEngine.UI
 
         public int fontSize { get; set; } = 14;
 
+        public FontStyle fontStyle { get; set; }
+
         public TextAnchor alignment { get; set; }
     }
 

@@ -9,63 +9,6 @@ namespace DraveNia.BriviLix;
 
 public unsafe partial class XDDotsAvatar : MonoBehaviour
 {
-    /// <summary>
-    /// Each handle identifies one native method and is passed to il2cpp_runtime_invoke by the
-    /// wrapper with the matching name. Pairing a handle with a different wrapper would run that
-    /// other native method with these arguments. The field names record the native visibility,
-    /// return type and parameter types.
-    /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_get_InstanceId_Public_get_Int32_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_get_DotsAvatarInstance_Public_get_DotsAvatar_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_get_IsDataValid_Private_get_Boolean_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_get_IsDestroyed_Public_get_Boolean_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_UnInit_Public_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateWorldMatrix_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateSocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateDynamicSocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateLightProb_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_CalculateDotsWorldMatrix_Private_Matrix4x4_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DotsCreate_Public_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_BuildSocketIndex_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_BuildDynamicSocketIndex_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DestorySocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DisableSocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DestoryDynamicSocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DisableDynamicSocket_Private_Void_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_EnableSocket_Public_Boolean_String_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_DisableSocket_Public_Boolean_String_0;
-    
-    private static readonly IntPtr NativeMethodInfoPtr_GetSocketIndex_Public_Int32_String_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_InitDotsAnimation_Public_Void_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateOverrideClips_Public_Void_0;
 
     public int InstanceId
     {

@@ -267,7 +267,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maskAimJob));
+		*ptr = (IntPtr)(&maskAimJob);
 		// The returned int is the native method's own result. Its meaning, such as an index or
 		// handle for the added mixer, is decided on the native side.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddXDMaskAimMixer_Public_Int32_XDMaskAimMixerJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -7,14 +7,16 @@ using Unity.Mathematics;
 using Unity.Jobs.LowLevel.Unsafe;
 using UnityEngine;
 using UnityEngine.Jobs;
-using DotsAnimation;
+using AnimationDots;
 using UnityEngine.Animations;
 
 
 namespace DraveNia.BriviLix
 {
-    public class XDDotsMaskAimMixer : MonoBehaviour, IXDDotsAnimation
+    public class XDDotsMaskAimMixer : MonoBehaviour
     {
+        public static implicit operator IXDDotsAnimation(XDDotsMaskAimMixer mixer) => mixer == null ? null : new IXDDotsAnimation(mixer.Pointer);
+
 	    public MaskAimConfig Config;
         public DotsMaskJointConfig[] MaskJoints;
         public string Joint;

@@ -29,6 +29,14 @@ namespace UGC.AnimationSystem
         private List<AnimatorControllerPlayable> _controllerPlayables;
         private AnimationPlayableOutput _output;
 
+        // --- Long clip names ---
+        private const int MaxAnimationNameLength = 66;
+        private const string ReplacementPrefix = "LongNameClip_";
+        private readonly Dictionary<AnimationClip, AnimationClip> _clipReplacements = new Dictionary<AnimationClip, AnimationClip>();
+        private readonly Dictionary<string, AnimationClip> _nameReplacements = new Dictionary<string, AnimationClip>();
+        private readonly Dictionary<string, string> _longNameEncoder = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> _longNameDecoder = new Dictionary<string, string>();
+
         /**
          * <summary>
          * 将片段中的原始动画控制器（source）封装为运行时的 AnimatorOverrideController，并处理名字长度限制。
@@ -130,15 +138,18 @@ namespace UGC.AnimationSystem
         // 在OverrideController列表 仅贴上长度替代版本
         public void UpdateOverrideClips(Il2CppReferenceArray<XDOverrideAnimationClipAsset> overrideClips)
         {
-            for (int i = 0; i < overrideClips.Count; i++)
+            for (int i = 0; i < overrideClips.Length; i++)
             {
                 var overrideAsset = overrideClips[i];
-                if (overrideAsset == null) continue;
-                AnimationClip originalClip = overrideAsset.clip;
-                if (originalClip == null) continue;
-                // Assets are changed in place; running this twice is harmless because a stored
-                // copy is not itself a key in either dictionary unless its name matches one.
-                overrideAsset.clip = FindReplacementClip(originalClip);
+                if (overrideAsset == null || overrideAsset.clips == null) continue;
+                foreach (var wrap in overrideAsset.clips)
+                {
+                    AnimationClip originalClip = wrap.target;
+                    if (originalClip == null) continue;
+                    // Assets are changed in place; running this twice is harmless because a stored
+                    // copy is not itself a key in either dictionary unless its name matches one.
+                    wrap.target = FindReplacementClip(originalClip);
+                }
             }
         }
         public void CleanupOverrideResources()
@@ -190,6 +201,43 @@ namespace UGC.AnimationSystem
                 HideFlags.None,
                 "RuntimePipeline_");
         }
+
+        /// <summary>
+        /// 编辑器（非 Play）：同一管线，临时对象隐藏且不保存。
+        /// </summary>
+        public float ComputeEntryStateDurationEditor(TimelineSegment seg)
+        {
+            return ComputeEntryStateDurationInternal(
+                seg,
+                HideFlags.HideAndDontSave,
+                "EditorPipeline_");
+        }
+
+        /// <summary>
+        /// Plays the segment's entry state on a temporary object and graph, and reads the state's
+        /// length, scaled by the segment speed; a segment without a controller measures 0.
+        /// </summary>
+        private float ComputeEntryStateDurationInternal(TimelineSegment seg, HideFlags hideFlags, string namePrefix)
+        {
+            var controller = seg.Controller;
+            if (controller == null) return 0f;
+            var host = new GameObject(namePrefix + seg.Id) { hideFlags = hideFlags };
+            var graph = PlayableGraph.Create(host.name);
+            try
+            {
+                var playable = AnimatorControllerPlayable.Create(graph, controller);
+                AnimationPlayableOutput.Create(graph, host.name, host.AddComponent<Animator>()).SetSourcePlayable(playable);
+                playable.Play(seg.EntryStateName, seg.EntryStateLayer, 0f);
+                graph.Evaluate(0f);
+                float length = playable.GetCurrentAnimatorStateInfo(seg.EntryStateLayer).length;
+                return seg.Speed > 0f ? length / seg.Speed : length;
+            }
+            finally
+            {
+                graph.Destroy();
+                Destroy(host);
+            }
+        }
         /// <summary>
         /// 保存当前片段到本地JSON文件
         /// </summary>
@@ -218,7 +266,7 @@ namespace UGC.AnimationSystem
 
                 var serializableWrapper = new TimelinePresetStorage.SerializableSegmentList
                 {
-                    segments = _segments.ToArray()
+                    segments = _segments.ToArray().Select(segment => segment.ToSegmentData()).ToArray()
                 };
 
                 // The second argument asks for indented JSON.

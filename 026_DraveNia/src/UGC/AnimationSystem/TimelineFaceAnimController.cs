@@ -117,7 +117,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         if (_initialized) return;
 
         _initialized = true;
-        _anim = animationController.animation;
+        _anim = animationController.anim;
 
         // Sets a static name, so it applies to every controller instance, not just this one.
         ResetAnimName = AnimExtend.ANI_UI_LOOP_RESET;
@@ -148,7 +148,7 @@ public class TimelineFaceAnimController : MonoBehaviour
     public void PlayReverse()
     {
         _isPlaying = true;
-        _direction = PlaybackDirection.Backward;
+        _direction = PlaybackDirection.Reverse;
     }
 
     public void Pause()
@@ -225,12 +225,14 @@ public class TimelineFaceAnimController : MonoBehaviour
     {
         for (int i = 0; i < _clips.Count; i++)
         {
-            if (_clips[i].EntryKeyName == animationName)
+            if (_clips[i].AnimationName == animationName)
             {
-                // Only the active index is cleared; removing an earlier clip shifts later indices,
-                // and TotalDuration is recomputed without re-sorting.
+                // Removing the active clip clears the index; removing an earlier one shifts it down
+                // with the clips after it. TotalDuration is recomputed without re-sorting.
                 if (_currentActiveClipIndex == i)
                     StopCurrentClip();
+                else if (_currentActiveClipIndex > i)
+                    _currentActiveClipIndex--;
 
                 _clips.RemoveAt(i);
                 RecalculateTotalDuration();
@@ -253,7 +255,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         if (!_isPlaying || _currentActiveClipIndex < 0 || _currentActiveClipIndex >= _clips.Count)
             return false;
 
-        return _clips[_currentActiveClipIndex].EntryKeyName == animationName;
+        return _clips[_currentActiveClipIndex].AnimationName == animationName;
     }
 
     #endregion
@@ -381,7 +383,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         // the list wins.
         for (int i = 0; i < count; i++)
         {
-            if (_clips[i].Time <= time)
+            if (_clips[i].StartTime <= time)
                 lo = i;
             else
                 break;
@@ -390,7 +392,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         if (lo < 0) return -1;
 
         // 包含验证：确保 time 在 clip 持续时间内
-        float clipStart = _clips[lo].Time;
+        float clipStart = _clips[lo].StartTime;
         float clipEnd = clipStart + _clips[lo].Duration;
 
         // Clips may leave gaps: with a clip at Time 1.0 and Duration 0.5, time 1.6 finds it as the
@@ -420,7 +422,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         while (lo < hi)
         {
             int mid = (lo + hi) / 2;
-            if (_clips[mid].Time <= time)
+            if (_clips[mid].StartTime <= time)
                 lo = mid + 1;
             else
                 hi = mid;
@@ -449,7 +451,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         // Full sort on every list change; the comparer orders by Time only, and List.Sort is not
         // stable, so equal-time clips may swap.
         if (_clips.Count > 1)
-            _clips.Sort((a, b) => a.Time.CompareTo(b.Time));
+            _clips.Sort((a, b) => a.StartTime.CompareTo(b.StartTime));
 
         RecalculateTotalDuration();
     }
@@ -474,7 +476,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         float max = 0f;
         for (int i = 0; i < _clips.Count; i++)
         {
-            float end = _clips[i].Time + _clips[i].Duration;
+            float end = _clips[i].StartTime + _clips[i].Duration;
             if (end > max) max = end;
         }
 
@@ -502,13 +504,13 @@ public class TimelineFaceAnimController : MonoBehaviour
                 sb.AppendLine("  {");
                 // F6 with the invariant culture keeps a dot decimal separator whatever the system
                 // locale, so the file parses the same on any machine.
-                sb.AppendLine("    \"Time\": " + clip.Time.ToString("F6", CultureInfo.InvariantCulture) + ",");
+                sb.AppendLine("    \"Time\": " + clip.StartTime.ToString("F6", CultureInfo.InvariantCulture) + ",");
                 sb.AppendLine("    \"Duration\": " + clip.Duration.ToString("F6", CultureInfo.InvariantCulture) + ",");
                 // The name is written between quotes without escaping, so a quote or backslash in
                 // it would produce invalid JSON. A null name is written as an empty string.
-                sb.AppendLine("    \"EntryKeyName\": \"" + (clip.EntryKeyName ?? "") + "\",");
+                sb.AppendLine("    \"EntryKeyName\": \"" + (clip.AnimationName ?? "") + "\",");
                 sb.AppendLine(
-                    $"    \"ClipSource\": \"{clip.ClipSource}\",\n    \"ClipField\": {clip.ClipField},\n    \"RotatorIndex\": {clip.RotatorIndex}");
+                    $"    \"ClipSource\": \"{clip.Source}\",\n    \"ClipField\": {clip.ClipField},\n    \"RotatorIndex\": {clip.RotatorIndex}");
 
                 sb.Append("  }");
                 // No comma after the last element, so an empty list saves as an empty array.
@@ -544,9 +546,27 @@ public class TimelineFaceAnimController : MonoBehaviour
 
             string json = File.ReadAllText(filePath);
             var jsonView = JsonDataView.ParseString(json);
-            // Parsed values are copied onto this component; this relies on that library's mapping
-            // rules, not on the format SaveToJson writes.
-            jsonView.CopyTo(this);
+            // The file holds the array of clips SaveToJson writes; each element becomes a clip with
+            // a new id, and the list replaces the current one, sorted by time.
+            var loaded = new List<TimelineFaceClip>();
+            for (int i = 0; i < jsonView.Count; i++)
+            {
+                var item = jsonView[i];
+                loaded.Add(new TimelineFaceClip
+                {
+                    Id = _nextClipId++,
+                    StartTime = item["Time"].ToFloat(),
+                    Duration = item["Duration"].ToFloat(),
+                    AnimationName = item["EntryKeyName"].ToString(),
+                    Source = Enum.Parse<FaceClipSource>(item["ClipSource"].ToString()),
+                    ClipField = item["ClipField"].ToInt(),
+                    RotatorIndex = item["RotatorIndex"].ToInt()
+                });
+            }
+
+            StopCurrentClip();
+            _clips = loaded;
+            RebuildClipIndices();
             return true;
         }
         catch (Exception e)

@@ -31,6 +31,9 @@ namespace UGC.AnimationSystem
             TimelineFaceClip.NativeFieldInfoPtr_StartTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "StartTime");
             TimelineFaceClip.NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "Source");
             TimelineFaceClip.NativeFieldInfoPtr_SourceSegmentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "SourceSegmentId");
+            TimelineFaceClip.NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "Duration");
+            TimelineFaceClip.NativeFieldInfoPtr_ClipField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "ClipField");
+            TimelineFaceClip.NativeFieldInfoPtr_RotatorIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, "RotatorIndex");
             // The constructor is found by metadata token rather than by name, so the token must
             // match the loaded native assembly.
             TimelineFaceClip.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineFaceClip>.NativeClassPtr, 100663661);
@@ -150,6 +153,48 @@ namespace UGC.AnimationSystem
         private static readonly IntPtr NativeFieldInfoPtr_Source;
 
         private static readonly IntPtr NativeFieldInfoPtr_SourceSegmentId;
+
+        public unsafe float Duration
+        {
+            get
+            {
+                return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_Duration));
+            }
+            set
+            {
+                *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_Duration)) = value;
+            }
+        }
+
+        public unsafe int ClipField
+        {
+            get
+            {
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_ClipField));
+            }
+            set
+            {
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_ClipField)) = value;
+            }
+        }
+
+        public unsafe int RotatorIndex
+        {
+            get
+            {
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_RotatorIndex));
+            }
+            set
+            {
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimelineFaceClip.NativeFieldInfoPtr_RotatorIndex)) = value;
+            }
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_Duration;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ClipField;
+
+        private static readonly IntPtr NativeFieldInfoPtr_RotatorIndex;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }

@@ -237,7 +237,7 @@ public partial class AnimationController : global::UnityEngine.MonoBehaviour
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(9)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 633159, RefRangeEnd = 633168, XrefRangeStart = 633105, XrefRangeEnd = 633159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init(global::UnityEngine.RuntimeAnimatorController controller, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DraveNia.BriviLix.XDOverrideAnimationClipAsset> clips, global::DraveNia.BriviLix.LookAtConfig lookAtConfig, global::DraveNia.AnimXFX.AnimXFXPrefabAsset animXFX, global::Il2CppSystem.Action<global::DraveNia.AnimXFX.Signal> listener, global::Il2CppSystem.Action<global::ControllerReference> releaseaction = null)
+	public unsafe void Init(global::UnityEngine.RuntimeAnimatorController controller, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DraveNia.BriviLix.XDOverrideAnimationClipAsset> clips, global::DraveNia.BriviLix.LookAtConfig lookAtConfig, global::DraveNia.AnimXFX.AnimXFXPrefabAsset animXFX, global::Il2CppSystem.Action<global::DraveNia.AnimXFX.Signal> listener, global::Il2CppSystem.Action<global::RENRAZO.EngineSystem.AnimationSystem.ControllerReference> releaseaction = null)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
@@ -281,7 +281,7 @@ public partial class AnimationController : global::UnityEngine.MonoBehaviour
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 633287, RefRangeEnd = 633289, XrefRangeStart = 633262, XrefRangeEnd = 633287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitDots(string dotscontroller, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DraveNia.BriviLix.XDOverrideAnimationClipAsset> clips, global::DraveNia.BriviLix.LookAtConfig lookAtConfig, global::DraveNia.AnimXFX.AnimXFXPrefabAsset animXFX, global::Il2CppSystem.Action<global::DraveNia.AnimXFX.Signal> listener, global::Il2CppSystem.Action<global::ControllerReference> releaseaction = null)
+	public unsafe void InitDots(string dotscontroller, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DraveNia.BriviLix.XDOverrideAnimationClipAsset> clips, global::DraveNia.BriviLix.LookAtConfig lookAtConfig, global::DraveNia.AnimXFX.AnimXFXPrefabAsset animXFX, global::Il2CppSystem.Action<global::DraveNia.AnimXFX.Signal> listener, global::Il2CppSystem.Action<global::RENRAZO.EngineSystem.AnimationSystem.ControllerReference> releaseaction = null)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;

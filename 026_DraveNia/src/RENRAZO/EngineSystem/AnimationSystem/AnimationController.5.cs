@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using DotsAnimation;
+using AnimationDots;
 using DraveNia.BriviLix;
 using DraveNia.AnimXFX;
 using Il2CppSystem;

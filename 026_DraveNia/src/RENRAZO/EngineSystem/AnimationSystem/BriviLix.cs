@@ -585,6 +585,17 @@ public class BriviLix : Il2CppSystem.Object
     {
     }
 
+    public unsafe BriviLix(UnityEngine.Animator animator, DraveNia.BriviLix.XDLookAt xdLookAt, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DraveNia.BriviLix.IXDJobAnimation> bone_ctrls) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BriviLix>.NativeClassPtr))
+    {
+        IntPtr* ptr = stackalloc nint[3];
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(animator);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(xdLookAt);
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(bone_ctrls);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(BriviLix.NativeMethodInfoPtr__ctor_Public_Void_Animator_XDLookAt_Il2CppReferenceArray_1_IXDJobAnimation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634931, XrefRangeEnd = 634945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void Init(UnityEngine.RuntimeAnimatorController controller)

@@ -566,6 +566,19 @@ public partial class XDBlendableAnimation : BriviLix
 	{
 	}
 
+	public unsafe XDBlendableAnimation(Animator animator, int size, XDLookAt xdLookAt, Il2CppReferenceArray<IXDJobAnimation> bone_ctrls)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDBlendableAnimation>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(animator);
+		ptr[1] = (IntPtr)(&size);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(xdLookAt);
+		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(bone_ctrls);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Animator_Int32_XDLookAt_Il2CppReferenceArray_1_IXDJobAnimation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Raw view of the native InputCount field, read and written in place at its runtime offset. It
 	/// does not call any native method.
@@ -590,19 +603,15 @@ public partial class XDBlendableAnimation : BriviLix
 	}
 
 	/// <summary>
-	/// Returns a fresh managed wrapper each time, built by boxing the struct found at the field's
-	/// address. Changing the returned value does not write back into the native object, and there
-	/// is no setter for this property.
+	/// Returns a copy of the struct found at the field's address. Changing the returned value does
+	/// not write back into the native object, and there is no setter for this property.
 	/// </summary>
 	public unsafe ScriptPlayable<XDBlendPlayable> BlendPlayable
 	{
 		get
 		{
 			IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlendPlayable));
-			// il2cpp_value_box copies the struct bytes at val into a new boxed object. The wrapper
-			// therefore shows the field as it was at the moment of the read, and later native
-			// changes to BlendPlayable are not seen through it.
-			return new ScriptPlayable<XDBlendPlayable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScriptPlayable<XDBlendPlayable>>.NativeClassPtr, val));
+			return *(ScriptPlayable<XDBlendPlayable>*)(void*)val;
 		}
 	}
 }
