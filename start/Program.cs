@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using Il2CppInterop.Runtime;
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
+using RENRELOR.GameGerm.XMonoRuntime;
 using Servers;
 using UnityEngine;
 
@@ -19,6 +22,7 @@ namespace Start
             string root = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "game-start");
             Boot(root);
             using var versionServer = StartLauncher(root);
+            RegisterScriptHost();
             BuildScene();
             EngineLoop.Frames(Frames);
             Debug.Log("Start: ran " + Time.frameCount + " frames");
@@ -53,6 +57,15 @@ namespace Start
             new GameObject("GameLauncher").AddComponent<GameLauncherManagerForUpdate>().StartGame();
             EngineLoop.RunUntil(() => { lock (Debug.Lines) return Debug.Lines.Exists(l => l.StartsWith("Copied ")); }, 3000);
             return server;
+        }
+
+        /// <summary>Hands the script host every engine icall export, once each, as the native bootstrap does.</summary>
+        public static void RegisterScriptHost()
+        {
+            var host = new IDotnetHost(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IDotnetHost>.NativeClassPtr));
+            var exports = typeof(IDotnetHost).Assembly.GetTypes().Where(t => t.Name.EndsWith("ICallExport") && t.GetMethod("Register") != null).OrderBy(t => t.FullName).ToArray();
+            foreach (var export in exports) export.GetMethod("Register").Invoke(null, new object[] { host, "Mono" });
+            Debug.Log("Start: registered " + exports.Length + " script-host exports");
         }
 
         /// <summary>Creates the scene's entry objects, each part's on its own line.</summary>

@@ -1,6 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
+namespace Il2CppMonoGame;
+
 [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {

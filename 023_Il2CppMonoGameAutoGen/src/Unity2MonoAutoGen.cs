@@ -2,7 +2,7 @@ using System;
 
 namespace Il2CppMonoGameAutoGen
 {
-    namespace MiriTec
+    namespace ICallDelegates
     {
         /// <summary>
         /// Managed wrapper for a native delegate class. Invoke returns nothing and takes a ulong,

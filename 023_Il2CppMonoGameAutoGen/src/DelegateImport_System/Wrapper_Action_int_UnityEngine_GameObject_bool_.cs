@@ -25,12 +25,12 @@ public class Wrapper_Action_int_UnityEngine_GameObject_bool_ : Il2CppMonoGame.Co
     /// Static slot shared by every instance; reading and writing go straight to the native static
     /// field, so there is no managed copy to keep in sync.
     /// </summary>
-    public static unsafe MiriTec.del1_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr _globalDelegate {
+    public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr _globalDelegate {
         get {
             nint fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             // A zero field reads as null; any other pointer is resolved through the object pool.
-            return fieldValue == 0 ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr>(fieldValue);
+            return fieldValue == 0 ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr>(fieldValue);
         }
         // Assigning null writes a zero pointer, which the getter then reports as null.
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));

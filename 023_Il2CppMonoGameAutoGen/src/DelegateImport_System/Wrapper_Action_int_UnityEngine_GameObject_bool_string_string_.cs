@@ -24,12 +24,12 @@ public class Wrapper_Action_int_UnityEngine_GameObject_bool_string_string_ : Il2
     /// <summary>
     /// Strings reach the slot's delegate as raw pointers, hence the IntPtr parameters in its type.
     /// </summary>
-    public static unsafe MiriTec.del1_ret_void_param_ulong_int_ulong_bool_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate {
+    public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_ulong_bool_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate {
         get {
             nint fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             // Zero means no delegate is registered and yields null rather than a pooled object.
-            return fieldValue == 0 ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_bool_System_IntPtr_System_IntPtr_out_System_IntPtr>(fieldValue);
+            return fieldValue == 0 ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_bool_System_IntPtr_System_IntPtr_out_System_IntPtr>(fieldValue);
         }
         // Writes go to the native static field, so every instance and native caller sees the
         // change at once.

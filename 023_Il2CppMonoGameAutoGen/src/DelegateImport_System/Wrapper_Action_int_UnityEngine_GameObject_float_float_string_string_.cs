@@ -24,12 +24,12 @@ public class Wrapper_Action_int_UnityEngine_GameObject_float_float_string_string
     /// The floats travel by value while the strings and scene object travel as pointers, in the
     /// order of the type name.
     /// </summary>
-    public static unsafe MiriTec.del1_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate {
+    public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate {
         get {
             nint fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             // A zero pointer means the slot is empty and returns null.
-            return fieldValue == 0 ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr>(fieldValue);
+            return fieldValue == 0 ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr>(fieldValue);
         }
         // Null is stored as a zero pointer, which keeps the getter's null check consistent.
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));

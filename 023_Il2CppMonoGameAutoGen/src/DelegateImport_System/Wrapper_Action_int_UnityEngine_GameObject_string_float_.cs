@@ -24,13 +24,13 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_float_ : Il2CppMon
     /// The parameter order in the delegate type must match the native signature, here a string
     /// pointer followed by a float.
     /// </summary>
-    public static unsafe MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate {
+    public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate {
         get {
             nint fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             // Empty slot gives null; otherwise the pool returns a managed wrapper for the native
             // delegate.
-            return fieldValue == 0 ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr>(fieldValue);
+            return fieldValue == 0 ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr>(fieldValue);
         }
         // Writing null clears the native slot to zero.
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -25,13 +25,13 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_
     /// Each string argument becomes an IntPtr and each int stays by value, matching the order in
     /// the type name.
     /// </summary>
-    public static unsafe MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr _globalDelegate {
+    public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr _globalDelegate {
         get {
             nint fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             // Zero reads back as null, so an unset slot cannot be mistaken for a registered
             // delegate.
-            return fieldValue == 0 ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr>(fieldValue);
+            return fieldValue == 0 ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr>(fieldValue);
         }
         // The setter converts the managed delegate to its native pointer, with null stored as
         // zero.

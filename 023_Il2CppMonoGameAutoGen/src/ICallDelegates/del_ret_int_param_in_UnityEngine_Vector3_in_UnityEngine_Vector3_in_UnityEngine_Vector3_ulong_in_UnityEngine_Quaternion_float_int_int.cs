@@ -13,7 +13,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates;
 /// Managed handle for a native delegate whose Invoke takes three Vector3 values and one Quaternion
 /// by reference, then a ulong, a float and two ints, and returns an int.
 /// </summary>
-[StructLayout(LayoutKind.Sequential)]
 public sealed class del_ret_int_param_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_ulong_in_UnityEngine_Quaternion_float_int_int : Il2CppSystem.MulticastDelegate
 {
 	/// <summary>

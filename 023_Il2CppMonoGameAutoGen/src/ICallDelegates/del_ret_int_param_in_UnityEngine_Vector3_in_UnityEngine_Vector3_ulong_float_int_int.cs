@@ -13,7 +13,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates;
 /// Managed handle for a native delegate taking two Vector3 values by reference, a ulong, a float
 /// and two ints, returning an int.
 /// </summary>
-[StructLayout(LayoutKind.Sequential)]
 public sealed class del_ret_int_param_in_UnityEngine_Vector3_in_UnityEngine_Vector3_ulong_float_int_int : Il2CppSystem.MulticastDelegate
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

@@ -13,7 +13,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates;
 /// Managed handle for a native delegate taking two Vector3 values by reference, a ulong, a
 /// Quaternion by reference and an int, returning an int.
 /// </summary>
-[StructLayout(LayoutKind.Sequential)]
 public sealed class del_ret_int_param_in_UnityEngine_Vector3_in_UnityEngine_Vector3_ulong_in_UnityEngine_Quaternion_int : Il2CppSystem.MulticastDelegate
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Fields.Blittable;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.PlayerLoop;
 using Object = UnityEngine.Object;
 using String = System.String;
 using Type = Il2CppSystem.Type;
@@ -61,7 +60,7 @@ public abstract class XDDotsLookAtICallExport : Il2CppSystem.Object
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 833752, RefRangeEnd = 833753, XrefRangeStart = 833554, XrefRangeEnd = 833752, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+    public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
     {
         IntPtr exception = IntPtr.Zero;
         // Two pointer-sized argument slots on the stack, one per native parameter. They live only
@@ -172,7 +171,7 @@ public abstract class XDDotsMaskAimMixerICallExport : Il2CppSystem.Object
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 834267, RefRangeEnd = 834268, XrefRangeStart = 834004, XrefRangeEnd = 834267, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+    public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
     {
         IntPtr exception = IntPtr.Zero;
         // One stack slot per native parameter. The array is valid only until this method returns.

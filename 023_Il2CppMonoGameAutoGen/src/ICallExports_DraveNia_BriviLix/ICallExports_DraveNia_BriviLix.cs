@@ -8,7 +8,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Text;
-    using global::XD.GameGerm.XMonoRuntime;
+    using global::RENRELOR.GameGerm.XMonoRuntime;
     using global::Il2CppInterop.Common;
     using global::Il2CppInterop.Common.Attributes;
     using global::Il2CppInterop.Common.XrefScans;
@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 828745, RefRangeEnd = 828746, XrefRangeStart = 828514, XrefRangeEnd = 828745, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(global::XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(global::RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             IntPtr exception = default;
 
@@ -158,7 +158,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 829047, RefRangeEnd = 829048, XrefRangeStart = 829016, XrefRangeEnd = 829047, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(global::XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(global::RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             IntPtr exception = default;
 

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
 {

@@ -4,24 +4,16 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppMonoGame;
 using Il2CppMonoGame.Core;
-using Il2CppMonoGame.DotnetHost;
-using Il2CppMonoGame.DotnetHost.MonoCallbacksDefenition;
-using static Il2CppMonoGame.Il2CppMscorlibPinnedObjectProvider;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
-using Il2CppMonoGame.Scripting.ScriptInterface;
-using Il2CppMonoGame.MonoAssembly;
-using Il2CppMonoGame.UnityBinding;
-using XD.Core;
-using XD.Core.Interface;
+using DraveNia.Core;
 using UnityEngine.Rendering.Universal;
-using XD.GameGerm;
-using XD.GameGerm.ChannelService;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion;
 
@@ -96,8 +88,8 @@ public unsafe abstract class PendantSlotItemICallExport : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Two argument slots in native order: host object, then IL2CPP string.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static method, so no instance pointer is passed.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// Rethrows a captured native exception. Without it, failures would pass unnoticed.

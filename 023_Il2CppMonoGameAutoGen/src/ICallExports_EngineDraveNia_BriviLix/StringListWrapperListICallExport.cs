@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_BriviLix
 {
@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_BriviLix
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 872186, RefRangeEnd = 872187, XrefRangeStart = 871897, XrefRangeEnd = 872186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // Holds a native exception pointer, which the invoke sets when the native call throws.
             IntPtr ex = default;

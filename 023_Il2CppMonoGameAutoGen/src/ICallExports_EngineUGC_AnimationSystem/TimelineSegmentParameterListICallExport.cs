@@ -1,5 +1,5 @@
 using System;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 {

@@ -4,9 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppMonoGame;
 using Il2CppMonoGame.Core;
-using Il2CppMonoGame.DotnetHost;
-using Il2CppMonoGame.DotnetHost.MonoCallbacksDefenition;
-using static Il2CppMonoGame.Il2CppMscorlibPinnedObjectProvider;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -14,14 +11,9 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using Il2CppMonoGame.Scripting.ScriptInterface;
-using Il2CppMonoGame.MonoAssembly;
-using Il2CppMonoGame.UnityBinding;
-using XD.Core;
-using XD.Core.Interface;
-using XD.GameGerm;
-using XD.GameGerm.ChannelService;
-using XD.GameGerm.XMonoRuntime;
+using DraveNia.Core;
+using RENRELOR.GameGerm;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework;
 
@@ -84,9 +76,9 @@ public unsafe abstract class UIJsonBuilderUnityICallExport : Il2CppSystem.Object
 		// The argument array is sized and ordered as the native signature expects: the host object
 		// first, then the name.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
 		// Managed strings must be turned into IL2CPP strings before native code can read them.
-		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The instance pointer is IntPtr.Zero because the target is static.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.

@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.Experimental.Rendering;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using Event = UnityEngine.Event;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
@@ -259,7 +257,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 819463, RefRangeEnd = 819464, XrefRangeStart = 818855, XrefRangeEnd = 819463, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // The runtime writes a native exception pointer into this slot if the call throws.
             // Starting it at zero lets the check after the call tell "no exception" from

@@ -141,7 +141,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
         
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 825195, RefRangeEnd = 825196, XrefRangeStart = 824623, XrefRangeEnd = 825195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe public static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName) {
+        unsafe public static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName) {
             var __retval = new System.IntPtr();
             var __params = stackalloc System.IntPtr[2];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);

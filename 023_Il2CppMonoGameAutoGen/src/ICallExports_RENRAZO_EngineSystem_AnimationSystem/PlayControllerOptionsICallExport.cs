@@ -70,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 826189, RefRangeEnd = 826190, XrefRangeStart = 826036, XrefRangeEnd = 826189, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(global::XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(global::RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // Receives any native exception raised during the invoke; it must start as zero so a
             // successful call is not mistaken for a failure.

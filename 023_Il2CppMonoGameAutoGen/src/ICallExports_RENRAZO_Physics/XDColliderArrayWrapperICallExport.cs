@@ -30,7 +30,7 @@ public abstract class XDColliderArrayWrapperICallExport : Il2CppSystem.Object
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 936340, RefRangeEnd = 936341, XrefRangeStart = 936279, XrefRangeEnd = 936340, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+	public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
 	{
 		IntPtr intPtr = default;
 		// Argument array for the invoke, in parameter order: host first, then the native copy of

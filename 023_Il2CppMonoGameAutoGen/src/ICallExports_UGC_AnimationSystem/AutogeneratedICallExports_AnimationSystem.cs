@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppMonoGame.Core;
 using System;
 using System.Runtime.CompilerServices;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
 {

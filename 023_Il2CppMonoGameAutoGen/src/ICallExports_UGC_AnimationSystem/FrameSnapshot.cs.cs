@@ -39,7 +39,7 @@ public abstract class FrameSnapshotICallExport : Il2CppSystem.Object
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 979118, RefRangeEnd = 979119, XrefRangeStart = 979047, XrefRangeEnd = 979118, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static unsafe void Register(global::XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+    public static unsafe void Register(global::RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
     {
         IntPtr __exception = default;
         IntPtr* __args = stackalloc IntPtr[2];

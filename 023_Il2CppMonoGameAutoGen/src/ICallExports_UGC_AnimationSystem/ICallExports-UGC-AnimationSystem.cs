@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Startup;
-using XD.GameGerm.XMonoRuntime;
+using RENRELOR.GameGerm.XMonoRuntime;
 using UnityEngine;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 984422, RefRangeEnd = 984423, XrefRangeStart = 984351, XrefRangeEnd = 984422, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // There are exactly two slots, one per native parameter and in declaration order: the
             // host first, then the name. A different count or order would pass mismatched
@@ -147,7 +147,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 984585, RefRangeEnd = 984586, XrefRangeStart = 984496, XrefRangeEnd = 984585, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // There are two slots, host then assembly name, matching the native Register
             // signature.
@@ -211,7 +211,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 984728, RefRangeEnd = 984729, XrefRangeStart = 984677, XrefRangeEnd = 984728, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // There are two parameter slots, host then assembly name, in native parameter order.
             nint* __PARAMS = stackalloc nint[2];
@@ -284,7 +284,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 984884, RefRangeEnd = 984885, XrefRangeStart = 984784, XrefRangeEnd = 984884, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // There are two slots, for host and assembly name, in the order the native Register
             // declares them.

@@ -3,8 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using XD.GameGerm.XMonoRuntime;
-using static MonoGameAutoGen.ManagedServices;
+using RENRELOR.GameGerm.XMonoRuntime;
 using Il2CppMonoGame;
 using Il2CppMonoGame.Core;
 using Il2CppSystem.IO;
@@ -129,7 +128,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             MetadataInitTokenRva = 0L, 
             MetadataInitFlagRva = 0L)]
         [CallerCount(1)]
-        public static unsafe void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public static unsafe void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // Filled in by the runtime if the native call throws. It stays zero on success.
             IntPtr exception = default;
@@ -237,7 +236,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             MetadataInitTokenRva = 0L, 
             MetadataInitFlagRva = 0L)]
         [CallerCount(1)]
-        public static unsafe void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public static unsafe void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             IntPtr exception = default;
             // Two native pointer slots, in the order host then assembly name, matching the native

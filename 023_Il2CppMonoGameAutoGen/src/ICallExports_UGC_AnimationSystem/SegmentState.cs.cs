@@ -55,7 +55,7 @@ public abstract class SegmentStateICallExport : Il2CppSystem.Object
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 979339, RefRangeEnd = 979340, XrefRangeStart = 979196, XrefRangeEnd = 979339, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static unsafe void Register(global::XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+    public static unsafe void Register(global::RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
     {
         IntPtr __exception = default;
         IntPtr* __args = stackalloc IntPtr[2];

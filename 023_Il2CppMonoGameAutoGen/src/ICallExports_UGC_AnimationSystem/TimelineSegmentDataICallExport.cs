@@ -137,7 +137,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             nint exception = default(nint);
             // This method takes no arguments, so a null argument array is passed instead of
             // allocating an empty one.
-            var __params = (Il2CppSystem.IntPtr*) IntPtr.Zero.ToPointer();
+            var __params = (IntPtr*) IntPtr.Zero.ToPointer();
             // The target is static, so the instance pointer is IntPtr.Zero; any native exception
             // is stored in the exception slot rather than thrown across the native boundary.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, ref exception);

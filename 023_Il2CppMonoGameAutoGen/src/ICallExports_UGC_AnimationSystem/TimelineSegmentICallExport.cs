@@ -216,7 +216,7 @@ public unsafe abstract class TimelineSegmentICallExport : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 983813, RefRangeEnd = 983814, XrefRangeStart = 983305, XrefRangeEnd = 983813, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+    public static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
     {
         System.IntPtr exception = default;
         // The argument array lives on the stack, so its pointers are only valid for the duration

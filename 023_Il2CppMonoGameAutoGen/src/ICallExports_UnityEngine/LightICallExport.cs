@@ -268,7 +268,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 957806, RefRangeEnd = 957807, XrefRangeStart = 957162, XrefRangeEnd = 957806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void Register(XD.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
+        public unsafe static void Register(RENRELOR.GameGerm.XMonoRuntime.IDotnetHost host, string assemblyName)
         {
             // This holds the exception pointer that the runtime fills in. It starts at zero, so a
             // zero value after the call means no exception was thrown.

@@ -11,8 +11,83 @@ namespace Il2CppMonoGame;
 
 public partial class TypeRegister : MonoBehaviour
 {
+	static TypeRegister()
+	{
+		Il2CppClassPointerStore<TypeRegister>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGame", "TypeRegister");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeRegister>.NativeClassPtr);
+	}
+
+	public TypeRegister(nint pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__0_0;
+		private static readonly nint NativeFieldInfoPtr___9__0_1;
+		private static readonly nint NativeFieldInfoPtr___9__0_2;
+		private static readonly nint NativeFieldInfoPtr___9__0_3;
+		private static readonly nint NativeFieldInfoPtr___9__0_4;
+		private static readonly nint NativeFieldInfoPtr___9__0_5;
+		private static readonly nint NativeFieldInfoPtr___9__0_6;
+		private static readonly nint NativeFieldInfoPtr___9__0_7;
+		private static readonly nint NativeFieldInfoPtr___9__0_8;
+		private static readonly nint NativeFieldInfoPtr___9__0_9;
+		private static readonly nint NativeFieldInfoPtr___9__0_10;
+		private static readonly nint NativeFieldInfoPtr___9__0_11;
+		private static readonly nint NativeFieldInfoPtr___9__0_12;
+		private static readonly nint NativeFieldInfoPtr___9__0_13;
+		private static readonly nint NativeFieldInfoPtr___9__0_14;
+		private static readonly nint NativeFieldInfoPtr___9__0_15;
+		private static readonly nint NativeFieldInfoPtr___9__0_16;
+		private static readonly nint NativeFieldInfoPtr___9__0_17;
+		private static readonly nint NativeFieldInfoPtr___9__0_18;
+		private static readonly nint NativeFieldInfoPtr___9__0_19;
+		private static readonly nint NativeFieldInfoPtr___9__0_20;
+		private static readonly nint NativeFieldInfoPtr___9__0_21;
+		private static readonly nint NativeFieldInfoPtr___9__0_22;
+		private static readonly nint NativeFieldInfoPtr___9__0_23;
+		private static readonly nint NativeFieldInfoPtr___9__0_24;
+		private static readonly nint NativeFieldInfoPtr___9__0_25;
+
+		// The constructor's token is not in the commit, so its handle stays zero.
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TypeRegister>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+			NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+			NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
+			NativeFieldInfoPtr___9__0_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_3");
+			NativeFieldInfoPtr___9__0_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_4");
+			NativeFieldInfoPtr___9__0_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_5");
+			NativeFieldInfoPtr___9__0_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_6");
+			NativeFieldInfoPtr___9__0_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_7");
+			NativeFieldInfoPtr___9__0_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_8");
+			NativeFieldInfoPtr___9__0_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_9");
+			NativeFieldInfoPtr___9__0_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_10");
+			NativeFieldInfoPtr___9__0_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_11");
+			NativeFieldInfoPtr___9__0_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_12");
+			NativeFieldInfoPtr___9__0_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_13");
+			NativeFieldInfoPtr___9__0_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_14");
+			NativeFieldInfoPtr___9__0_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_15");
+			NativeFieldInfoPtr___9__0_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_16");
+			NativeFieldInfoPtr___9__0_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_17");
+			NativeFieldInfoPtr___9__0_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_18");
+			NativeFieldInfoPtr___9__0_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_19");
+			NativeFieldInfoPtr___9__0_20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_20");
+			NativeFieldInfoPtr___9__0_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_21");
+			NativeFieldInfoPtr___9__0_22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_22");
+			NativeFieldInfoPtr___9__0_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_23");
+			NativeFieldInfoPtr___9__0_24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_24");
+			NativeFieldInfoPtr___9__0_25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_25");
+		}
+
 		/// <summary>
 		/// This is the shared instance stored in a native static field. The converters below are
 		/// read and written in the same way, through their own field handles.

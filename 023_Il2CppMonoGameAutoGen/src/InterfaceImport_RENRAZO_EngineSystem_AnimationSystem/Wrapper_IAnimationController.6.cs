@@ -16,7 +16,7 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// one controller instance. No locking is done, so concurrent writes leave whichever lands
 		/// last.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate7 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate7 {
 			get {
 				IntPtr returnVal;
 				// The native field holds a single object reference, so a pointer-sized local is
@@ -30,7 +30,7 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 				// it would fail far from this read. Any other pointer is wrapped as the delegate
 				// type this slot is declared with. The pool is given no way to check that type
 				// against the native object.
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr>(objPtrRet);
 			}
 			
 			// Null is written as a zero pointer, which is the same value the getter treats as an
@@ -44,12 +44,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot returns a ulong rather than a bool. Its getter and setter follow the same rule
 		/// as the other slots: zero is empty, and null clears the slot.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr _globalDelegate8 {
+		public unsafe static ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr _globalDelegate8 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate8, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate8, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -60,23 +60,23 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// Writing to one never changes the other, so the slot number decides which callback is
 		/// replaced.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate9 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate9 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate9, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate9, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate10 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate10 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate10, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate10, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -86,12 +86,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// The two int parameters come before the float here, while slot 12 places the float
 		/// between the ints. A delegate built for one slot cannot be assigned to the other.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_int_float_out_System_IntPtr _globalDelegate11 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_int_float_out_System_IntPtr _globalDelegate11 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate11, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_int_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_int_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate11, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -101,45 +101,45 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// The parameter order is int, float, int, which differs from slot 11. Matching only the
 		/// count of parameters is not enough when choosing a callback for this slot.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_float_int_out_System_IntPtr _globalDelegate12 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_float_int_out_System_IntPtr _globalDelegate12 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate12, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_float_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_float_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate12, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate13 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate13 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate13, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate13, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate14 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate14 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate14, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate14, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_bool_param_ulong_int_out_System_IntPtr _globalDelegate15 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_int_out_System_IntPtr _globalDelegate15 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate15, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate15, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -149,56 +149,56 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot shares its delegate type with slot 13. Each keeps its own value, so pick the
 		/// field by number rather than by signature.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate16 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate16 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate16, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate16, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate17 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate17 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate17, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate17, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_out_System_IntPtr _globalDelegate18 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_out_System_IntPtr _globalDelegate18 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate18, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate18, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_System_IntPtr_bool_out_System_IntPtr _globalDelegate19 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_System_IntPtr_bool_out_System_IntPtr _globalDelegate19 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate19, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_bool_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_bool_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate19, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_bool_out_System_IntPtr _globalDelegate20 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_bool_out_System_IntPtr _globalDelegate20 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate20, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_bool_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_bool_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate20, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -208,45 +208,45 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot shares its delegate type with slot 14. The two are stored independently in the
 		/// native runtime.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate21 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate21 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate21, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate21, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_float_out_System_IntPtr _globalDelegate22 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_float_out_System_IntPtr _globalDelegate22 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate22, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate22, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_System_IntPtr_int_out_System_IntPtr _globalDelegate23 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_System_IntPtr_int_out_System_IntPtr _globalDelegate23 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate23, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate23, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_int_out_System_IntPtr _globalDelegate24 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_int_out_System_IntPtr _globalDelegate24 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate24, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate24, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -257,12 +257,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// parameter. A callback must set the out value on every path, as C# requires for out
 		/// parameters.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_int_out_bool_out_System_IntPtr _globalDelegate25 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_int_out_bool_out_System_IntPtr _globalDelegate25 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate25, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_int_out_bool_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_int_out_bool_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate25, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -272,12 +272,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot uses the same shape as slot 25, but the out parameter carries an int instead
 		/// of a bool.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_int_out_int_out_System_IntPtr _globalDelegate26 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_int_out_int_out_System_IntPtr _globalDelegate26 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate26, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_int_out_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_int_out_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate26, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -286,12 +286,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// <summary>
 		/// This slot uses the same shape as slot 25, but the out parameter carries a float.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_bool_param_ulong_int_out_float_out_System_IntPtr _globalDelegate27 {
+		public unsafe static ICallDelegates.del_ret_bool_param_ulong_int_out_float_out_System_IntPtr _globalDelegate27 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate27, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_int_out_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_int_out_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate27, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -301,12 +301,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot shares its delegate type with slot 22. A value set on one is not seen through
 		/// the other.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_float_out_System_IntPtr _globalDelegate28 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_float_out_System_IntPtr _globalDelegate28 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate28, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_float_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_float_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate28, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -316,12 +316,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot returns a float, so the delegate type must match exactly. The pool lookup
 		/// casts to the declared type without comparing it to what the native field holds.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_float_param_ulong_int_out_System_IntPtr _globalDelegate29 {
+		public unsafe static ICallDelegates.del_ret_float_param_ulong_int_out_System_IntPtr _globalDelegate29 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate29, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_float_param_ulong_int_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_float_param_ulong_int_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate29, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -331,23 +331,23 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// This slot returns an int. It otherwise follows the same zero-means-null contract in both
 		/// directions as the other slots.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_int_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate30 {
+		public unsafe static ICallDelegates.del_ret_int_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate30 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate30, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_int_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_int_param_ulong_System_IntPtr_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate30, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 		
-		public unsafe static MiriTec.del_ret_int_param_ulong_out_System_IntPtr _globalDelegate31 {
+		public unsafe static ICallDelegates.del_ret_int_param_ulong_out_System_IntPtr _globalDelegate31 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate31, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_int_param_ulong_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_int_param_ulong_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate31, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -357,12 +357,12 @@ public partial class Wrapper_IAnimationController : MonoInterfaceWrapper {
 		/// The extra IntPtr parameter comes after the int. Swapping their order gives a different
 		/// delegate type, which would not compile when assigned to this slot.
 		/// </summary>
-		public unsafe static MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate32 {
+		public unsafe static ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate32 {
 			get {
 				IntPtr returnVal;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate32, &returnVal);
 				IntPtr objPtrRet = (IntPtr)returnVal;
-				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(objPtrRet);
+				return objPtrRet == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(objPtrRet);
 			}
 			
 			set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate32, (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
