@@ -99,6 +99,10 @@ namespace Start
             character.AddComponent<DraveNia.BriviLix.XDDotsMaskAimMixer>();
             character.AddComponent<UGC.AnimationSystem.TimelineAnimationController>();
             character.AddComponent<UGC.AnimationSystem.TimelineFaceAnimController>();
+            var lookDev = new GameObject("LookDev");
+            var lookDevUi = lookDev.AddComponent<LookDev_RuntimeTimelineUI>();
+            lookDevUi._driver = lookDev.AddComponent<LookDev_SimpleSegmentDriver>();
+            lookDevUi.SetDataAsset(lookDev.AddComponent<LookDev_ActionDataAsset>());
         }
     }
 }

@@ -5,31 +5,28 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Playables;
-using XDExpansion;
-using LookDev4;
-using DotsAnimation;
 
 public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 {
     // ---- panel / colour constants ----
-    public static readonly Color COL_PANEL;
-    public static readonly Color COL_BTN;
-    public static readonly Color COL_BTN_HL;
-    public static readonly Color COL_BTN_PR;
-    public static readonly Color COL_SLD_BG;
-    public static readonly Color COL_SLD_FILL;
-    public static readonly Color COL_HANDLE;
-    public static readonly Color COL_TEXT;
-    public static readonly Color COL_TEXT_DIM;
-    public static readonly Color COL_SEP;
-    public static readonly Color COL_INPUT;
-    public static readonly Color COL_CHECK;
-    public static readonly Color COL_TRACK_BG;
-    public static readonly Color COL_PLAYHEAD;
-    public static readonly Color COL_SEG_SELECTED;
-    public static readonly Color COL_RULER;
+    public static readonly Color COL_PANEL = new Color(0.12f, 0.12f, 0.14f, 0.94f);
+    public static readonly Color COL_BTN = new Color(0.24f, 0.24f, 0.28f, 1f);
+    public static readonly Color COL_BTN_HL = new Color(0.32f, 0.32f, 0.38f, 1f);
+    public static readonly Color COL_BTN_PR = new Color(0.18f, 0.18f, 0.22f, 1f);
+    public static readonly Color COL_SLD_BG = new Color(0.2f, 0.2f, 0.22f, 1f);
+    public static readonly Color COL_SLD_FILL = new Color(0.3f, 0.55f, 0.9f, 1f);
+    public static readonly Color COL_HANDLE = new Color(0.9f, 0.9f, 0.92f, 1f);
+    public static readonly Color COL_TEXT = new Color(0.92f, 0.92f, 0.92f, 1f);
+    public static readonly Color COL_TEXT_DIM = new Color(0.6f, 0.6f, 0.62f, 1f);
+    public static readonly Color COL_SEP = new Color(0.3f, 0.3f, 0.33f, 1f);
+    public static readonly Color COL_INPUT = new Color(0.16f, 0.16f, 0.18f, 1f);
+    public static readonly Color COL_CHECK = new Color(0.3f, 0.8f, 0.4f, 1f);
+    public static readonly Color COL_TRACK_BG = new Color(0.1f, 0.1f, 0.11f, 1f);
+    public static readonly Color COL_PLAYHEAD = new Color(1f, 0.3f, 0.2f, 1f);
+    public static readonly Color COL_SEG_SELECTED = new Color(1f, 0.85f, 0.2f, 1f);
+    public static readonly Color COL_RULER = new Color(0.5f, 0.5f, 0.55f, 1f);
     public static Color[] SEG_COLORS;
-    public static readonly float PW, PH;
+    public static readonly float PW = 640f, PH = 420f;
 
     // =========================================================
     // FACE TRACK METHODS
@@ -54,13 +51,16 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 
     public void OnToggleMinimize()
     {
-        this._isMinimized = !this._isMinimized;
-        if (this._panel != null) this._panel.SetActive(!this._isMinimized);
-        if (this._restoreBtn != null) this._restoreBtn.SetActive(this._isMinimized);
-        // Minimising hides the face panel as well, but reopening does not bring it back. Its open
-        // flag stays as it was, so the next toggle flips from that value.
-        if (this._isMinimized && this._facePanel != null && this._facePanel.activeSelf)
+        this._minimized = !this._minimized;
+        if (this._panel != null) this._panel.SetActive(!this._minimized);
+        if (this._restoreBtn != null) this._restoreBtn.SetActive(this._minimized);
+        // Minimising hides the face panel as well, and reopening does not bring it back, so its open
+        // flag is cleared with it and the next toggle opens it again.
+        if (this._minimized && this._facePanel != null && this._facePanel.activeSelf)
+        {
             this._facePanel.SetActive(false);
+            this._facePanelOpen = false;
+        }
     }
 
     public void BuildFacePanel()
@@ -227,8 +227,7 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
             new Il2CppSystem.Collections.Generic.List<string>();
         for (int i = 0; i < this._faceEditorPresets.Count; i++)
             opts.Add(this._faceEditorPresets[i].name);
-        // This assumes the Dropdown component exists. The null check above only guards the empty
-        // case.
+        if (d == null) return;
         d.ClearOptions();
         d.AddOptions(opts);
         d.enabled = true;

@@ -11,7 +11,6 @@ using DraveNia.BriviLix;
 using UGC.AnimationSystem;
 using RENRAZO.EngineSystem.AnimationSystem;
 using UnityEngine.SceneManagement;
-using RENRAZO.UISystem;
 
 public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 {

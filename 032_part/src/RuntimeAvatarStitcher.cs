@@ -567,6 +567,57 @@ public sealed unsafe class RuntimeAvatarStitcher : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// Adds a stitcher to the player and stitches the cape onto it; byref arguments pass the address of
+	/// a slot that the native side fills with the stitcher and the error text.
+	/// </summary>
+	public unsafe static bool TryStitch(GameObject player, GameObject cape, RuntimeAnimatorController controller, out RuntimeAvatarStitcher stitcher, out string error)
+	{
+		nint intPtr = default(nint);
+		nint stitcherPtr = 0;
+		nint errorPtr = 0;
+		nint* ptr = stackalloc nint[5];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cape);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+		ptr[3] = (nint)(&stitcherPtr);
+		ptr[4] = (nint)(&errorPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStitch_Public_Static_Boolean_GameObject_GameObject_RuntimeAnimatorController_byref_RuntimeAvatarStitcher_byref_String_0, 0, (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		stitcher = (stitcherPtr != 0) ? Il2CppObjectPool.Get<RuntimeAvatarStitcher>(stitcherPtr) : null;
+		error = IL2CPP.Il2CppStringToManaged(errorPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public unsafe bool Stitch(Animator targetAnimator, GameObject targetCape, RuntimeAnimatorController targetController, out string error)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint intPtr = default(nint);
+		nint errorPtr = 0;
+		nint* ptr = stackalloc nint[4];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetAnimator);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetCape);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(targetController);
+		ptr[3] = (nint)(&errorPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stitch_Public_Boolean_Animator_GameObject_RuntimeAnimatorController_byref_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		error = IL2CPP.Il2CppStringToManaged(errorPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public unsafe bool Unstitch(out string error)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint intPtr = default(nint);
+		nint errorPtr = 0;
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&errorPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unstitch_Public_Boolean_byref_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		error = IL2CPP.Il2CppStringToManaged(errorPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1067407, XrefRangeEnd = 1067415)]
 	public void StitchAssigned()
