@@ -55,6 +55,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void BridgeCreatesTexturesBindsThemToHostsAndTheManagerHandsThem()
+        {
+            var manager = New<BakeLightManagerMulti>();
+            var texture = New<BakeLightTextureRuntimeMulti>();
+            string calls = "";
+            Vector3Int resolution = default;
+            NativeRuntime.Register<BakeLightBridgeMulti>(100663431, (self, args) =>
+            {
+                calls += $"create{*(int*)args[0]}:{*(int*)args[1]}x{*(int*)args[2]}x{*(int*)args[3]} ";
+                return NativeRuntime.Box(3);
+            });
+            NativeRuntime.Register<BakeLightBridgeMulti>(100663437, (self, args) => { calls += $"bind{*(int*)args[0]}:{*(int*)args[1]}"; return IntPtr.Zero; });
+            NativeRuntime.Register<BakeLightManagerMulti>(100663448, (self, args) => { resolution = *(Vector3Int*)args[1]; return NativeRuntime.Box(*(int*)args[0] + 10); });
+            NativeRuntime.Register<BakeLightManagerMulti>(100663450, (self, args) => *(int*)args[0] == 3 && self == manager.Pointer ? texture.Pointer : IntPtr.Zero);
+
+            int id = BakeLightBridgeMulti.CreateTexture(1, 64, 32, 16);
+            BakeLightBridgeMulti.BindHostTexture(7, id);
+
+            Assert.Equal("create1:64x32x16 bind7:3", calls);
+            Assert.Equal(12, manager.CreateTexture(2, new Vector3Int(8, 4, 2)));
+            Assert.Equal(new Vector3Int(8, 4, 2), resolution);
+            Assert.Equal(texture.Pointer, manager.GetTexture(id).Pointer);
+            Assert.Null(manager.GetTexture(4));
+        }
+
+        [Fact]
         public void HostHandsItsLightsToNativeAndTicks()
         {
             var host = New<BakeLightHostRuntimeMulti>();

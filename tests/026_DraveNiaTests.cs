@@ -178,8 +178,9 @@ public unsafe class DraveNia026Tests
         Assert.Equal(rac.Pointer, created);
         Assert.Same(made, reference);
         Assert.True(reference.Equals(made));
-        Assert.False(reference.Equals(New<ControllerReference>()));
-        Assert.NotEqual(made.Pointer, compared);
+        var other = New<ControllerReference>();
+        Assert.False(reference.Equals(other));
+        Assert.Equal(other.Pointer, compared);
     }
 
     [Fact]

@@ -25,7 +25,7 @@ namespace Game.Tests
                 Calls.Add($"add {d.sourceKind} {d.centerWS} r{d.influenceRadius} w{d.influenceWeight} {d.falloffMode} t{d.targetFlockId}");
                 return NativeRuntime.Box(5);
             });
-            NativeRuntime.Register<TalleNiaApi>(100663325, (self, args) => { Calls.Add($"update {*(int*)args[0]} {(*(DriveSourceDescriptor*)args[1]).centerWS}"); return IntPtr.Zero; });
+            NativeRuntime.Register<TalleNiaApi>(100663325, (self, args) => { Calls.Add($"update {*(int*)args[0]} {(*(DriveSourceDescriptor*)args[1]).centerWS} r{(*(DriveSourceDescriptor*)args[1]).influenceRadius}"); return IntPtr.Zero; });
             NativeRuntime.Register<TalleNiaApi>(100663326, (self, args) => { Calls.Add($"remove {*(int*)args[0]}"); return IntPtr.Zero; });
         }
 
@@ -42,12 +42,15 @@ namespace Game.Tests
             go.transform.position = new Vector3(4, 5, 6);
             EngineLoop.Frame();
             EngineLoop.Frame();
+            force.radius = 3f;
+            EngineLoop.Frame();
             force.enabled = false;
 
             Assert.Equal(new[]
             {
                 $"add GlobalSphereForce {new Vector3(1, 2, 3)} r1.5 w10 Linear t{RuntimeBridgeLayerMask.Broadcast}",
-                $"update 5 {new Vector3(4, 5, 6)}",
+                $"update 5 {new Vector3(4, 5, 6)} r1.5",
+                $"update 5 {new Vector3(4, 5, 6)} r3",
                 "remove 5",
             }, Calls);
         }
@@ -67,7 +70,7 @@ namespace Game.Tests
             EngineLoop.Frame();
             EngineLoop.Frame();
 
-            Assert.Equal(new[] { $"update 5 {Vector3.one}" }, Calls);
+            Assert.Equal(new[] { $"update 5 {Vector3.one} r1.5" }, Calls);
         }
 
         [Fact]
