@@ -34,6 +34,7 @@ namespace Il2CppInterop.Runtime
             public string Name;
             public int Size;
             public bool ByValue;
+            public bool IsStatic;
             public int Offset = -1;
             public IntPtr Static;
         }
@@ -216,7 +217,7 @@ namespace Il2CppInterop.Runtime
             for (var t = type; t != null && fieldType == null; t = t.BaseType)
             {
                 foreach (var p in t.GetProperties(all))
-                    if (p.Name == slot.Name || p.Name == plain) { fieldType = p.PropertyType; break; }
+                    if (p.Name == slot.Name || p.Name == plain) { fieldType = p.PropertyType; slot.IsStatic = (p.GetMethod ?? p.SetMethod).IsStatic; break; }
                 if (fieldType != null) break;
                 foreach (var f in t.GetFields(all))
                     if ((f.Name == slot.Name || f.Name == plain) && !f.IsStatic) { fieldType = f.FieldType; break; }
@@ -275,7 +276,7 @@ namespace Il2CppInterop.Runtime
                 int offset = start;
                 foreach (var slot in info.Fields.Values)
                 {
-                    if (IsStatic(slot)) continue;
+                    if (slot.IsStatic) continue;
                     int align = Math.Min(8, Math.Max(1, slot.Size >= 8 ? 8 : slot.Size >= 4 ? 4 : slot.Size));
                     offset = Align(offset, align);
                     slot.Offset = offset;
@@ -284,17 +285,6 @@ namespace Il2CppInterop.Runtime
                 info.End = Align(Math.Max(offset, start), 8);
             }
             return info.End;
-        }
-
-        private static bool IsStatic(FieldSlot slot)
-        {
-            Type type = slot.Owner.Managed;
-            if (type == null) return false;
-            string plain = Plain(slot.Name);
-            const BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static;
-            foreach (var p in type.GetProperties(flags | BindingFlags.FlattenHierarchy))
-                if (p.Name == slot.Name || p.Name == plain) return true;
-            return false;
         }
 
         internal static int DataSize(IntPtr klass)
