@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using Il2CppInterop.Runtime;
+using LeanCloud.Common;
+using LeanCloud.Realtime.Server;
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
 using RENRELOR.GameGerm.XMonoRuntime;
 using Servers;
@@ -22,11 +24,20 @@ namespace Start
             string root = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "game-start");
             Boot(root);
             using var versionServer = StartLauncher(root);
+            StartChatServer();
             RegisterScriptHost();
             BuildScene();
             EngineLoop.Frames(Frames);
             Debug.Log("Start: ran " + Time.frameCount + " frames");
             return 0;
+        }
+
+        /// <summary>Starts the stand-in chat server and points the chat client's setting at it.</summary>
+        public static void StartChatServer()
+        {
+            var server = LCIMChatServer.Start();
+            LCRealtimeSettings.Server = server.Address;
+            Debug.Log("Start: chat server at " + server.Address);
         }
 
         /// <summary>Sets the folders the engine hands the game.</summary>

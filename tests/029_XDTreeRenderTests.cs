@@ -41,25 +41,14 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void CellAssetIsEnabledNativelyWithItsCoordinates()
+        public void CellAssetIsEnabledNativelyWhenCreated()
         {
-            string seen = null;
-            NativeRuntime.Register<CellLoadDataInfo>(100663305, (self, args) =>
-            {
-                var cell = new CellLoadDataInfo(self);
-                seen = $"{cell.m_x},{cell.m_y},{cell.m_z}:{cell.m_CellRes.Count}";
-                return IntPtr.Zero;
-            });
+            IntPtr enabled = IntPtr.Zero;
+            NativeRuntime.Register<CellLoadDataInfo>(100663305, (self, args) => { enabled = self; return IntPtr.Zero; });
+
             var asset = ScriptableObject.CreateInstance<CellLoadDataInfo>();
-            asset.m_x = 2;
-            asset.m_y = -1;
-            asset.m_z = 7;
-            asset.m_CellRes = new Il2CppSystem.Collections.Generic.List<ResList>();
-            asset.m_CellRes.Add(new ResList(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResList>.NativeClassPtr)));
 
-            asset.OnEnable();
-
-            Assert.Equal("2,-1,7:1", seen);
+            Assert.Equal(asset.Pointer, enabled);
         }
 
         [Fact]

@@ -127,8 +127,8 @@ namespace AnimationDots
     }
 
     /// <summary>
-    /// The job is unboxed and its address is passed as the single argument, which lets native code
-    /// see it by reference. A null wrapper throws before the call is made.
+    /// The job's address is passed as the single argument, which lets native code see it by
+    /// reference.
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 536266, XrefRangeEnd = 536271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -136,7 +136,6 @@ namespace AnimationDots
     {
       IntPtr exc = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[1];
-      // MakeAbsoluateTransformJob is a plain struct here, so its address is passed as the by-ref argument.
       *ptr = (IntPtr)Unity.Collections.LowLevel.Unsafe.UnsafeUtility.AddressOf(ref makeAbsoluateTransformJob);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_MakeAbsoluateTransformJob_0, IntPtr.Zero, (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -468,8 +468,6 @@ namespace AnimationDots
 		}
 		private static readonly nint NativeMethodInfoPtr_InitSkeleton_Internal_Void_String_0;
 		private static readonly nint NativeMethodInfoPtr_RemoveInstance_Public_Boolean_Int32_Boolean_0;
-		[Il2CppInterop.Common.Attributes.CallerCount(2)]
-		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 531777, RefRangeEnd = 531779, XrefRangeStart = 531728, XrefRangeEnd = 531777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		/// <summary>
 		/// Queues an instance for a LOD adjustment in this avatar's adjustLodInstances field, in place.
 		/// </summary>
@@ -478,7 +476,8 @@ namespace AnimationDots
 			nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adjustLodInstances);
 			FastFreeQueue<int>.Enqueue((void*)fieldPtr, instanceId);
 		}
-
+		[Il2CppInterop.Common.Attributes.CallerCount(2)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 531777, RefRangeEnd = 531779, XrefRangeStart = 531728, XrefRangeEnd = 531777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void AdjustLodLevel()
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -61,14 +61,6 @@ public abstract unsafe class BakeLightBridgeMulti : global::Il2CppSystem.Object
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
     }
-    public static unsafe void EnableHost(int hostId)
-    {
-        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-        args[0] = (global::System.IntPtr)(&hostId);
-        global::System.IntPtr ptr = default;
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    }
     public static unsafe void BindHostTexture(int hostId, int textureId)
     {
         global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
@@ -93,14 +85,6 @@ public abstract unsafe class BakeLightBridgeMulti : global::Il2CppSystem.Object
         args[0] = (global::System.IntPtr)(&hostId);
         global::System.IntPtr ptr = default;
         global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TickHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-    }
-    public static unsafe void DestroyHost(int hostId)
-    {
-        global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-        args[0] = (global::System.IntPtr)(&hostId);
-        global::System.IntPtr ptr = default;
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyHost_Public_Static_Void_Int32_0, global::System.IntPtr.Zero, (void**)args, ref ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     private static readonly global::System.IntPtr NativeFieldInfoPtr_s_Manager;

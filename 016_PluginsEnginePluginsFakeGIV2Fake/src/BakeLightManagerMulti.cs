@@ -209,17 +209,6 @@ public sealed class BakeLightManagerMulti : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe int CreateHost(Vector3 voxelNum, float voxelSize)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&voxelNum);
-        args[1] = (IntPtr)(&voxelSize);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHost_Public_Int32_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(int*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
     public unsafe int CreateTexture(int slotIndex, Vector3Int resolution)
     {
         IntPtr* args = stackalloc IntPtr[2];

@@ -73,9 +73,17 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
 
     static void CopyFrom(BlendableProperty to, BlendableProperty from)
     {
-        to.name = from.name; to.displayName = from.displayName; to.nameId = from.nameId; to.type = from.type;
-        to.floatValue = from.floatValue; to.colorValue = from.colorValue; to.vectorValue = from.vectorValue;
-        to.isRange = from.isRange; to.rangeMin = from.rangeMin; to.rangeMax = from.rangeMax; to.isHDR = from.isHDR;
+        to.name = from.name;
+        to.displayName = from.displayName;
+        to.nameId = from.nameId;
+        to.type = from.type;
+        to.floatValue = from.floatValue;
+        to.colorValue = from.colorValue;
+        to.vectorValue = from.vectorValue;
+        to.isRange = from.isRange;
+        to.rangeMin = from.rangeMin;
+        to.rangeMax = from.rangeMax;
+        to.isHDR = from.isHDR;
     }
 
     void EnsureCache(int lenght)

@@ -151,7 +151,7 @@ namespace LeanCloud.Realtime.Server
                 if (unique && kind == Kind.Normal)
                 {
                     conv = conversations.Values.FirstOrDefault(c => c.Unique && c.Members.Count == ids.Count && !c.Members.Except(ids).Any());
-                    if (conv != null) return conv;
+                    if (conv != null) return Copy(conv);
                 }
                 string prefix = kind == Kind.Temporary ? "_tmp:" : "";
                 conv = new Conversation

@@ -122,8 +122,8 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Calls a message method by name on a component, as the engine does; an exception is logged.</summary>
-        public static void Send(Component target, string name)
+        /// <summary>Calls a message method by name on a component or asset, as the engine does; an exception is logged.</summary>
+        public static void Send(Object target, string name)
         {
             var m = Message(target.GetType(), name);
             if (m == null) return;

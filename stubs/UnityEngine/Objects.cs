@@ -196,7 +196,13 @@ namespace UnityEngine
         {
         }
 
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)EngineLoop.Create(typeof(T));
+        public static T CreateInstance<T>() where T : ScriptableObject
+        {
+            var instance = (T)EngineLoop.Create(typeof(T));
+            EngineLoop.Send(instance, "Awake");
+            EngineLoop.Send(instance, "OnEnable");
+            return instance;
+        }
     }
 
     public partial class Transform : Component
