@@ -139,6 +139,28 @@ public unsafe class DraveNia026TimelineTests
     }
 
     [Fact]
+    public void TimelinePresets_SaveTheSegmentsTheNativeInitStored()
+    {
+        EngineLoop.Clear();
+        FreshDataFolder();
+        var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineAnimationController>.NativeClassPtr, "_segments");
+        NativeRuntime.Register<TimelineAnimationController>(100663485, (self, args) =>
+        {
+            var stored = new Il2CppSystem.Collections.Generic.List<TimelineSegment>();
+            foreach (var segment in new Il2CppReferenceArray<TimelineSegment>(args[1])) stored.Add(segment);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), stored.Pointer);
+            return IntPtr.Zero;
+        });
+        var timeline = new GameObject("Character").AddComponent<TimelineAnimationController>();
+
+        timeline.Init(timeline.gameObject.AddComponent<Animator>(), new Il2CppReferenceArray<TimelineSegment>(new[] { new TimelineSegment { EntryStateName = "Jab" }, new TimelineSegment { EntryStateName = "Hook" } }));
+
+        Assert.True(timeline.SaveSegmentsToJson("combo"));
+        var saved = JsonUtility.FromJson<TimelinePresetStorage.SerializableSegmentList>(File.ReadAllText(Path.Combine(TimelineAnimationController.GetPresetDirectory(), "combo.json"))).segments;
+        Assert.Equal(new[] { "Jab", "Hook" }, saved.Select(s => s.EntryStateName));
+    }
+
+    [Fact]
     public void FaceTimeline_PlaysSeeksStepsRemovesAndSavesAPresetThatLoadsBack()
     {
         EngineLoop.Clear();

@@ -15,12 +15,24 @@ namespace UGC.AnimationSystem
     public partial class TimelineAnimationController : MonoBehaviour
     {
         // --- Core Components ---
-        private Animator _animator;
-        private List<TimelineSegment> _segments;
+        private Animator _animator
+        {
+            get => ReadReference<Animator>(NativeFieldInfoPtr__animator);
+            set => WriteReference(NativeFieldInfoPtr__animator, value);
+        }
+        private List<TimelineSegment> _segments
+        {
+            get => ReadReference<List<TimelineSegment>>(NativeFieldInfoPtr__segments);
+            set => WriteReference(NativeFieldInfoPtr__segments, value);
+        }
         public float _targetFPS = 30.0f;
         public bool _autoPlay = true;
 
-        private float _totalDuration;
+        private unsafe float _totalDuration
+        {
+            get => *(float*)GetFieldAddress(NativeFieldInfoPtr__totalDuration);
+            set => *(float*)GetFieldAddress(NativeFieldInfoPtr__totalDuration) = value;
+        }
 
         // PlayableGraph components for manual timeline control
         private PlayableGraph _graph;
