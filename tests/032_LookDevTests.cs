@@ -119,6 +119,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FacePanelClosesWithItsToggleAndTheLabelSaysSo()
+        {
+            var (ui, _, _) = FacePanelScene();
+            var click = ui._btnFacePanelToggle.AddComponent<Button>().onClick;
+            click.AddListener(ui.OnToggleFacePanel);
+            ui.BuildFacePanel();
+
+            click.Invoke();
+            EngineLoop.Frame();
+            click.Invoke();
+
+            Assert.False(ui._facePanel.activeSelf);
+            Assert.Equal("Face Lab ▶", ui._btnFacePanelToggle.GetComponentInChildren<Text>(true).text);
+        }
+
+        [Fact]
         public void FacePresetDropdownListsPresetsAndSkipsAMissingDropdown()
         {
             var (ui, _, _) = FacePanelScene();

@@ -38,7 +38,7 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
         this._facePanelOpen = !this._facePanelOpen;
         this._facePanel.SetActive(this._facePanelOpen);
         if (this._btnFacePanelToggle != null)
-            this._btnFacePanelToggle.GetComponentInChildren<Text>().text =
+            this._btnFacePanelToggle.GetComponentInChildren<Text>(true).text =
                 this._facePanelOpen ? "Face Lab ▼" : "Face Lab ▶";
 
         // The first open starts the coroutine to load face data. Later opens only refresh the UI

@@ -6,11 +6,6 @@ using UnityEngine;
 
 public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 {
-	/// <summary>
-	/// The panel's own fields that the built pieces and the face panel read: whether BuildUI has run, the
-	/// main panel's rect, the minimised flag and the font the labels use.
-	/// </summary>
-
 	public unsafe bool _uiReady
 	{
 		get
@@ -62,10 +57,6 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__font)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	/// <summary>
-	/// Lifecycle and handlers; each runs the native method of the same name on this object.
-	/// </summary>
 
 	public unsafe void Start()
 	{
