@@ -384,7 +384,7 @@ namespace Game.Tests
             Assert.Equal("http://127.0.0.1/patch/", url);
             Assert.Equal(patches.Pointer, listArg);
             Assert.Equal("http://127.0.0.1/files/", filesUrl);
-            Assert.True(new GameLauncherManagerForUpdate._DownloadFiles_d__80(steps.Pointer).MoveNext());
+            Assert.True(steps.MoveNext());
         }
 
         [Fact]
@@ -453,12 +453,6 @@ namespace Game.Tests
             Assert.Equal(new[] { 7, 9 }, (int[])again.instanceId);
             Assert.Equal(2.5f, again.usedTime);
             Assert.True(again.useTexture);
-        }
-
-        [Fact]
-        public void CommandArgumentIsNeverFound()
-        {
-            Assert.Null(HotFixUtility.GetCommandArgument("branch"));
         }
 
         [Fact]

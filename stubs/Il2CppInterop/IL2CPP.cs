@@ -34,7 +34,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.BoxValue(klass, data);
 
-        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => method;
 

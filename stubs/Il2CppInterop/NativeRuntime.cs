@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
@@ -181,6 +182,36 @@ namespace Il2CppInterop.Runtime
                 }
                 return method;
             }
+        }
+
+        /// <summary>The method of the same name and parameter count that the object's class, or its nearest parent, holds; else the method asked for.</summary>
+        internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+        {
+            (IntPtr Class, long Token) key;
+            lock (Gate) MethodKeys.TryGetValue(method, out key);
+            foreach (var asked in MethodHandles(ManagedTypeOf(key.Class)))
+            {
+                if (asked.Handle != method) continue;
+                foreach (var held in MethodHandles(ManagedTypeOf(ClassOf(obj))))
+                    if (held.Name == asked.Name && held.Count == asked.Count) return held.Handle;
+                break;
+            }
+            return method;
+        }
+
+        // The method handles a proxy type and its parents keep, nearest first, each with its name (the handle field's, up to
+        // its access word) and the parameter count of the proxy's method of that name (-1 when it has none).
+        private static IEnumerable<(IntPtr Handle, string Name, int Count)> MethodHandles(Type type)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            for (var t = type; t != null; t = t.BaseType)
+                foreach (var f in t.GetFields(all))
+                {
+                    var name = Regex.Match(f.Name, "^NativeMethodInfoPtr_(.+?)(_(Public|Private|Protected|Internal)_|$)");
+                    if (!f.IsStatic || f.FieldType != typeof(IntPtr) || !name.Success) continue;
+                    var m = Array.Find(t.GetMethods(all), x => x.Name == name.Groups[1].Value);
+                    yield return ((IntPtr)f.GetValue(null), name.Groups[1].Value, m == null ? -1 : m.GetParameters().Length);
+                }
         }
 
         internal static IntPtr Field(IntPtr klass, string name)
