@@ -17,10 +17,10 @@ namespace Game.Tests
             var unloaded = new Il2CppSystem.Object();
             string scene = null;
             IntPtr unloadArg = IntPtr.Zero, self = IntPtr.Zero;
-            NativeRuntime.Register<ILayerLoader>(100663448, (s, args) => { self = s; scene = IL2CPP.Il2CppStringToManaged(args[0]); return IntPtr.Zero; });
-            NativeRuntime.Register<ILayerLoader>(100663447, (s, args) => { unloadArg = args[0]; return IntPtr.Zero; });
+            NativeRuntime.Register<SceneListLoader>(100663435, (s, args) => { self = s; scene = IL2CPP.Il2CppStringToManaged(args[0]); return IntPtr.Zero; });
+            NativeRuntime.Register<SceneListLoader>(100663438, (s, args) => { unloadArg = args[0]; return IntPtr.Zero; });
             NativeRuntime.Register<ILayerLoader>(100663449, (s, args) => NativeRuntime.Box(true));
-            NativeRuntime.Register<ILayerLoader>(100663445, (s, args) => throw new InvalidOperationException("closed twice"));
+            NativeRuntime.Register<SceneListLoader>(100663436, (s, args) => throw new InvalidOperationException("closed twice"));
 
             loader.SetSceneName("Harbour");
             loader.Unload(unloaded);
