@@ -14,6 +14,14 @@ namespace Game.Tests
 {
     public class SdkPcTests
     {
+        private static IntPtr receiverHandler;
+
+        static unsafe SdkPcTests()
+        {
+            // The native receiver keeps the handler it is given; DeepLinkService gives it once, on first use.
+            NativeRuntime.Register<StandaloneDeepLinkReceiver>(100665180, (self, args) => { receiverHandler = args[0]; return IntPtr.Zero; });
+        }
+
         private static HttpListener Listen(out string prefix)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -28,12 +36,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public async Task DeepLinkCallbackOfTheRightLoginTypeAndStateIsReturnedAsItsQuery()
+        public async Task DeepLinkFromTheReceiverOfTheRightLoginTypeAndStateIsReturnedAsItsQuery()
         {
             var wait = UrlSchemeAuth.WaitForFirstCallbackAsync(new List<HttpListener>(), LoginType.Steam, "s1");
 
-            DeepLinkService.HandleDeepLink("xd-game://login?type=steam&code=a%2Bb&flag&state=s1&code=second");
-            var result = await wait;
+            new Il2CppSystem.Action<string>(receiverHandler).Invoke("xd-game://login?type=steam&code=a%2Bb&flag&state=s1&code=second");
+            var result = await wait.WaitAsync(TimeSpan.FromSeconds(5));
 
             Assert.Equal("a%2Bb", result["code"]);
             Assert.Equal("", result["flag"]);
@@ -92,12 +100,11 @@ namespace Game.Tests
         }
 
         [Fact]
-        public unsafe void UrlSchemeIsRegisteredAndDeepLinksFromTheReceiverReachTheService()
+        public unsafe void UrlSchemeIsRegisteredAndTheReceiverStartsForIt()
         {
             int registered = 0;
             string started = null;
             string[] registry = null;
-            IntPtr handler = IntPtr.Zero;
             NativeRuntime.Register<StandaloneDeeplinkRegistrar>(100665196, (self, args) => { registered++; return IntPtr.Zero; });
             NativeRuntime.Register<StandaloneDeeplinkRegistrar>(100665198, (self, args) => IL2CPP.ManagedStringToIl2Cpp("xd-42"));
             NativeRuntime.Register<WindowsRegistryAccess>(100665208, (self, args) =>
@@ -106,25 +113,17 @@ namespace Game.Tests
                 return NativeRuntime.Box(true);
             });
             NativeRuntime.Register<StandaloneDeepLinkReceiver>(100665183, (self, args) => { started = IL2CPP.Il2CppStringToManaged(args[0]); return IntPtr.Zero; });
-            NativeRuntime.Register<StandaloneDeepLinkReceiver>(100665180, (self, args) => { handler = args[0]; return IntPtr.Zero; });
-            string received = null;
-            Action<string> listen = url => received = url;
-            DeepLinkService.OnDeepLink += listen;
 
             StandaloneDeeplinkRegistrar.TryRegisterForCurrentGame();
             bool written = WindowsRegistryAccess.TryRegisterUrlScheme("xd-42", "\"game.exe\" \"%1\"", "Game", "game.exe");
             string scheme = UrlSchemeAuth.TryGetRedirectScheme();
             StandaloneDeepLinkReceiver.StartForScheme(scheme);
-            StandaloneDeepLinkReceiver.add_OnDeepLinkReceived((Action<string>)DeepLinkService.HandleDeepLink);
-            new Il2CppSystem.Action<string>(handler).Invoke("xd-42://login?state=1");
-            DeepLinkService.OnDeepLink -= listen;
 
             Assert.Equal(1, registered);
             Assert.True(written);
             Assert.Equal(new[] { "xd-42", "\"game.exe\" \"%1\"" }, registry);
             Assert.Equal("xd-42", scheme);
             Assert.Equal("xd-42", started);
-            Assert.Equal("xd-42://login?state=1", received);
         }
 
         [Fact]

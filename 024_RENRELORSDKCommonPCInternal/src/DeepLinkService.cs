@@ -10,6 +10,11 @@ namespace RENRELOR.SDK.Common.Internal
     {
         public static event Action<string> OnDeepLink;
 
+        static DeepLinkService()
+        {
+            StandaloneDeepLinkReceiver.add_OnDeepLinkReceived((Action<string>)HandleDeepLink);
+        }
+
         /// <summary>
         /// The game's registered URL scheme with the login path, or null when no scheme is registered.
         /// </summary>
