@@ -334,7 +334,7 @@ namespace LeanCloud.Realtime {
     /// </summary>
     internal Task<LCIMConversation> GetOrQueryConversation(
       string convId
-    ) => ConversationDict.TryGetValue(convId, out LCIMConversation conv)
+    ) => TryGetCachedConversation(convId, out LCIMConversation conv)
       ? Task.FromResult(conv) : QueryConversations(new [] { convId })
           .ContinueWith(task => task.Result.First());
 
@@ -346,7 +346,7 @@ namespace LeanCloud.Realtime {
       // starts. The predicate adds hits to that list and keeps only the misses.
       List<string> notFoundConvIds = convIds.Where(
         ConvId => {
-          if (ConversationDict.TryGetValue(ConvId, out LCIMConversation conv)) {
+          if (TryGetCachedConversation(ConvId, out LCIMConversation conv)) {
             conversations.Add(conv);
             return false;
           }
@@ -375,10 +375,18 @@ namespace LeanCloud.Realtime {
               // Where is lazy, so TryAdd runs only as the returned sequence is enumerated, and
               // runs again on each enumeration. TryAdd keeps an entry already cached under that
               // id, so the cache can hold a different instance from the one returned here.
-              ConversationDict.TryAdd(conv.Id, conv);
+              lock (ConversationDict) {
+                ConversationDict.TryAdd(conv.Id, conv);
+              }
               return true;
             }
           )
         );
+
+    private bool TryGetCachedConversation(string convId, out LCIMConversation conv) {
+      lock (ConversationDict) {
+        return ConversationDict.TryGetValue(convId, out conv);
+      }
+    }
   }
 }
