@@ -284,7 +284,8 @@ namespace Game.Tests
             return XDMaskAimMixerJob.GetXDMaskAimMixer(2, 1, 0, new[] { 3 }, targets);
         }
 
-        // Job 9: with no lock, joint 0 turns to the aim target and the mask joint takes the target rotation.
+        // Job 9: with no lock, joint 0 turns to the aim target and the mask joint takes the target rotation;
+        // disposing the mixer frees its mask joints.
         [Fact]
         public void MaskAimTurnsTheJointToTheTarget()
         {
@@ -300,8 +301,10 @@ namespace Game.Tests
             SameRotation(quaternion.identity, output[1].rotation);
 
             mixer.Solve(ref hierarchy, ref input, ref output, 0f);
+            mixer.Dispose();
 
             SameRotation(quaternion.identity, output[2].rotation);
+            Assert.False(mixer.maskjoints.IsCreated);
         }
 
         // Job 9: a lock rotation overrides the aim target.

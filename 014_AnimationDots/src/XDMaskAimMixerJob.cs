@@ -230,6 +230,8 @@ namespace AnimationDots
         }
         public void Dispose()
         {
+            if (maskjoints.IsCreated)
+                maskjoints.Dispose();
             return;
         }
 
