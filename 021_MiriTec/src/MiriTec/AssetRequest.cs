@@ -68,8 +68,8 @@ namespace MiriTec
 
         public AssetRequest(int rid)
         {
-            // The constructor files the first entry under rid, while Init writes its callback
-            // under key 0.
+            // The constructor files the first entry under rid, and Init writes its callback
+            // under the same rid.
             _callbackDict = new Il2CppSystem.Collections.Generic.Dictionary<int, CallbackEntry>();
             _callbackDict.Add(rid, new CallbackEntry()
             {
@@ -84,7 +84,7 @@ namespace MiriTec
             Priority priority, int rid, Type type)
         {
             Init(assetName, priority, type);
-            _callbackDict[0] = new CallbackEntry()
+            _callbackDict[rid] = new CallbackEntry()
             {
                 callback = callback, instantiate = instantiate
             };
@@ -157,12 +157,11 @@ namespace MiriTec
 
         private void RequestOncompleted(AsyncOperation op)
         {
-            // Completion is ignored unless the request has already reached COMPLETED.
-            if (State != RequestState.COMPLETED) return;
-            var icallback = _callbackDict[0].callback;
+            // Completion is ignored once the request has already reached COMPLETED.
+            if (State == RequestState.COMPLETED) return;
 
             var asset = _request.asset;
-            icallback.Invoke(asset.Cast<T>());
+            InvokeCallback(asset != null ? asset.Cast<T>() : null);
             // Debug monitoring records only main assets, not sub-assets.
             if (_bundleManager.debug && XdResUtils.IsMainAsset(assetName.unmapName.unmapedName))
                 _bundleManager.monitorData.PushNode(new AssetNode(assetName, entryBundle, loadedBundleIds));
