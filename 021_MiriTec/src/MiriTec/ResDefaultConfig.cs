@@ -270,6 +270,7 @@ public abstract class ResDefaultConfig : Il2CppSystem.Object
 		// The class is looked up by assembly, namespace and type name; all field and method
 		// lookups below hang off this pointer, so it must be assigned first.
 		Il2CppClassPointerStore<ResDefaultConfig>.NativeClassPtr = IL2CPP.GetIl2CppClass("ResManager.dll", "MiriTec", "ResDefaultConfig");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResDefaultConfig>.NativeClassPtr);
 		NativeFieldInfoPtr_errorCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResDefaultConfig>.NativeClassPtr, "errorCode");
 		NativeFieldInfoPtr_gmQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResDefaultConfig>.NativeClassPtr, "gmQueue");
 		NativeFieldInfoPtr_releaseAssetQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResDefaultConfig>.NativeClassPtr, "releaseAssetQueue");
