@@ -419,6 +419,7 @@ public class AnimationController : MonoBehaviour
     {
         if (asset != null)
         {
+            if (init) UnInitAnimXFX();
             // A copy of the asset's object is instantiated, so the effect container never edits
             // the shared asset.
             runtimeAnimXFX = UnityEngine.Object
@@ -483,6 +484,7 @@ public class AnimationController : MonoBehaviour
 
         defaultAnimXfx.NoSignalGenEffect = false;
         defaultAnimXfx.Clone();
+        runtimeAnimXFX?.DestroyClone();
         runtimeAnimXFX = null;
     }
 
