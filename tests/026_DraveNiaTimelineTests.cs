@@ -84,6 +84,7 @@ public unsafe class DraveNia026TimelineTests
         var source = new AnimatorController { animationClips = new[] { idle, longClip } };
 
         var controller = timeline.CreateOverrideController(source);
+        var second = timeline.CreateOverrideController(new AnimatorController { animationClips = new[] { longClip } });
         string shortName = timeline.TryReplaceAnimationName(longName);
         var asset = new XDOverrideAnimationClipAsset { clips = new Il2CppSystem.Collections.Generic.List<ClipWrap>() };
         asset.clips.Add(new ClipWrap { target = longClip });
@@ -93,6 +94,7 @@ public unsafe class DraveNia026TimelineTests
         Assert.Equal(shortName, timeline.TryReplaceAnimationName(longName));
         Assert.Equal("Idle", timeline.TryReplaceAnimationName("Idle"));
         Assert.Equal(shortName, controller[longClip].name);
+        Assert.True(controller[longClip] == second[longClip]);
         Assert.Null(controller[idle]);
         var copy = asset.clips[0].target;
         Assert.True(copy == controller[longClip]);

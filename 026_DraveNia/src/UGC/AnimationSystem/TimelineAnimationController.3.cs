@@ -78,10 +78,14 @@ namespace UGC.AnimationSystem
             var overrideController = new AnimatorOverrideController(source);
             foreach (var clip in source.animationClips)
             {
-                // A clip already in _clipReplacements is skipped, so each source clip is copied at
-                // most once while the dictionaries live; a later controller sharing that clip gets
-                // no override entry for it here.
-                if (clip == null || _clipReplacements.ContainsKey(clip)) continue;
+                // A clip already in _clipReplacements reuses its stored copy, so each source clip is
+                // copied at most once while the dictionaries live.
+                if (clip == null) continue;
+                if (_clipReplacements.ContainsKey(clip))
+                {
+                    overrideController[clip] = _clipReplacements[clip];
+                    continue;
+                }
                 var replacementName = TryReplaceAnimationName(clip.name);
                 // Names within MaxAnimationNameLength come back unchanged, so only over-long clips
                 // are duplicated and overridden.
