@@ -54,7 +54,7 @@ public sealed class TalleNiaDriveController : MonoBehaviour
     public float tubeTargetSpeed { get; set; } = -1.0f;
     public float tubeSpinSpeed { get; set; } = 1.2f;
     public float tubeSpinReverseRatio01 { get; set; } = 0.5f;
-    public float tubeRadialFill01 { get; set; } = 5.0f;
+    public float tubeRadialFill01 { get; set; } = 1.0f;
     public float tubeDistributionLength01 { get; set; } = 1.0f;
     public UnityEngine.AnimationCurve tubeRadiusProfile { get; set; } = null;
     public UnityEngine.AnimationCurve tubeRadiusYProfile { get; set; } = null;
