@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Il2CppReferenceArrayComputeBuffer = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.ComputeBuffer>;
 using Il2CppReferenceArrayMpb = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.MaterialPropertyBlock>;
+using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -222,9 +223,9 @@ namespace TalleNia
 
             if (changed && count > 0)
             {
-                // Stride is 12 uints (48 bytes), which must match the GPU-side layout of
-                // GpuInfluenceVolume.
-                _influenceBuffer = Realloc(_influenceBuffer, count, sizeof(uint) * 12);
+                // Stride is the managed size of GpuInfluenceVolume, which must match the GPU-side
+                // layout of GpuInfluenceVolume.
+                _influenceBuffer = Realloc(_influenceBuffer, count, UnsafeUtility.SizeOf<GpuInfluenceVolume>());
                 _gpuCmd.SetBufferData(_influenceBuffer, useTemp ? _influenceTmp : _influenceVolumes, 0, 0, count);
             }
 
@@ -521,7 +522,7 @@ namespace TalleNia
             _gpuCmd.SetComputeBufferParam(pauseState, _kSavePausedState, "_FlockParams", _flockParams);
             _gpuCmd.SetComputeBufferParam(pauseState, _kSavePausedState, "_SplineTubeProfiles", _splineTubeProfiles);
             _gpuCmd.SetComputeBufferParam(pauseState, _kSavePausedState, "_PausedFish", _pausedFishRenderData);
-            _gpuCmd.SetComputeIntParam(pauseState, CopySlotId, pausedDispatchStart + sourceSlot);
+            _gpuCmd.SetComputeIntParam(pauseState, CopySlotId, pausedDispatchStart);
             // 64 threads per group, rounded up; e.g. 100 fish need 2 groups.
             _gpuCmd.DispatchCompute(pauseState, _kSavePausedState, (count + 63) / 64, 1, 1);
 
@@ -534,7 +535,7 @@ namespace TalleNia
             _gpuCmd.SetComputeBufferParam(pauseState, _kRestorePausedState, "_PausedFish", _pausedFishRenderData);
             // The restore uses the source slot's paused index, so it reads what the save just
             // wrote.
-            _gpuCmd.SetComputeIntParam(pauseState, CopySlotId, pausedDispatchStart + sourceSlot);
+            _gpuCmd.SetComputeIntParam(pauseState, CopySlotId, pausedDispatchStart);
             _gpuCmd.DispatchCompute(pauseState, _kRestorePausedState, (count + 63) / 64, 1, 1);
         }
 
