@@ -83,7 +83,7 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
         img.raycastTarget = true;
         // The panel is parented to the main panel's parent so it sits as a sibling of the main
         // panel. It starts hidden until OnToggleFacePanel shows it.
-        this._facePanel.transform.SetParent(parent);
+        this._facePanel.transform.SetParent(parent, false);
         this._facePanel.SetActive(false);
 
         VerticalLayoutGroup vg = this._facePanel.AddComponent<VerticalLayoutGroup>();
