@@ -27,6 +27,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
             // The class pointer must be stored first, since the field and method lookups below
             // both resolve against it.
             Il2CppClassPointerStore<AnyReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "AnyReflection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr);
             NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr, "descriptor");
             NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnyReflection>.NativeClassPtr, 100663990);
         }

@@ -61,6 +61,7 @@ public abstract class ApiReflection : Il2CppSystem.Object
 	static ApiReflection()
 	{
 		Il2CppClassPointerStore<ApiReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "ApiReflection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ApiReflection>.NativeClassPtr);
 		NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ApiReflection>.NativeClassPtr, "descriptor");
 		NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ApiReflection>.NativeClassPtr, 100664021);
 	}

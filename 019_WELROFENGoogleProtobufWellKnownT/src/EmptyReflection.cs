@@ -19,6 +19,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
             // The class pointer must be resolved first, because the field and method lookups below
             // both depend on it.
             Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "EmptyReflection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr);
             NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr, "descriptor");
             NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EmptyReflection>.NativeClassPtr, 100664139);
         }

@@ -13,6 +13,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes {
   public abstract class FieldMaskReflection : Il2CppSystem.Object {
     static FieldMaskReflection() {
       Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "FieldMaskReflection");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr);
       NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMaskReflection>.NativeClassPtr, "descriptor");
     }
 

@@ -16,6 +16,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
       // The class pointer must be stored first, because the field and method lookups below resolve
       // against it.
       Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "SourceContextReflection");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr);
       NativeFieldInfoPtr_descriptor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr, "descriptor");
       NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SourceContextReflection>.NativeClassPtr, 100664205);
     }

@@ -51,6 +51,7 @@ public abstract class TypeReflection : Il2CppSystem.Object
     static TypeReflection()
     {
         Il2CppClassPointerStore<TypeReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("WELROFEN.Google.Protobuf.dll", "WELROFEN.Google.Protobuf.WellKnownTypes", "TypeReflection");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeReflection>.NativeClassPtr);
 
         // Field and method pointers depend on the class pointer resolved just above, so this order
         // is required.
