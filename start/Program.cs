@@ -79,7 +79,7 @@ namespace Start
             Debug.Log("Start: registered " + exports.Length + " script-host exports");
         }
 
-        /// <summary>Creates the scene's entry objects, each part's on its own line.</summary>
+        /// <summary>Creates the scene's entry objects.</summary>
         public static void BuildScene()
         {
             new GameObject("EventSystem").AddComponent<AndroidStudioMemoryTouchPoint>();

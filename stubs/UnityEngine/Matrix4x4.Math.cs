@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Matrix4x4: the members part 014 calls, computing for real.
+// Stand-in for UnityEngine.Matrix4x4: the members the animation jobs call, computing for real.
 namespace UnityEngine
 {
     public partial struct Matrix4x4

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Mathf: the params overloads part 014 calls.
+// Stand-in for UnityEngine.Mathf: the params overloads the animation jobs call.
 namespace UnityEngine
 {
     public static partial class Mathf

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Bounds: the members part 014 calls, computing for real.
+// Stand-in for UnityEngine.Bounds: the members the animation jobs call, computing for real.
 namespace UnityEngine
 {
     public partial struct Bounds
