@@ -14,7 +14,7 @@ public unsafe class Curve3d : Il2CppSystem.Object
 			double value;
 			// The native static is copied by value into a managed double, so each read reflects
 			// the current native value and nothing is cached here.
-			IL2CPP.il2cpp_field_static_get_value(Curve3d.NativeFieldInfoPtr_segmentLen, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(Curve3d.NativeFieldInfoPtr_segmentLen, &value);
 			return value;
 		}
 	}
@@ -24,7 +24,7 @@ public unsafe class Curve3d : Il2CppSystem.Object
 		get
 		{
 			double value;
-			IL2CPP.il2cpp_field_static_get_value(Curve3d.NativeFieldInfoPtr_tension, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(Curve3d.NativeFieldInfoPtr_tension, &value);
 			return value;
 		}
 	}

@@ -48,7 +48,7 @@ namespace CaldaRel.Components
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationSoundBehaviour>.NativeClassPtr))
         {
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -35,7 +35,7 @@ public class ITapBootstrap : Il2CppObjectBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(config);
 		// The method is abstract, so the virtual lookup on this instance is required to reach the
 		// concrete native override before invoking it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_TapConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)ptr, out arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_TapConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		// Any native exception reported through arg is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}

@@ -25,7 +25,7 @@ public abstract class SR : Il2CppSystem.Object
 		// Two slots match the native method's two parameters, in order: the format string, then
 		// the argument object.
 		nint* ptr = stackalloc nint[2];
-		*(nint*)ptr = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
 		// Static method, so the instance pointer is zero; a native exception lands in exc instead
 		// of throwing.

@@ -13,7 +13,7 @@ namespace LeanCloud.Push
         public static unsafe void Init()
         {
             var __exception = default(System.IntPtr);
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, (void**) null, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, ref __exception);
             // Any exception thrown inside the runtime comes back through this pointer and is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -62,7 +62,7 @@ namespace LeanCloud.Push
                 var retval = default(System.IntPtr);
                 // The static value is copied into a local pointer slot, which is then converted to
                 // a managed string.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PushId, (void*) &retval);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PushId, &retval);
                 return IL2CPP.Il2CppStringToManaged(retval);
             }
             set

@@ -43,7 +43,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0, IntPtr.Zero, (void**) null, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0, IntPtr.Zero, null, out exc);
                 // A native exception is rethrown here as a managed one, so a failed call never
                 // returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -45,7 +45,7 @@ public abstract class ApiReflection : Il2CppSystem.Object
 		set
 		{
 			// A null value stores a zero pointer, so the getter then returns null.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_descriptor, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_descriptor, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -34,7 +34,7 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
         System.IntPtr obj0;
         // Copies the raw object pointer out of the native static field. A zero pointer means the
         // field is unset and becomes null.
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_descriptor, (void*) (&obj0));
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_descriptor, &obj0);
         return obj0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<WELROFEN.Google.Protobuf.Reflection.FileDescriptor>(obj0);
       }
       set
@@ -54,11 +54,11 @@ namespace WELROFEN.Google.Protobuf.WellKnownTypes
         // Static getter: the target is IntPtr.Zero and no argument array is passed. Any managed
         // exception thrown natively comes back in obj, and the next line rethrows it before the
         // result is read.
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0, IntPtr.Zero, (void**) null, out obj);
+        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Descriptor_Public_Static_get_FileDescriptor_0, IntPtr.Zero, null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // A zero return maps to null; otherwise the pool supplies the wrapper for that native
         // object.
-        return ptr == IntPtr.Zero ? (WELROFEN.Google.Protobuf.Reflection.FileDescriptor) null : Il2CppObjectPool.Get<WELROFEN.Google.Protobuf.Reflection.FileDescriptor>(ptr);
+        return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<WELROFEN.Google.Protobuf.Reflection.FileDescriptor>(ptr);
       }
     }
   }

@@ -37,7 +37,7 @@ public abstract class TypeReflection : Il2CppSystem.Object
         {
             IntPtr intPtr;
             // Reads the raw static field without running the getter.
-            IL2CPP.il2cpp_field_static_get_value(TypeReflection.NativeFieldInfoPtr_descriptor, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(TypeReflection.NativeFieldInfoPtr_descriptor, &intPtr);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FileDescriptor>(intPtr);
         }
         set

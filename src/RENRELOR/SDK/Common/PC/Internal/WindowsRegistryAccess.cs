@@ -59,7 +59,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_READ, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_READ, &result);
                 return result;
             }
         }
@@ -69,7 +69,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_WOW64_64KEY, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_WOW64_64KEY, &result);
                 return result;
             }
         }
@@ -79,7 +79,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_ALL_ACCESS, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_KEY_ALL_ACCESS, &result);
                 return result;
             }
         }
@@ -89,7 +89,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_REG_OPTION_NON_VOLATILE, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_REG_OPTION_NON_VOLATILE, &result);
                 return result;
             }
         }
@@ -99,7 +99,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_REG_SZ, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_REG_SZ, &result);
                 return result;
             }
         }
@@ -113,7 +113,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 IntPtr result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_HKEY_CURRENT_USER, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_HKEY_CURRENT_USER, &result);
                 return result;
             }
         }
@@ -123,7 +123,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
             get
             {
                 IntPtr result;
-                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_HKEY_LOCAL_MACHINE, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(WindowsRegistryAccess.NativeFieldInfoPtr_HKEY_LOCAL_MACHINE, &result);
                 return result;
             }
         }
