@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // Parts 005, 006, 011, 013, 019, 022, 034, 035 and 036: proxies over the game's native code.
+    // Small proxies over the game's native code, one or two tests for each.
     public unsafe class SmallPartsTests
     {
         private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
