@@ -9,7 +9,7 @@ using UGC.AnimationSystem;
 using UnityEngine;
 using Xunit;
 
-public unsafe class DraveNia026TimelineTests
+public unsafe class DraveNiaTimelineTests
 {
     // A controller asset as the editor makes it: a RuntimeAnimatorController that is no override controller.
     private class AnimatorController : RuntimeAnimatorController
@@ -25,7 +25,7 @@ public unsafe class DraveNia026TimelineTests
 
     private static string FreshDataFolder()
     {
-        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "t026-" + Guid.NewGuid().ToString("N"));
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "timeline-" + Guid.NewGuid().ToString("N"));
         return Application.persistentDataPath;
     }
 

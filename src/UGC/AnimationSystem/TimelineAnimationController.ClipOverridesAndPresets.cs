@@ -72,8 +72,8 @@ namespace UGC.AnimationSystem
         {
             // A source that is already an AnimatorOverrideController is returned as is, with no
             // name shortening applied to its clips.
-            var ao = source.TryCast<AnimatorOverrideController>();
-            if (ao != null) return ao;
+            var existingOverride = source.TryCast<AnimatorOverrideController>();
+            if (existingOverride != null) return existingOverride;
 
             var overrideController = new AnimatorOverrideController(source);
             foreach (var clip in source.animationClips)
@@ -108,12 +108,12 @@ namespace UGC.AnimationSystem
          */
         public AnimationClip FindReplacementClip(AnimationClip key)
         {
-            bool hasReplacement = _nameReplacements.ContainsKey(key.name);
-            bool hasClip = _clipReplacements.ContainsKey(key);
+            bool hasNameReplacement = _nameReplacements.ContainsKey(key.name);
+            bool hasClipReplacement = _clipReplacements.ContainsKey(key);
             // A name match wins over a reference match, so a different clip object with the same
             // long name still gets the stored copy.
-            if (hasReplacement) return _nameReplacements[key.name];
-            if (hasClip) return _clipReplacements[key];
+            if (hasNameReplacement) return _nameReplacements[key.name];
+            if (hasClipReplacement) return _clipReplacements[key];
             // Clips with no stored copy are returned unchanged, so callers can always assign the
             // result.
             return key;
@@ -172,14 +172,14 @@ namespace UGC.AnimationSystem
         {
             // Values are gathered first so the dictionary is not walked while its clips are
             // destroyed.
-            List<AnimationClip> destroys = new List<AnimationClip>();
+            List<AnimationClip> clipsToDestroy = new List<AnimationClip>();
             foreach (var pair in _clipReplacements)
             {
-                destroys.Add(pair.value);
+                clipsToDestroy.Add(pair.value);
             }
-            foreach (var item in destroys)
+            foreach (var clip in clipsToDestroy)
             {
-                Destroy(item);
+                Destroy(clip);
             }
             // Both maps are cleared together; the long-name encoder and decoder are kept, so short
             // names stay the same for the rest of the run.

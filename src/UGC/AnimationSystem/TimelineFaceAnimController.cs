@@ -377,29 +377,29 @@ public class TimelineFaceAnimController : MonoBehaviour
         if (count == 0) return -1;
 
         // 线性搜索：从前到后遍历已排序的列表，取最后一个 Time <= time 的 clip
-        int lo = -1;
+        int lastStartedIdx = -1;
         // Relies on _clips being sorted ascending by Time; the early break would skip later
         // matching clips if the order were broken. When clips share a start time, the later one in
         // the list wins.
         for (int i = 0; i < count; i++)
         {
             if (_clips[i].StartTime <= time)
-                lo = i;
+                lastStartedIdx = i;
             else
                 break;
         }
 
-        if (lo < 0) return -1;
+        if (lastStartedIdx < 0) return -1;
 
         // 包含验证：确保 time 在 clip 持续时间内
-        float clipStart = _clips[lo].StartTime;
-        float clipEnd = clipStart + _clips[lo].Duration;
+        float clipStart = _clips[lastStartedIdx].StartTime;
+        float clipEnd = clipStart + _clips[lastStartedIdx].Duration;
 
         // Clips may leave gaps: with a clip at Time 1.0 and Duration 0.5, time 1.6 finds it as the
         // last start but lies past its end 1.5, so no clip is active. The end is inclusive, so 1.5
         // still matches.
         if (time >= clipStart && time <= clipEnd)
-            return lo;
+            return lastStartedIdx;
 
         return -1;
     }
@@ -584,11 +584,11 @@ public class TimelineFaceAnimController : MonoBehaviour
 
     public static List<string> ListPresets()
     {
-        List<string> list = new List<string>();
+        List<string> presetNames = new List<string>();
         string baseDir = GetPresetDirectory();
 
         if (!Directory.Exists(baseDir))
-            return list;
+            return presetNames;
 
         // Only the top level is scanned, and names are returned without the .json extension,
         // matching the filename argument of Save, Load and Delete.
@@ -596,10 +596,10 @@ public class TimelineFaceAnimController : MonoBehaviour
         for (int i = 0; i < files.Length; i++)
         {
             string name = Path.GetFileNameWithoutExtension(files[i]);
-            list.Add(name);
+            presetNames.Add(name);
         }
 
-        return list;
+        return presetNames;
     }
 
     public static bool DeletePreset(string filename)

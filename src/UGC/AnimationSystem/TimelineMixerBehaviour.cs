@@ -287,9 +287,9 @@ public class TimelineMixerBehaviour : PlayableBehaviour
     /// Wraps a managed function as a runtime delegate so it can be stored in the factory field.
     /// </summary>
     public static implicit operator PlayableFactoryDelegate(
-      Func<PlayableGraph, RuntimeAnimatorController, AnimatorControllerPlayable> p
+      Func<PlayableGraph, RuntimeAnimatorController, AnimatorControllerPlayable> factory
     ) =>
-      Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<PlayableFactoryDelegate>(p);
+      Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<PlayableFactoryDelegate>(factory);
 
     public static PlayableFactoryDelegate operator +(PlayableFactoryDelegate a, PlayableFactoryDelegate b) =>
       Il2CppSystem.Delegate.Combine(a, b).Cast<PlayableFactoryDelegate>();
