@@ -225,7 +225,7 @@ public class TimelineSegmentData : Il2CppSystem.Object
 		{
 			// Null clears the field to zero; otherwise the wrapped array's native pointer is
 			// stored through the write barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateEvents)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateEvents)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -252,7 +252,7 @@ public class TimelineSegmentData : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryParameters)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryParameters)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -265,7 +265,7 @@ public class TimelineSegmentData : Il2CppSystem.Object
 	{
 		// Passes no arguments; any exception thrown natively is surfaced here before the object is
 		// used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

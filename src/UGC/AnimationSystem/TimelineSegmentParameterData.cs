@@ -27,7 +27,7 @@ public class TimelineSegmentParameterData : Il2CppSystem.Object
             nint num2 = (int)IL2CPP.il2cpp_field_get_offset(TimelineSegmentParameterData.NativeFieldInfoPtr_Name);
             // Stores through the GC write barrier because the field is a reference; a plain
             // pointer write could let the collector miss the new string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)num2, IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + num2, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -43,7 +43,7 @@ public class TimelineSegmentParameterData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineSegmentParameterData.NativeFieldInfoPtr_Type);
-            *(int*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(int*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
@@ -59,7 +59,7 @@ public class TimelineSegmentParameterData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineSegmentParameterData.NativeFieldInfoPtr_Value);
-            *(float*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(float*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 

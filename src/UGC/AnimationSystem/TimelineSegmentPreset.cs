@@ -55,7 +55,7 @@ public class TimelineSegmentPreset : Il2CppSystem.Object
 		{
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new array; null stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -66,7 +66,7 @@ public class TimelineSegmentPreset : Il2CppSystem.Object
 	public unsafe TimelineSegmentPreset()
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimelineSegmentPreset>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -26,7 +26,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineStateEventData.NativeFieldInfoPtr_LocalTime);
-            *(float*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(float*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
@@ -42,7 +42,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineStateEventData.NativeFieldInfoPtr_TransitionMode);
-            *(int*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(int*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
@@ -63,7 +63,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
             // Reference fields go through the GC write barrier so the collector sees the new
             // string; a raw pointer store here could leave it unseen and freed while still
             // referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)num2, IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + num2, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -79,7 +79,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineStateEventData.NativeFieldInfoPtr_Layer);
-            *(int*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(int*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
@@ -95,7 +95,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineStateEventData.NativeFieldInfoPtr_NormalizedTime);
-            *(float*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(float*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
@@ -111,7 +111,7 @@ public class TimelineStateEventData : Il2CppSystem.Object
         {
             nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = (int)IL2CPP.il2cpp_field_get_offset(TimelineStateEventData.NativeFieldInfoPtr_TransitionDuration);
-            *(float*)(il2CppObjectBaseToPtrNotNull + (nint)num) = value;
+            *(float*)(il2CppObjectBaseToPtrNotNull + num) = value;
         }
     }
 
