@@ -58,9 +58,7 @@ namespace UGC.AnimationSystem
         {
             if (source == null) return null;
 
-            var overrideController = CreateOverrideController(source);
-
-            return overrideController;
+            return CreateOverrideController(source);
         }
 
         /**
@@ -136,8 +134,7 @@ namespace UGC.AnimationSystem
                     // short name is only reused within one run through _longNameEncoder; two long
                     // names with the same hash would map to the same short name, and
                     // _longNameDecoder keeps only the later one.
-                    var hash = clipName.GetHashCode();
-                    var replacementName = ReplacementPrefix + hash;
+                    var replacementName = ReplacementPrefix + clipName.GetHashCode();
                     _longNameEncoder[clipName] = replacementName;
                     // The decoder lets a short name be turned back into the full clip name.
                     _longNameDecoder[replacementName] = clipName;
@@ -203,8 +200,7 @@ namespace UGC.AnimationSystem
         public float ComputeEntryStateDuration(TimelineSegment seg)
         {
             // Editor and runtime use different ways to measure a segment.
-            bool isEditor = Application.isEditor;
-            return isEditor ? ComputeEntryStateDurationEditor(seg) : ComputeEntryStateDurationRuntime(seg);
+            return Application.isEditor ? ComputeEntryStateDurationEditor(seg) : ComputeEntryStateDurationRuntime(seg);
         }
 
         /// <summary>
@@ -309,8 +305,7 @@ namespace UGC.AnimationSystem
         {
             try
             {
-                var presetDir = GetPresetDirectory();
-                var filePath = Path.Combine(presetDir, filename + ".json");
+                var filePath = Path.Combine(GetPresetDirectory(), filename + ".json");
 
                 // A missing file is reported and leaves _segments as it was.
                 if (!File.Exists(filePath))

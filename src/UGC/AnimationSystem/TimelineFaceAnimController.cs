@@ -544,8 +544,7 @@ public class TimelineFaceAnimController : MonoBehaviour
                 return false;
             }
 
-            string json = File.ReadAllText(filePath);
-            var jsonView = JsonDataView.ParseString(json);
+            var jsonView = JsonDataView.ParseString(File.ReadAllText(filePath));
             // The file holds the array of clips SaveToJson writes; each element becomes a clip with
             // a new id, and the list replaces the current one, sorted by time.
             var loaded = new List<TimelineFaceClip>();
@@ -578,8 +577,7 @@ public class TimelineFaceAnimController : MonoBehaviour
 
     public static string GetPresetDirectory()
     {
-        string path = Path.Combine(AssetHelper.persistentDataPath, "DreamerCharacterEditor/preset/facePreset");
-        return path;
+        return Path.Combine(AssetHelper.persistentDataPath, "DreamerCharacterEditor/preset/facePreset");
     }
 
     public static List<string> ListPresets()
@@ -595,8 +593,7 @@ public class TimelineFaceAnimController : MonoBehaviour
         var files = Directory.GetFiles(baseDir, "*.json", SearchOption.TopDirectoryOnly);
         for (int i = 0; i < files.Length; i++)
         {
-            string name = Path.GetFileNameWithoutExtension(files[i]);
-            presetNames.Add(name);
+            presetNames.Add(Path.GetFileNameWithoutExtension(files[i]));
         }
 
         return presetNames;

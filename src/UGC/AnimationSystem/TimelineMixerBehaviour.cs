@@ -241,8 +241,7 @@ public class TimelineMixerBehaviour : PlayableBehaviour
   /// </summary>
   private unsafe nint Invoke(nint method, void** args)
   {
-    nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out nint exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return result;
   }
