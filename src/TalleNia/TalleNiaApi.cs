@@ -131,7 +131,7 @@ public abstract partial class TalleNiaApi : Il2CppSystem.Object
         // The argument block holds exactly one entry, the native array pointer, which must stay in
         // the same order as the native parameter list.
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)pausedCounts);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(pausedCounts);
         // The native side receives the array by reference, so the same array object is passed
         // through rather than a copy of its elements.
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigurePausedStorage_Public_Static_Void_Il2CppStructArray_1_Int32_0, (nint)0, (void**)ptr, ref intPtr);
@@ -236,7 +236,7 @@ public abstract partial class TalleNiaApi : Il2CppSystem.Object
         {
             // Stores the native pointer of the wrapper; a null value is stored as a zero
             // reference.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__engine, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__engine, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -247,7 +247,7 @@ public abstract partial class TalleNiaApi : Il2CppSystem.Object
             // Config is a value type, so the wrapper's boxed object is unboxed and its raw bytes
             // are copied into the static field. The NotNull conversion means a null value throws
             // here instead of writing to the field.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__config, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__config, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 

@@ -22,7 +22,7 @@ namespace TalleNia
                 // than cached. So the address always follows the engine's actual layout. The
                 // pointer cast assumes the native field is laid out as three consecutive ints,
                 // matching Vector3Int; for example, dims 8,4,16 occupy 12 bytes.
-                return *(Vector3Int*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simGridDims));
+                return *(Vector3Int*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simGridDims));
             }
         }
         // This writes straight into the object's memory with no write barrier. That is fine only
@@ -31,7 +31,7 @@ namespace TalleNia
         {
             unsafe
             {
-                *(Vector3Int*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simGridDims)) = value;
+                *(Vector3Int*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simGridDims)) = value;
             }
         }
     }
@@ -48,14 +48,14 @@ namespace TalleNia
             {
                 // The value is read as a single byte, as C# bool. Any nonzero byte the engine
                 // stored reads as true.
-                return *(bool*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__disposed));
+                return *(bool*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__disposed));
             }
         }
         set
         {
             unsafe
             {
-                *(bool*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__disposed)) = value;
+                *(bool*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__disposed)) = value;
             }
         }
     }
@@ -72,14 +72,14 @@ namespace TalleNia
             {
                 // A direct float read at the field offset. No conversion or validation is applied,
                 // so NaN or negative values pass through unchanged.
-                return *(float*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simTime));
+                return *(float*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simTime));
             }
         }
         set
         {
             unsafe
             {
-                *(float*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simTime)) = value;
+                *(float*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__simTime)) = value;
             }
         }
     }
@@ -97,7 +97,7 @@ namespace TalleNia
                 // This reads the raw native object pointer stored in the field. It is a reference,
                 // not an inline struct, so only pointer size is read here. The object it points to
                 // stays owned by the IL2CPP heap.
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__fishRenderData));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__fishRenderData));
                 ComputeBuffer? result;
                 // A zero pointer means the native field holds no buffer. It must map to null here,
                 // because passing IntPtr.Zero to the object pool would produce a wrapper around
@@ -119,12 +119,12 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
+                IntPtr intPtr = Pointer;
                 // The write goes through il2cpp_gc_wbarrier_set_field and not a raw pointer store.
                 // This lets the IL2CPP garbage collector see the new reference. A plain store
                 // could leave the buffer unrooted while the engine still points at it. A null
                 // value is stored as IntPtr.Zero, which the getter turns back into null.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__fishRenderData)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__fishRenderData)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -139,7 +139,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockParams));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockParams));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -156,8 +156,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockParams)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockParams)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -172,7 +172,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockCrossParams));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockCrossParams));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -189,8 +189,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockCrossParams)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__flockCrossParams)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -205,7 +205,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splinePointsAll));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splinePointsAll));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -222,8 +222,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splinePointsAll)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splinePointsAll)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -238,7 +238,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineFrameXAll));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineFrameXAll));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -255,8 +255,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineFrameXAll)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineFrameXAll)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -271,7 +271,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeProfiles));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeProfiles));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -288,8 +288,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeProfiles)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeProfiles)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -303,7 +303,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeCycleStartRaw));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeCycleStartRaw));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -320,8 +320,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeCycleStartRaw)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTubeCycleStartRaw)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -336,7 +336,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetDebugFish));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetDebugFish));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -353,8 +353,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetDebugFish)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetDebugFish)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -369,7 +369,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetLineDebugFish));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetLineDebugFish));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -386,8 +386,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetLineDebugFish)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__splineTargetLineDebugFish)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -402,7 +402,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedFishRenderData));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedFishRenderData));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -419,8 +419,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedFishRenderData)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedFishRenderData)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -435,7 +435,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSplineTubeCycleStartRaw));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSplineTubeCycleStartRaw));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -452,8 +452,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSplineTubeCycleStartRaw)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSplineTubeCycleStartRaw)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -467,7 +467,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedOffsets));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedOffsets));
                 global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>? result;
                 if (val == IntPtr.Zero)
                 {
@@ -486,11 +486,11 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
+                IntPtr intPtr = Pointer;
                 // Il2CppStructArray is already an interop object, so its own Pointer is passed
                 // without the Il2CppSystem.Object cast used for ComputeBuffer. Null still clears
                 // the field to IntPtr.Zero.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedOffsets)), value != null ? value.Pointer : IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedOffsets)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -505,7 +505,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedCounts));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedCounts));
                 global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>? result;
                 if (val == IntPtr.Zero)
                 {
@@ -522,8 +522,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedCounts)), value != null ? value.Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedCounts)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -537,7 +537,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedPresent));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedPresent));
                 global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>? result;
                 if (val == IntPtr.Zero)
                 {
@@ -554,8 +554,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedPresent)), value != null ? value.Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedPresent)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -570,7 +570,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSimTimes));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSimTimes));
                 global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>? result;
                 if (val == IntPtr.Zero)
                 {
@@ -587,8 +587,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSimTimes)), value != null ? value.Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSimTimes)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -602,7 +602,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSlotTimeOffsets));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSlotTimeOffsets));
                 global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>? result;
                 if (val == IntPtr.Zero)
                 {
@@ -619,8 +619,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSlotTimeOffsets)), value != null ? value.Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedSlotTimeOffsets)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -635,14 +635,14 @@ namespace TalleNia
         {
             unsafe
             {
-                return *(bool*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedStorageConfigured));
+                return *(bool*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedStorageConfigured));
             }
         }
         set
         {
             unsafe
             {
-                *(bool*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedStorageConfigured)) = value;
+                *(bool*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__pausedStorageConfigured)) = value;
             }
         }
     }
@@ -657,7 +657,7 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr val = *(IntPtr*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceVolumes));
+                IntPtr val = *(IntPtr*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceVolumes));
                 ComputeBuffer? result;
                 if (val == IntPtr.Zero)
                 {
@@ -674,8 +674,8 @@ namespace TalleNia
         {
             unsafe
             {
-                IntPtr intPtr = ((Il2CppSystem.Object)this).Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((nint)intPtr) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceVolumes)), value != null ? ((Il2CppSystem.Object)value).Pointer : IntPtr.Zero);
+                IntPtr intPtr = Pointer;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceVolumes)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }
@@ -692,14 +692,14 @@ namespace TalleNia
             {
                 // A plain int read at the field offset. No write barrier is needed for value
                 // fields like this one.
-                return *(int*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceCount));
+                return *(int*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceCount));
             }
         }
         set
         {
             unsafe
             {
-                *(int*)(((nint)((Il2CppSystem.Object)this).Pointer) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceCount)) = value;
+                *(int*)(Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TalleNiaEngine.NativeFieldInfoPtr__influenceCount)) = value;
             }
         }
     }
