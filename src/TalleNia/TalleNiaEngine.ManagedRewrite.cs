@@ -121,14 +121,14 @@ namespace TalleNia
                 }
             }
 
-            int fb = _targetSourceFallbackIdx;
-            if (fb < 0 || fb >= sources.Length) return new float4(0f, 0f, 0f, 0f);
-            IDriveSource s = sources[fb];
+            int fallbackIdx = _targetSourceFallbackIdx;
+            if (fallbackIdx < 0 || fallbackIdx >= sources.Length) return new float4(0f, 0f, 0f, 0f);
+            IDriveSource fallback = sources[fallbackIdx];
             // The fallback is only used when it is a Spike source; any other type yields the zero
             // target.
-            if (s == null || s.SourceType != DriveSourceType.Spike || !s.CanTarget(slot))
+            if (fallback == null || fallback.SourceType != DriveSourceType.Spike || !fallback.CanTarget(slot))
                 return new float4(0f, 0f, 0f, 0f);
-            return ((SpikeDriveSource)s).ResolveTarget(slot, pos);
+            return ((SpikeDriveSource)fallback).ResolveTarget(slot, pos);
         }
 
         private static bool Float4Equals(float4 a, float4 b)
@@ -251,10 +251,10 @@ namespace TalleNia
             float hx = (src.BoundsMax.x - src.BoundsMin.x) * 0.5f;
             float hy = (src.BoundsMax.y - src.BoundsMin.y) * 0.5f;
             float hz = (src.BoundsMax.z - src.BoundsMin.z) * 0.5f;
-            float bf = src.BlendFalloff;
+            float falloff = src.BlendFalloff;
             // Falloff is clamped to 1..5 for the blend range and for the x component, while y, z
             // and w keep the raw value.
-            if (bf < 1f) bf = 1f; if (bf > 5f) bf = 5f;
+            if (falloff < 1f) falloff = 1f; if (falloff > 5f) falloff = 5f;
 
             // The packed priority is (2 - Priority) * CompetitionPriority, clamped to the uint
             // range; e.g. Priority 0 with competition 3 gives 6, and Priority 3 or more gives 0.
@@ -264,10 +264,10 @@ namespace TalleNia
                 CenterHalfX = new float4(
                     (src.BoundsMin.x + src.BoundsMax.x) * 0.5f, (src.BoundsMin.y + src.BoundsMax.y) * 0.5f, (src.BoundsMin.z + src.BoundsMax.z) * 0.5f, hx),
                 SourceId = new uint4(
-                    (uint)posSourceIdx, (uint)modeSourceIdx, (uint)targetSourceIdx, priNum < 0f ? 0u : priNum > 4294967295f ? 4294967295u : (uint)priNum),
+                    (uint)posSourceIdx, (uint)modeSourceIdx, (uint)targetSourceIdx, priNum < 0f ? 0u : priNum > uint.MaxValue ? uint.MaxValue : (uint)priNum),
                 HalfYZShape = new float4(hy, hz, src.PartialWindow.X, src.PartialWindow.Y),
-                BlendRange = new float4(bf * hx, bf * hy, bf * hz, 0f),
-                BlendFalloff = new float4(bf, src.BlendFalloff, src.BlendFalloff, src.BlendFalloff),
+                BlendRange = new float4(falloff * hx, falloff * hy, falloff * hz, 0f),
+                BlendFalloff = new float4(falloff, src.BlendFalloff, src.BlendFalloff, src.BlendFalloff),
                 PartialWindow = src.PartialWindow,
             };
         }
@@ -306,10 +306,10 @@ namespace TalleNia
                     && TryGetSdfStagingKey(
                         ((SpikeDriveSource)sdfSources[fallback]).SdfVolumeTexture,
                         ((SpikeDriveSource)sdfSources[fallback]).SdfVolumeDimensions,
-                        out SdfStagingKey fb))
+                        out SdfStagingKey fallbackKey))
                 {
                     usedKeys ??= new HashSet<SdfStagingKey>();
-                    usedKeys.Add(fb);
+                    usedKeys.Add(fallbackKey);
                 }
             }
 
@@ -542,10 +542,10 @@ namespace TalleNia
         private int ClampActiveCount(int slot, int requested)
         {
             // The result stays in 0..capacity.
-            int n = _slotCapacities[slot];
-            if (n <= 0) return 0;
+            int capacity = _slotCapacities[slot];
+            if (capacity <= 0) return 0;
             if (requested <= 0) return 0;            // 0 (or negative) == no draw this frame
-            return requested > n ? n : requested;    // clamp to this slot's capacity
+            return requested > capacity ? capacity : requested;    // clamp to this slot's capacity
         }
 
         private void ReleaseDrawAllCache()
