@@ -58,7 +58,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 		{
 			// The offset is looked up on every access rather than cached. The address is the
 			// object's native base pointer plus the field's offset in the native layout.
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockRuntimeSlotIds));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockRuntimeSlotIds));
 			nint num = *(nint*)value;
 			Il2CppStructArray<int> result;
 			// A zero pointer in the native field means the reference is unset, so the getter
@@ -91,7 +91,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockActiveCounts));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockActiveCounts));
 			nint num = *(nint*)value;
 			Il2CppStructArray<int> result;
 			if (!(num == 0))
@@ -120,7 +120,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedFlocks));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedFlocks));
 			nint num = *(nint*)value;
 			Il2CppReferenceArray<FlockPushCache> result;
 			if (!(num == 0))
@@ -150,7 +150,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedDrives));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedDrives));
 			nint num = *(nint*)value;
 			Il2CppStructArray<DrivePushCache> result;
 			if (!(num == 0))
@@ -176,7 +176,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedSplines));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastPushedSplines));
 			nint num = *(nint*)value;
 			Il2CppReferenceArray<SplinePushCache> result;
 			if (!(num == 0))
@@ -206,7 +206,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockIdToIndex));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flockIdToIndex));
 			nint num = *(nint*)value;
 			Il2CppSystem.Collections.Generic.Dictionary<int, int> result;
 			if (!(num == 0))
@@ -232,7 +232,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__residentScheduler));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__residentScheduler));
 			nint num = *(nint*)value;
 			TalleNiaResidentScheduler result;
 			if (!(num == 0))
@@ -277,7 +277,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlocks));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlocks));
 			nint num = *(nint*)value;
 			Il2CppReferenceArray<TalleNiaFlockAgent> result;
 			if (!(num == 0))
@@ -303,7 +303,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneDrives));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneDrives));
 			nint num = *(nint*)value;
 			Il2CppReferenceArray<TalleNiaDriveController> result;
 			if (!(num == 0))
@@ -329,7 +329,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneSplineDrives));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneSplineDrives));
 			nint num = *(nint*)value;
 			Il2CppReferenceArray<TalleNiaDriveController> result;
 			if (!(num == 0))
@@ -359,7 +359,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockIsMaxSnapshot));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockIsMaxSnapshot));
 			nint num = *(nint*)value;
 			Il2CppStructArray<bool> result;
 			if (!(num == 0))
@@ -385,7 +385,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockFishCountSnapshot));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockFishCountSnapshot));
 			nint num = *(nint*)value;
 			Il2CppStructArray<int> result;
 			if (!(num == 0))
@@ -414,7 +414,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockIndexMap));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneFlockIndexMap));
 			nint num = *(nint*)value;
 			Il2CppSystem.Collections.Generic.Dictionary<TalleNiaFlockAgent, int> result;
 			if (!(num == 0))
@@ -443,7 +443,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__appliedConfig));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__appliedConfig));
 			// The struct at the field address is boxed into a new native object before wrapping.
 			// Changes made to the returned Config don't reach this field.
 			return new TalleNiaEngine.Config(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TalleNiaEngine.Config>.NativeClassPtr, value));
@@ -518,7 +518,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentWindowBounds_k__BackingField));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentWindowBounds_k__BackingField));
 			// Dereferencing copies the struct out, so changing the result doesn't change the
 			// native field. Assign through the setter instead.
 			return *(Bounds*)value;
@@ -538,7 +538,7 @@ public sealed partial class TalleNiaDebugSimulator : MonoBehaviour
 	{
 		get
 		{
-			nint value = ((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentVisibilityReferencePosition_k__BackingField));
+			nint value = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentVisibilityReferencePosition_k__BackingField));
 			// The Vector3 layout must match the native one for this direct read to be valid.
 			return *(Vector3*)value;
 		}
