@@ -42,7 +42,7 @@ namespace DraveNia.BriviLix
 		{
 			get
 			{
-				nint intPtr = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsAvatar));
+				nint intPtr = (nint)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsAvatar));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				AnimationDots.DotsAvatar result;
 				if (!(intPtr2 == IntPtr.Zero))
@@ -58,10 +58,10 @@ namespace DraveNia.BriviLix
 			}
 			set
 			{
-				IntPtr obj = ((Il2CppObjectBase)this).Pointer;
+				IntPtr obj = Pointer;
 				// The offset is added to this instance's own pointer.
-				IntPtr intPtr = (IntPtr)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsAvatar));
-				IntPtr value2 = ((value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+				IntPtr intPtr = (IntPtr)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsAvatar));
+				IntPtr value2 = ((value == null) ? IntPtr.Zero : value.Pointer);
 				// The reference store goes through the write barrier, and null writes zero.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, intPtr, value2);
 			}
@@ -72,11 +72,11 @@ namespace DraveNia.BriviLix
 			get
 			{
 				// This is a plain int read and written in place, with no barrier.
-				return *(int*)((nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceId)));
+				return *(int*)((nint)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceId)));
 			}
 			set
 			{
-				*(int*)((nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceId))) = value;
+				*(int*)((nint)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceId))) = value;
 			}
 		}
 	}

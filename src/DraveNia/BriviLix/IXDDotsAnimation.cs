@@ -44,14 +44,14 @@ public class IXDDotsAnimation : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
     {
         // This call throws early if the wrapper no longer points at a native object. It runs
         // before anything is passed to native code.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         // The method takes no parameters, so a null argument array is passed.
         nint* b = null;
         // Dispatch goes through il2cpp_object_get_virtual_method on the live object, so the
         // implementation of the concrete native type runs, not the abstract slot stored in the
         // static field.
-        nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_GetPlayable_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+        nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_GetPlayable_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
         // The out value a holds a native exception object, or zero when none was raised.
         // RaiseExceptionIfNecessary turns a nonzero value into a managed exception before the
         // result is used.
@@ -65,30 +65,30 @@ public class IXDDotsAnimation : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe void Init()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         nint* b = null;
-        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe void UnInit()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         nint* b = null;
-        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_UnInit_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_UnInit_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe bool IsValid()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         nint* b = null;
-        nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+        nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
         return *(bool*)IL2CPP.il2cpp_object_unbox(e);
     }
@@ -98,10 +98,10 @@ public class IXDDotsAnimation : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a;
             nint* b = null;
-            nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+            nint e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             // The native string is converted to a managed copy. A null native string is expected
             // to come back as null.
@@ -117,14 +117,14 @@ public class IXDDotsAnimation : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a;
             // One slot on the stack holds the single argument. il2cpp_runtime_invoke reads its
             // arguments as an array of pointers, so the Transform goes in as its native object
             // pointer.
             nint* b = stackalloc nint[1];
-            *b = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-            _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_set_AttachHandle_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+            *b = IL2CPP.Il2CppObjectBaseToPtr(value);
+            _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_set_AttachHandle_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
         }
     }
@@ -132,10 +132,10 @@ public class IXDDotsAnimation : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe void ResetController()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a;
         nint* b = null;
-        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), IXDDotsAnimation.NativeMethodInfoPtr_ResetController_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)b, out a);
+        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IXDDotsAnimation.NativeMethodInfoPtr_ResetController_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
     }
 

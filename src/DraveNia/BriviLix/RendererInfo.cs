@@ -91,7 +91,7 @@ public class RendererInfo : Il2CppSystem.Object
 			// The store goes through the GC write barrier so the collector sees the new reference;
 			// writing the pointer straight into the slot could let the referenced object be
 			// collected or missed. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rendererObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rendererObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -328,7 +328,7 @@ public class RendererInfo : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rendererObject_Public_set_Void_IRendererObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}

@@ -214,7 +214,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_RemoveAllXDMaskAimMixers_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_RemoveAllXDMaskAimMixers_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		// A native exception is rethrown here as a managed one before the result is read, so a
 		// failed call never unboxes a bad pointer.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -229,7 +229,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_InitBoneControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_InitBoneControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -240,7 +240,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_UnInitBoneControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_UnInitBoneControllers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -251,7 +251,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_InitBoneControllersPlayable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_InitBoneControllersPlayable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -268,7 +268,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		// A null handle is passed as a zero pointer, and the native method decides how to treat
 		// it.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handle);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_AttchBone2Handle_Public_Void_String_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_AttchBone2Handle_Public_Void_String_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -280,7 +280,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		System.IntPtr ex;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(bonecontrollerName);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_ResetBoneController_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_ResetBoneController_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -292,7 +292,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		System.IntPtr ex;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(bonecontrollerName);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_GetBoneController_Public_IXDDotsAnimation_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_GetBoneController_Public_IXDDotsAnimation_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		System.IntPtr pointer = intPtr;
 		// A zero result means no controller was returned, and it is mapped to null instead of a
@@ -312,7 +312,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		System.IntPtr ex;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(bonecontrollerName);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_HasBoneController_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_HasBoneController_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The bool is read from the boxed result, the same way as the other value returns.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -325,7 +325,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_GetBoneControllerCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_GetBoneControllerCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The count arrives boxed and is read as a 32-bit int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -338,7 +338,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_ControlDotsFramework_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_ControlDotsFramework_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -350,7 +350,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr ex;
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr_ControlDotsFrameworkDebugOnly_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr_ControlDotsFrameworkDebugOnly_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -363,7 +363,7 @@ public partial class XDDotsAvatar : MonoBehaviour
 		void** param = null;
 		// The native object is allocated by the chained constructor first, and only then is its
 		// own constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke((System.IntPtr)XDDotsAvatar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
+		IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -18,7 +18,7 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         {
             // The field offset is asked of the runtime on every access, so no layout is hard-coded
             // here.
-            nint intPtr = (nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_dynamicsockets_index));
+            nint intPtr = (nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_dynamicsockets_index));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.List<int> result;
             // A zero slot maps to null rather than to a wrapper over address zero.
@@ -37,10 +37,10 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         }
         set
         {
-            nint intPtr = (nint)((Il2CppObjectBase)this).Pointer;
+            nint intPtr = (nint)Pointer;
             nint intPtr2 = (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_dynamicsockets_index));
             // Assigning null clears the slot by writing zero.
-            nint value2 = ((value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            nint value2 = ((value == null) ? IntPtr.Zero : value.Pointer);
             // Reference stores go through the write barrier so the native collector sees the new
             // pointer. A plain store could leave the referenced object unseen.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, value2);
@@ -54,11 +54,11 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
     {
         get
         {
-            return *(int*)(void*)((nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_instanceid)));
+            return *(int*)(void*)((nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_instanceid)));
         }
         set
         {
-            *(int*)(void*)((nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_instanceid))) = value;
+            *(int*)(void*)((nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots_instanceid))) = value;
         }
     }
 
@@ -69,7 +69,7 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint intPtr = (nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsavatar));
+            nint intPtr = (nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsavatar));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             AnimationDots.DotsAvatar result;
             if (!(intPtr2 == IntPtr.Zero))
@@ -85,9 +85,9 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         }
         set
         {
-            nint intPtr = (nint)((Il2CppObjectBase)this).Pointer;
+            nint intPtr = (nint)Pointer;
             nint intPtr2 = (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dotsavatar));
-            nint value2 = ((value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            nint value2 = ((value == null) ? IntPtr.Zero : value.Pointer);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, value2);
         }
     }
@@ -97,11 +97,11 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         get
         {
             // Any nonzero byte reads as true, and the setter only ever writes 0 or 1.
-            return *(byte*)(void*)((nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDestroyed))) != 0;
+            return *(byte*)(void*)((nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDestroyed))) != 0;
         }
         set
         {
-            *(sbyte*)(void*)((nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDestroyed))) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(void*)((nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isDestroyed))) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -112,7 +112,7 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint intPtr = (nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeClips));
+            nint intPtr = (nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeClips));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.Dictionary<int, int> result;
             if (!(intPtr2 == IntPtr.Zero))
@@ -128,9 +128,9 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         }
         set
         {
-            nint intPtr = (nint)((Il2CppObjectBase)this).Pointer;
+            nint intPtr = (nint)Pointer;
             nint intPtr2 = (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeClips));
-            nint value2 = ((value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            nint value2 = ((value == null) ? IntPtr.Zero : value.Pointer);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, value2);
         }
     }
@@ -142,7 +142,7 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint intPtr = (nint)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawlodlocalsize));
+            nint intPtr = (nint)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawlodlocalsize));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppStructArray<float> result;
             if (!(intPtr2 == IntPtr.Zero))
@@ -158,9 +158,9 @@ public partial class XDDotsAvatar : UnityEngine.MonoBehaviour
         }
         set
         {
-            nint intPtr = (nint)((Il2CppObjectBase)this).Pointer;
+            nint intPtr = (nint)Pointer;
             nint intPtr2 = (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawlodlocalsize));
-            nint value2 = ((value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            nint value2 = ((value == null) ? IntPtr.Zero : value.Pointer);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, value2);
         }
     }

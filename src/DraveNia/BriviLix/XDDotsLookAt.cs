@@ -98,10 +98,10 @@ public class XDDotsLookAt : MonoBehaviour
         // Init and SetConfig accept a null config: Il2CppObjectBaseToPtr lets null through as a
         // zero pointer, whereas the instance itself goes through the NotNull variant and throws
         // when the wrapper is null.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) lookAtConfig);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
         // Any native exception is carried out through the out parameter and turned into a managed
         // exception on the next line. The call itself never throws across the boundary.
-        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_Init_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_Init_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -110,7 +110,7 @@ public class XDDotsLookAt : MonoBehaviour
     public unsafe void UnInit()
     {
         // The method takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -119,8 +119,8 @@ public class XDDotsLookAt : MonoBehaviour
     public unsafe void SetConfig(LookAtConfig lookAtConfig)
     {
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) lookAtConfig);
-        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_SetConfig_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out IntPtr exception);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
+        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_SetConfig_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -133,7 +133,7 @@ public class XDDotsLookAt : MonoBehaviour
         [CallerCount(0)]
         get
         {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Boolean, and the value is read straight out of that
             // box. If the call fails, an exception is raised first, so the unbox is never reached
@@ -147,7 +147,7 @@ public class XDDotsLookAt : MonoBehaviour
     public unsafe bool GetPlayable()
     {
         // Returns the native playable state. Like IsEnable, this reads a boxed Boolean result.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_GetPlayable_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_GetPlayable_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -158,7 +158,7 @@ public class XDDotsLookAt : MonoBehaviour
     {
         // Calling this by hand runs the native per-frame logic one extra time on top of the
         // engine's own Update call.
-        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -166,7 +166,7 @@ public class XDDotsLookAt : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 641841, XrefRangeEnd = 641844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _updateTurning()
     {
-        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr__updateTurning_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr__updateTurning_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -174,7 +174,7 @@ public class XDDotsLookAt : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 641844, XrefRangeEnd = 641845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe XDDotsLookAt() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDDotsLookAt>.NativeClassPtr))
     {
-      IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      IL2CPP.il2cpp_runtime_invoke(XDDotsLookAt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -190,25 +190,25 @@ public class XDDotsLookAt : MonoBehaviour
     {
         // A zero field pointer reads back as null instead of a wrapper. Otherwise the object pool
         // returns a wrapper for the native avatar that the field points at.
-        get => Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_xddotsavatarproxy)))) is var intPtr && intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<XDDotsAvatar>(intPtr) : (XDDotsAvatar) null;
+        get => Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_xddotsavatarproxy)))) is var intPtr && intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<XDDotsAvatar>(intPtr) : (XDDotsAvatar) null;
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier, not through a raw
             // pointer store, or the native collector may miss the new reference and free an object
             // that is still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_xddotsavatarproxy)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_xddotsavatarproxy)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
     public unsafe string joint0
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each set allocates a fresh native string from the managed value. A later read
             // therefore gives a new managed copy, not the same instance that was stored.
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -217,55 +217,55 @@ public class XDDotsLookAt : MonoBehaviour
 
     public unsafe string joint1
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
     public unsafe string joint2
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
     public unsafe string joint0Parent
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0Parent)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0Parent)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint0Parent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
     public unsafe string joint1Parent
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1Parent)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1Parent)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint1Parent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
     public unsafe string joint2Parent
     {
-        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2Parent)))));
+        get => IL2CPP.Il2CppStringToManaged(Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2Parent)))));
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_joint2Parent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -274,71 +274,71 @@ public class XDDotsLookAt : MonoBehaviour
     {
         // Value-type fields are read and written in place at the field offset. They hold no
         // references, so they need no write barrier, and reads return a copy of the stored struct.
-        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_initPosition))));
-        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_initPosition)))) = value;
+        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_initPosition))));
+        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_initPosition)))) = value;
     }
 
     public unsafe float distance
     {
-        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_distance))));
-        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_distance)))) = value;
+        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_distance))));
+        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_distance)))) = value;
     }
 
     public unsafe bool isEnable
     {
         // Reads the raw field only. Writing to it does not go through any native setter logic.
-        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_isEnable))));
-        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_isEnable)))) = value;
+        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_isEnable))));
+        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_isEnable)))) = value;
     }
 
     public unsafe bool turning
     {
-        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_turning))));
-        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_turning)))) = value;
+        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_turning))));
+        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_turning)))) = value;
     }
 
     public unsafe float duration
     {
-        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_duration))));
-        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_duration)))) = value;
+        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_duration))));
+        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_duration)))) = value;
     }
 
     public unsafe Vector3 target
     {
-        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_target))));
-        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_target)))) = value;
+        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_target))));
+        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_target)))) = value;
     }
 
     public unsafe Vector3 start
     {
-        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_start))));
-        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_start)))) = value;
+        get => (Vector3) Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_start))));
+        set => Unsafe.AsRef<Vector3>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_start)))) = value;
     }
 
     public unsafe float interval
     {
-        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_interval))));
-        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_interval)))) = value;
+        get => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_interval))));
+        set => Unsafe.AsRef<float>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_interval)))) = value;
     }
 
     public unsafe LookAtConfig runtimeLookAtConfig
     {
         // Same null handling as xddotsavatarproxy: a zero pointer in the native field reads back
         // as null.
-        get => Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_runtimeLookAtConfig)))) is var intPtr && intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<LookAtConfig>(intPtr) : (LookAtConfig) null;
+        get => Unsafe.AsRef<IntPtr>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_runtimeLookAtConfig)))) is var intPtr && intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<LookAtConfig>(intPtr) : (LookAtConfig) null;
 
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The config reference is replaced through the write barrier. Assigning null clears
             // the native field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_runtimeLookAtConfig)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_runtimeLookAtConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
     public unsafe bool HasXDLookAtJob
     {
-        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_HasXDLookAtJob))));
-        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_HasXDLookAtJob)))) = value;
+        get => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_HasXDLookAtJob))));
+        set => Unsafe.AsRef<bool>((void*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(XDDotsLookAt.NativeFieldInfoPtr_HasXDLookAtJob)))) = value;
     }
 }

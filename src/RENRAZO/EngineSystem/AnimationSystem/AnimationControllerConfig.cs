@@ -20,11 +20,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			{
 				// Called only for its check that this wrapper still points at a live native
 				// object; the returned pointer is discarded and fetched again for the call below.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				// The last argument receives any exception raised inside the native getter; the
 				// returned pointer is only meaningful when that slot is still zero.
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controller_Public_get_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controller_Public_get_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				// A nonzero slot means the native call threw, so it is rethrown here as a managed
 				// exception instead of returning a result the runtime never finished.
 				if (ptr != global::System.IntPtr.Zero)
@@ -40,15 +40,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 41499, RefRangeEnd = 41518, XrefRangeStart = 41499, XrefRangeEnd = 41518, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				// The runtime takes its arguments as an array of pointers, so even a single
 				// argument needs a one-slot buffer on the stack.
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The receiver must not be null, but the value may be, and a null value is passed
 				// to the native setter as a zero pointer.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Controller_Public_set_Void_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Controller_Public_set_Void_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -66,9 +66,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 1724, RefRangeEnd = 1726, XrefRangeStart = 1724, XrefRangeEnd = 1726, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideClips_Public_get_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverrideClips_Public_get_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -80,11 +80,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 42412, RefRangeEnd = 42414, XrefRangeStart = 42412, XrefRangeEnd = 42414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideClips_Public_set_Void_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverrideClips_Public_set_Void_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -101,9 +101,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 41462, RefRangeEnd = 41463, XrefRangeStart = 41462, XrefRangeEnd = 41463, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LookAtConfig_Public_get_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LookAtConfig_Public_get_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -115,11 +115,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 34423, RefRangeEnd = 34425, XrefRangeStart = 34423, XrefRangeEnd = 34425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LookAtConfig_Public_set_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LookAtConfig_Public_set_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -137,9 +137,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 36156, RefRangeEnd = 36159, XrefRangeStart = 36156, XrefRangeEnd = 36159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimXFX_Public_get_AnimXFXPrefabAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimXFX_Public_get_AnimXFXPrefabAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -151,11 +151,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 42073, RefRangeEnd = 42075, XrefRangeStart = 42073, XrefRangeEnd = 42075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AnimXFX_Public_set_Void_AnimXFXPrefabAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AnimXFX_Public_set_Void_AnimXFXPrefabAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -173,9 +173,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 41784, RefRangeEnd = 41793, XrefRangeStart = 41784, XrefRangeEnd = 41793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignalListener_Public_get_Action_1_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignalListener_Public_get_Action_1_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -187,11 +187,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 42531, RefRangeEnd = 42533, XrefRangeStart = 42531, XrefRangeEnd = 42533, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SignalListener_Public_set_Void_Action_1_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SignalListener_Public_set_Void_Action_1_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -209,9 +209,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 42455, RefRangeEnd = 42461, XrefRangeStart = 42455, XrefRangeEnd = 42461, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseAction_Public_get_Action_1_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseAction_Public_get_Action_1_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -223,11 +223,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = default(global::System.IntPtr);
 				global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReleaseAction_Public_set_Void_Action_1_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReleaseAction_Public_set_Void_Action_1_ControllerReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 				if (ptr != global::System.IntPtr.Zero)
 				{
 					throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -292,16 +292,16 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			{
 				// Reads the raw field at its native offset, bypassing the property getter, so a
 				// zero read here is returned as null with no exception check.
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Controller_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Controller_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RENRAZO.EngineSystem.AnimationSystem.ControllerReference>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the garbage collector's write barrier, so the collector
 				// sees the new reference; writing the pointer straight into memory would skip that
 				// step.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Controller_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Controller_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -310,15 +310,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 			get
 			{
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OverrideClips_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OverrideClips_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DraveNia.BriviLix.XDOverrideAnimationClipAsset>>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barriered store as the controller field; assigning an empty array keeps the
 				// field set, while assigning null clears it to zero.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OverrideClips_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OverrideClips_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -327,13 +327,13 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 			get
 			{
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LookAtConfig_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LookAtConfig_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DraveNia.BriviLix.LookAtConfig>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LookAtConfig_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LookAtConfig_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -341,13 +341,13 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 			get
 			{
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AnimXFX_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AnimXFX_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DraveNia.AnimXFX.AnimXFXPrefabAsset>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AnimXFX_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AnimXFX_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -355,15 +355,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 			get
 			{
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignalListener_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignalListener_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::DraveNia.AnimXFX.Signal>>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the delegate here drops the previous listener in place of adding to
 				// it, and the native property setter is not called.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignalListener_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignalListener_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -372,15 +372,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 			get
 			{
-				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleaseAction_k__BackingField));
+				global::System.IntPtr ptr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleaseAction_k__BackingField));
 				return (ptr == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::RENRAZO.EngineSystem.AnimationSystem.ControllerReference>>(ptr);
 			}
 			set
 			{
-				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes the release callback directly; setting it to null leaves nothing to run
 				// when the controller is released.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleaseAction_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleaseAction_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			global::System.IntPtr ptr = default(global::System.IntPtr);
 			// If the native constructor throws, the wrapper already exists but its object is only
 			// partly initialized, and the exception below reaches the caller.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 			if (ptr != global::System.IntPtr.Zero)
 			{
 				throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);
@@ -445,12 +445,12 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			// One slot per native parameter; optional arguments left as null are passed as zero
 			// pointers, not skipped, so the slot count stays six.
 			global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[6];
-			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)controller);
-			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)overrideClips);
-			ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)lookAtConfig);
-			ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)animXFX);
-			ptr2[4] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)signalListener);
-			ptr2[5] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)releaseAction);
+			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(overrideClips);
+			ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
+			ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr(animXFX);
+			ptr2[4] = IL2CPP.Il2CppObjectBaseToPtr(signalListener);
+			ptr2[5] = IL2CPP.Il2CppObjectBaseToPtr(releaseAction);
 			// A static method gets a zero instance pointer, and the six slots must keep the native
 			// parameter order exactly, since the runtime reads them by position with no names or
 			// type checks.
@@ -474,10 +474,10 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			// same order as the managed parameters.
 			global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[5];
 			*ptr2 = IL2CPP.ManagedStringToIl2Cpp(dotsControllerPath);
-			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)overrideClips);
-			ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)lookAtConfig);
-			ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)animXFX);
-			ptr2[4] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)signalListener);
+			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(overrideClips);
+			ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
+			ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr(animXFX);
+			ptr2[4] = IL2CPP.Il2CppObjectBaseToPtr(signalListener);
 			// There is no release callback in this overload, so a config built here starts with
 			// ReleaseAction unset unless it is assigned afterwards through the property.
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDotsConfig_Public_Static_AnimationControllerConfig_String_Il2CppReferenceArray_1_XDOverrideAnimationClipAsset_LookAtConfig_AnimXFXPrefabAsset_Action_1_Signal_0, (global::System.IntPtr)0, (void**)ptr2, ref ptr);

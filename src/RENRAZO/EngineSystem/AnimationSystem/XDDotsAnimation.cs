@@ -409,7 +409,7 @@ namespace  RENRAZO.EngineSystem.AnimationSystem
             // A one-slot argument array on the stack holds the native pointer of the single
             // argument. It lives only for the duration of this call.
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)xdDotsAvatar);
+            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(xdDotsAvatar);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_XDDotsAvatar_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr1);
             // If the native constructor throws, this rethrows in managed code. The native object
             // was already allocated and the wrapper already built at that point.
@@ -437,7 +437,7 @@ namespace  RENRAZO.EngineSystem.AnimationSystem
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr ptr1;
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)controller);
+            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_RuntimeAnimatorController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr2, out ptr1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr1);
         }
@@ -474,7 +474,7 @@ namespace  RENRAZO.EngineSystem.AnimationSystem
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr ptr1;
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)controller);
+            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReuse_Public_Virtual_Final_New_Void_RuntimeAnimatorController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr2, out ptr1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr1);
         }
@@ -560,7 +560,7 @@ namespace  RENRAZO.EngineSystem.AnimationSystem
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr ptr1;
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)controller);
+            *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayController_Public_Virtual_Final_New_Void_RuntimeAnimatorController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr2, out ptr1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr1);
         }
@@ -894,7 +894,7 @@ namespace  RENRAZO.EngineSystem.AnimationSystem
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr ptr1;
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)clipsInfo));
+            *ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(clipsInfo));
             IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToBriviLixClipInfo_Private_Il2CppStructArray_1_BriviLixClipInfo_UnsafeList_1_AnimationToProcessComponent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr2, out ptr1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr1);
             return ptr3 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<BriviLixClipInfo>>(ptr3);
