@@ -189,7 +189,7 @@ public class AnimationController : MonoBehaviour
     [HideFromIl2Cpp]
     public void Init(RuntimeAnimatorController runtimeAnimatorController,
         Il2CppReferenceArray<XDOverrideAnimationClipAsset> clipAssets, LookAtConfig lookAtConfig,
-        AnimXFXPrefabAsset animXFX, Action<Signal> action, Action<ControllerReference> aciton)
+        AnimXFXPrefabAsset animXFX, Action<Signal> action, Action<ControllerReference> releaseAction)
     {
         // Init runs once per init cycle. Later calls are ignored until UnInit resets the flag.
         if (init) return;
@@ -222,11 +222,11 @@ public class AnimationController : MonoBehaviour
         InitAnimXFX(animXFX, action);
 
         if (!init)
-            LODGroupData.AttachData(anim, visiable => SetEnable(!visiable));
+            LODGroupData.AttachData(anim, visible => SetEnable(!visible));
         init = true;
         // The callback receives the reference after init is set, so it may safely call members
         // that check init.
-        aciton(reference);
+        releaseAction(reference);
     }
 
     [HideFromIl2Cpp]
@@ -286,18 +286,18 @@ public class AnimationController : MonoBehaviour
     [HideFromIl2Cpp]
     public void InitDots(string runtimeAnimatorController, Il2CppReferenceArray<XDOverrideAnimationClipAsset> clipAssets,
         LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> action,
-        Action<ControllerReference> actionD)
+        Action<ControllerReference> releaseAction)
     {
     }
 
     [HideFromIl2Cpp]
-    public void PlayOverrideControllerdots(string rac, AnimXFXPrefabAsset player, float weight)
+    public void PlayOverrideControllerdots(string dotsController, AnimXFXPrefabAsset player, float weight)
     {
-        _PlayOverrideControllerdots(rac, player, weight);
+        _PlayOverrideControllerdots(dotsController, player, weight);
     }
 
     [HideFromIl2Cpp]
-    private void _PlayOverrideControllerdots(string runtime, AnimXFXPrefabAsset player, float weight)
+    private void _PlayOverrideControllerdots(string dotsController, AnimXFXPrefabAsset player, float weight)
     {
     }
 
@@ -504,7 +504,7 @@ public class AnimationController : MonoBehaviour
     ///     获取当前Controller中同名的animationClip
     /// </summary>
     [HideFromIl2Cpp]
-    private AnimationClip _GetClips(AnimationClip clips)
+    private AnimationClip _GetClips(AnimationClip key)
     {
         // Returns null when there is no animator, no controller or no clip list, instead of
         // throwing.
@@ -523,7 +523,7 @@ public class AnimationController : MonoBehaviour
             // Clips are matched by name only, not by instance, so an override clip with the same
             // name as a controller clip resolves to the controller's copy. A null argument never
             // matches.
-            if (clip != null && clips != null && clip.name == clips.name)
+            if (clip != null && key != null && clip.name == key.name)
                 return clip;
         }
 
@@ -733,11 +733,11 @@ public class AnimationController : MonoBehaviour
     [HideFromIl2Cpp]
     public void XDInit(ControllerReference reference, Il2CppReferenceArray<XDOverrideAnimationClipAsset> clipAssets,
         LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> action,
-        Action<ControllerReference> actionD)
+        Action<ControllerReference> releaseAction)
     {
         if (init) return;
         // Repeats Init's guard and forwards only the reference's controller.
-        Init(reference.controller, clipAssets, lookAtConfig, animXFX, action, actionD);
+        Init(reference.controller, clipAssets, lookAtConfig, animXFX, action, releaseAction);
     }
 
     [HideFromIl2Cpp]
