@@ -266,8 +266,7 @@ public class AnimationController : MonoBehaviour
     public void ClearOverrideController(float weight)
     {
         // The weight is clamped to 0..1, so 1.5 becomes 1 and -0.2 becomes 0.
-        var newWeight = Mathf.Clamp01(weight);
-        briviLix.ClearOverrideController(newWeight);
+        briviLix.ClearOverrideController(Mathf.Clamp01(weight));
     }
 
     [HideFromIl2Cpp]
@@ -304,8 +303,7 @@ public class AnimationController : MonoBehaviour
     [HideFromIl2Cpp]
     public void ClearOverrideControllerdots(float weight)
     {
-        var newWeight = Mathf.Clamp01(weight);
-        briviLix.ClearOverrideController(newWeight);
+        briviLix.ClearOverrideController(Mathf.Clamp01(weight));
     }
 
     [HideFromIl2Cpp]
