@@ -72,12 +72,12 @@ namespace DraveNia.Core
 		{
 			get
 			{
-				IntPtr zero;
-				IL2CPP.il2cpp_field_static_get_value(DebugSystem.NativeFieldInfoPtr__bootSw, &zero);
+				IntPtr nativeValue;
+				IL2CPP.il2cpp_field_static_get_value(DebugSystem.NativeFieldInfoPtr__bootSw, &nativeValue);
 				// An empty field yields null instead of a wrapper around a zero pointer. A
 				// non-zero field is wrapped through the object pool, so repeated reads of the same
 				// native object can share one wrapper.
-				return (zero == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(zero);
+				return (nativeValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(nativeValue);
 			}
 			set
 			{
