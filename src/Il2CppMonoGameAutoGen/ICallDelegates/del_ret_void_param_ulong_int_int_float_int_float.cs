@@ -44,15 +44,15 @@ public sealed class del_ret_void_param_ulong_int_int_float_int_float : Il2CppSys
   public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
   {
     // Checks that this wrapper still has a native object before any argument is marshalled.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = default;
     // Native invoke takes an array of argument pointers; one slot holds the single reference
     // argument, and a null result is passed as a null pointer.
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
-    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
+    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
     // Any exception raised in native code comes back through exc instead of unwinding into managed
     // code.
-    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_float_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_float_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exc);
     // Rethrows the native exception as a managed one; skipping this would silently swallow
     // failures.
     Il2CppException.RaiseExceptionIfNecessary(exc);

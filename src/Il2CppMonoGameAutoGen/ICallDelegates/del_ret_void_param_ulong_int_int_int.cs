@@ -39,13 +39,13 @@ public sealed class del_ret_void_param_ulong_int_int_int : Il2CppSystem.Multicas
   public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
   {
     // Checks the wrapper still has a native object before the call.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = default;
     // One pointer slot for the single result argument.
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
-    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
+    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
     // Native exceptions are returned through exc rather than thrown across the boundary.
-    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exc);
     // Without this, a failure inside native EndInvoke would go unnoticed.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }

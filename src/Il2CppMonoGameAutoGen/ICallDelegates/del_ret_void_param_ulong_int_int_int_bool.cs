@@ -39,13 +39,13 @@ public sealed class del_ret_void_param_ulong_int_int_int_bool : Il2CppSystem.Mul
   public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
   {
     // Checks this wrapper has a native object before marshalling.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = default;
     // Single slot for the result argument; a null result is passed as a null pointer.
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
-    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
+    *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
     // Failures inside native code come back through exc.
-    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exc);
     // Turns a native exception into a managed throw so callers see it.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }

@@ -66,10 +66,8 @@ public abstract class XDDotsLookAtICallExport : Il2CppSystem.Object
         // Two pointer-sized argument slots on the stack, one per native parameter. They live only
         // for this call, so the native side must not keep the array.
         IntPtr* args = stackalloc IntPtr[2];
-        // The host is cast to the interop base type to get its native object pointer. A host that
-        // is not an interop-backed object fails this cast before anything is passed to the native
-        // side.
-        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        // The host is passed as its native object pointer.
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // The assembly name is marshalled into a new native string, and that string is the native
         // method's second argument. Argument order in this array must match the native signature
         // (host, name).
@@ -176,7 +174,7 @@ public abstract class XDDotsMaskAimMixerICallExport : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // One stack slot per native parameter. The array is valid only until this method returns.
         IntPtr* args = stackalloc IntPtr[2];
-        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // Marshalled the same way as in the look-at class, with host first and assembly name
         // second, matching the native Register signature.
         args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);

@@ -59,7 +59,7 @@ public abstract class ClipWrapICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Two argument slots, in the native parameter order: host first, then the assembly name.
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero; a native exception is reported through exc
         // instead of being thrown.

@@ -52,7 +52,7 @@ public abstract class DotsMaskJointConfigICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Argument order is host, then assembly name, matching the native signature.
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer marks this as a static invocation.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);

@@ -62,7 +62,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
             // (IDotnetHost, String), and swapping them would pass a string where the host object
             // is expected.
             IntPtr* argsPtr = stackalloc IntPtr[2];
-            *argsPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *argsPtr = IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is copied into a new native string; the native side receives that
             // copy, not the managed instance.
             argsPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
@@ -163,7 +163,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
             IntPtr exception = default;
 
             IntPtr* argsPtr = stackalloc IntPtr[2];
-            *argsPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *argsPtr = IL2CPP.Il2CppObjectBaseToPtr(host);
             argsPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(StringListWrapperICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)argsPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

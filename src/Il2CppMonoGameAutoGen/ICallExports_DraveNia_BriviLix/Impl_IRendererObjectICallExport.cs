@@ -88,7 +88,7 @@ public abstract class Impl_IRendererObjectICallExport : Il2CppSystem.Object
         // Stack storage holds the two native arguments for the duration of the call; their order
         // must match the native parameter list.
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         // Converts the name into a new native string; a null name is passed on to the native
         // method as it is.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);

@@ -437,7 +437,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_BriviLix
             // The buffer lives only as long as this call, which is enough because the invoke below
             // is synchronous.
             IntPtr* args = stackalloc IntPtr[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Starts at zero. The invoke writes a native exception object into it only if the call
             // throws.

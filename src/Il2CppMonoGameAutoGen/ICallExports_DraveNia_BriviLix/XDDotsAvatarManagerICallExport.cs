@@ -90,9 +90,7 @@ public abstract class XDDotsAvatarManagerICallExport : Il2CppSystem.Object {
         // Two argument slots on the stack, matching the native (IDotnetHost, String) signature in
         // order.
         var __params = stackalloc IntPtr[2];
-        // The cast fails with InvalidCastException if the host implementation is not an
-        // Il2CppObjectBase.
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is converted to a new IL2CPP string before the call.
         __params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance argument is IntPtr.Zero; the void result is ignored.

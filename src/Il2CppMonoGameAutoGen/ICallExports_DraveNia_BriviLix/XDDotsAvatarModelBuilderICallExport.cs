@@ -34,8 +34,7 @@ public abstract class XDDotsAvatarModelBuilderICallExport : Il2CppSystem.Object 
         // Exception slot filled by the native runtime if Register throws.
         IntPtr exception = default;
         var __params = stackalloc IntPtr[2];
-        // host must derive from Il2CppObjectBase, or the cast throws before any native call.
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         __params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call with no instance; the returned pointer is unused because Register returns
         // void.

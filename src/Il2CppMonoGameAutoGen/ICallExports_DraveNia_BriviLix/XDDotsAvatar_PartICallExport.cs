@@ -50,8 +50,7 @@ public abstract class XDDotsAvatar_PartICallExport : Il2CppSystem.Object {
         IntPtr exception = default;
         // Argument order matches the native signature: host first, assembly name second.
         var __params = stackalloc IntPtr[2];
-        // Throws InvalidCastException for a host that is not an Il2CppObjectBase.
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         __params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Unlike the other Register wrappers, the returned pointer is not stored, since a void
         // method returns nothing useful.

@@ -83,10 +83,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_BriviLix
             // Two argument slots, in the native parameter order: host, then assemblyName. The
             // runtime reads them by position, so reordering them breaks the call.
             var __args = stackalloc IntPtr[2];
-            // The cast means host has to be an Il2CppObjectBase at runtime. Any other
-            // implementation of the interface throws InvalidCastException here, before the native
-            // call is made.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is converted into a newly created native string before the call.
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             

@@ -138,7 +138,7 @@ public abstract class TimelineSegmentParameterListICallExport : Il2CppSystem.Obj
         // first, then the assembly name. The native method reads them by position, so this order
         // must match its signature.
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is converted into a native string object, since the native side
         // cannot read a .NET string directly.
         ptr[1] = (nint)IL2CPP.ManagedStringToIl2Cpp(assemblyName);

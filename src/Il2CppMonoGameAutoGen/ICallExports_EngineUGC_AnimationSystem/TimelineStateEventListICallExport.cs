@@ -66,7 +66,7 @@ public abstract class TimelineStateEventListICallExport : Il2CppSystem.Object
         // declaration order. Slot 0 holds the host object and slot 1 the converted string, so two
         // slots for two parameters.
         nint* ptr = stackalloc nint[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(nint*)((ulong)ptr + ((ulong)sizeof(nint) * (ulong)1)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance argument is IntPtr.Zero. The native exception, if any, is
         // written into obj rather than thrown, and the returned boxed value is unused because the

@@ -278,7 +278,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             // block lives on this method's stack and is only valid until Register returns, which
             // covers the synchronous invoke below.
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptr2 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is IntPtr.Zero because the native method is static. The
             // returned object pointer is never read: the method returns void, so there is nothing

@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Mono_MonoGame_ScriptFramework_Core 
 			nint exception = default(nint);
 			// Host and assembly name go in that order to match the native Register signature.
 			void** args = stackalloc void*[2];
-			*args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+			*args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Called with a null instance since Register is static; the result is ignored because
 			// it returns void.

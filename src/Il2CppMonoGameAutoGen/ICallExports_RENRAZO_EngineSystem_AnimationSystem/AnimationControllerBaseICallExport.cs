@@ -267,11 +267,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
             // assembly name. The buffer lives on this stack frame only, which is long enough
             // because the invoke below is synchronous.
             var __params__ = stackalloc nint[2];
-            // The host is passed as its native object pointer. The explicit cast requires the
-            // runtime object to derive from Il2CppObjectBase. An implementation of IDotnetHost
-            // that does not derive from it fails this cast with InvalidCastException before any
-            // native code runs.
-            __params__[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+            // The host is passed as its native object pointer.
+            __params__[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is converted to a native string object. The native method
             // receives that object, not the managed string.
             __params__[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);

@@ -75,7 +75,7 @@ public abstract class AnimationControllerConfigICallExport : Il2CppSystem.Object
         // object, slot 1 the converted assembly name. With 8-byte pointers, slot 1 sits at offset
         // 8.
         void** ptr = stackalloc void*[2];
-        *ptr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        *ptr = (void*)Il2CppObjectBaseToPtr(host);
         ((void**)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)))[0] = (void*)ManagedStringToIl2Cpp(assemblyName);
         // A zero instance pointer is passed because the target is static; the native method reads
         // its arguments from the pointer array.

@@ -58,9 +58,8 @@ public abstract unsafe class ControllerReferenceICallExport : Il2CppSystem.Objec
         // Two slots in the order the native Register takes its parameters: host, then assembly
         // name. Reordering them passes the wrong object to each parameter.
         void** ptr = stackalloc void*[2];
-        // Only the native object behind the host is passed, so host must be an Il2CppObjectBase;
-        // any other IDotnetHost fails this cast with InvalidCastException before the call.
-        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        // Only the native object behind the host is passed.
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is copied into a new IL2CPP string; the native side never sees the
         // .NET string itself.
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
@@ -157,7 +156,7 @@ public abstract unsafe class DotsAnimationControllerICallExport : Il2CppSystem.O
         // Two slots in native parameter order, host first and assembly name second; the order must
         // match the native signature.
         void** ptr = stackalloc void*[2];
-        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -36,7 +36,7 @@ public abstract class XDColliderArrayWrapperICallExport : Il2CppSystem.Object
 		// Argument array for the invoke, in parameter order: host first, then the native copy of
 		// assemblyName.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so the instance argument is IntPtr.Zero. A native exception is written into
 		// intPtr instead of being thrown.

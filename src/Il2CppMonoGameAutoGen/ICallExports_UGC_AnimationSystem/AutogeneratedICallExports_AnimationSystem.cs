@@ -75,9 +75,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // Stack memory for the two argument pointers. It lives only for this call, so the
             // native side must not keep the array.
             var parms = stackalloc nint[2];
-            // The explicit cast throws InvalidCastException if host does not derive from
-            // Il2CppObjectBase.
-            parms[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            parms[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             parms[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Instance is IntPtr.Zero because the target method is static.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parms, ref il2cppException);
@@ -158,7 +156,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             var il2cppException = (nint)0;
             // The two argument slots are valid only for this call.
             var parms = stackalloc nint[2];
-            parms[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            parms[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             parms[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so no instance is passed.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parms, ref il2cppException);
@@ -236,7 +234,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             var il2cppException = (nint)0;
             // Argument slots on the stack, valid only for the duration of the invoke.
             var parms = stackalloc nint[2];
-            parms[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            parms[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             parms[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so the instance is zero.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parms, ref il2cppException);

@@ -43,10 +43,8 @@ public abstract class FrameSnapshotICallExport : Il2CppSystem.Object
     {
         IntPtr __exception = default;
         IntPtr* __args = stackalloc IntPtr[2];
-        // The host crosses as its native object pointer. The cast requires the host to be an
-        // Il2CppObjectBase, or the call throws an InvalidCastException before any native call is
-        // made.
-        __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+        // The host crosses as its native object pointer.
+        __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is copied into a new native string, because the native side cannot
         // read a managed string.
         __args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);

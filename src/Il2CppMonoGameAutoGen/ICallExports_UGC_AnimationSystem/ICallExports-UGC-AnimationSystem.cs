@@ -72,7 +72,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // The native side writes any thrown exception object here. It stays zero when the call
             // completes normally.
             IntPtr __result = default;
-            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__PARAMS + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is IntPtr.Zero because the target method is static. The return
             // pointer is ignored since the native method returns void.
@@ -153,7 +153,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // signature.
             nint* __PARAMS = stackalloc nint[2];
             IntPtr __result = default;
-            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__PARAMS + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The call is static, so the instance pointer is IntPtr.Zero and the void result is
             // discarded.
@@ -216,7 +216,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // There are two parameter slots, host then assembly name, in native parameter order.
             nint* __PARAMS = stackalloc nint[2];
             IntPtr __result = default;
-            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__PARAMS + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The invoke is static, so the instance is IntPtr.Zero and the void result is unused.
             IntPtr __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__PARAMS, ref __result);
@@ -290,7 +290,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // declares them.
             nint* __PARAMS = stackalloc nint[2];
             IntPtr __result = default;
-            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *(__PARAMS + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__PARAMS + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance is IntPtr.Zero and the void result is
             // discarded.

@@ -59,9 +59,8 @@ public abstract class SegmentStateICallExport : Il2CppSystem.Object
     {
         IntPtr __exception = default;
         IntPtr* __args = stackalloc IntPtr[2];
-        // The host must be an Il2CppObjectBase, because only its native pointer crosses the
-        // boundary. Any other implementation fails the cast with an InvalidCastException.
-        __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+        // Only the host's native pointer crosses the boundary.
+        __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // Allocates a native copy of assemblyName for the call. The managed string itself is never
         // passed.
         __args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);

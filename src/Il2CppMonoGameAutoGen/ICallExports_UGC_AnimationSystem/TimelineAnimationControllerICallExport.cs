@@ -306,10 +306,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // slots hold native pointers, so a stack buffer is enough. It lives only for this
             // call, and the native side must not keep its address.
             IntPtr* arguments = stackalloc IntPtr[2];
-            // The host is passed as the native object it wraps. The explicit cast throws
-            // InvalidCastException when the given IDotnetHost is not an Il2CppObjectBase, before
-            // anything native is called.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            // The host is passed as the native object it wraps.
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is converted to a native string, because the native method cannot
             // read a managed one.
             arguments[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);

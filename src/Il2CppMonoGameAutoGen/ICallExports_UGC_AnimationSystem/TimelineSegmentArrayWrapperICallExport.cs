@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem
             // Slot 0 holds the host pointer and slot 1 holds the native copy of assemblyName,
             // matching the order of the native parameters.
             IntPtr* ptr = stackalloc IntPtr[2 * 1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // This is a static void call, so the instance pointer is null and the returned pointer
             // is ignored.

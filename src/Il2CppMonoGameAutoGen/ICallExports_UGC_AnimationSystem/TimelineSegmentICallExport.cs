@@ -222,9 +222,7 @@ public unsafe abstract class TimelineSegmentICallExport : Il2CppSystem.Object
         // The argument array lives on the stack, so its pointers are only valid for the duration
         // of this call and must not be stored by the callee side on the managed end.
         void** args = stackalloc void*[2];
-        // The host must be an Il2CppObjectBase at runtime; the cast throws InvalidCastException
-        // for any other implementation of the interface before any native call is made.
-        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is copied into a new native string for each call; a null assemblyName
         // is passed straight through to the native conversion.
         args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);

@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UGC_AnimationSystem {
 			// Two argument slots on the stack, matching the native signature of host then name;
 			// the array is only valid until this method returns.
 			void** args = stackalloc void*[2];
-			*args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
+			*args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static method, so no instance pointer is passed; the returned object is unused
 			// because the native method returns void.

@@ -92,7 +92,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // Argument block for the native call: slot 0 holds the host object pointer and slot 1
             // holds the native copy of assemblyName, in the order the native signature expects.
             IntPtr* ptr = stackalloc IntPtr[2 * 1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance pointer is null; the return value is unused
             // because the native method returns void.
@@ -144,7 +144,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2 * 1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDGrassSSBOICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new IntPtr(null), (void**)ptr, ref intPtr);
             bool flag = intPtr != IntPtr.Zero;
@@ -208,7 +208,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2 * 1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(YieldInstructionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new IntPtr(null), (void**)ptr, ref intPtr);
             bool flag = intPtr != IntPtr.Zero;

@@ -278,7 +278,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // first, so the native side receives runtime objects rather than managed references.
             // The array lives only for the length of this call.
             IntPtr* intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((nint)intPtr2 + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The arguments go through il2cpp_runtime_invoke as an array of pointers, so their
             // order must match the native parameter order exactly. A null instance pointer is

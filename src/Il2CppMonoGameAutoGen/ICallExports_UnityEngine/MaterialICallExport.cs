@@ -385,10 +385,8 @@ public abstract class MaterialICallExport : Il2CppSystem.Object
         // past the array. The buffer lives on the stack, so it is valid only for the duration of
         // this call.
         IntPtr* ptr = stackalloc IntPtr[2];
-        // The explicit cast to Il2CppObjectBase throws InvalidCastException when the host object
-        // is not an Il2CppObjectBase. A host implemented as a plain managed class cannot be
-        // passed; it must wrap a runtime object.
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
+        // The host is passed as the runtime object it wraps.
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is converted into a runtime string object on every call. The native
         // side receives that object, not the .NET string.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);

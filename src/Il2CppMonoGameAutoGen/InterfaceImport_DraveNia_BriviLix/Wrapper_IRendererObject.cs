@@ -354,11 +354,11 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 	{
 		// The first call exists only for its null check: it throws before any native work if this
 		// wrapper has no native object, and the second call repeats the conversion for the invoke.
-		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
 		// IsValid takes no arguments, so a null argument array is passed to the invoke.
 		nint* intPtr = null;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_IsValid_Public_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_IsValid_Public_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 		// A native exception comes back through the out pointer instead of unwinding, so it must
 		// be rethrown here before the boxed result is read.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -373,12 +373,12 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 	{
 		// Dispose forwards to the native Dispose only; it does not release this managed wrapper or
 		// clear its pointer, so later calls still reach the native object.
-		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
 		nint* intPtr = null;
 		// The void result of the invoke is discarded, but the exception slot is still checked on
 		// the next line.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -389,10 +389,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		get
 		{
 			// Throws before invoking if the wrapper has been given a null pointer.
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter returns a boxed bool that is copied out by unboxing; no setter for
 			// enabled is exposed here even though a native set_enabled handle is resolved.
@@ -406,10 +406,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847613, XrefRangeEnd = 847632, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint intPtr2 = num;
 			// A null native GameObject is returned as null instead of a wrapper.
@@ -423,10 +423,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847632, XrefRangeEnd = 847646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_renderingLayerMask_Public_Virtual_Final_New_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_renderingLayerMask_Public_Virtual_Final_New_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The layer mask comes back boxed as a 32-bit unsigned value and is read as such;
 			// reading it as a signed int would turn masks with the top bit set negative.
@@ -440,10 +440,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847659, XrefRangeEnd = 847673, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_lightProbeUsage_Public_Virtual_Final_New_get_LightProbeUsage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_lightProbeUsage_Public_Virtual_Final_New_get_LightProbeUsage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is read straight from the unboxed memory, so its managed and native
 			// underlying sizes must match.
@@ -457,10 +457,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847686, XrefRangeEnd = 847700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_reflectionProbeUsage_Public_Virtual_Final_New_get_ReflectionProbeUsage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_reflectionProbeUsage_Public_Virtual_Final_New_get_ReflectionProbeUsage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unboxing as above; the native setter handle for this property is resolved but
 			// not wired to a managed setter.
@@ -474,10 +474,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847713, XrefRangeEnd = 847727, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_shadowCastingMode_Public_Virtual_Final_New_get_ShadowCastingMode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_shadowCastingMode_Public_Virtual_Final_New_get_ShadowCastingMode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read directly from unboxed memory as the enum type; values outside the defined
 			// members pass through unchanged.
@@ -491,10 +491,10 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847740, XrefRangeEnd = 847759, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* intPtr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_material_Public_Virtual_Final_New_get_Material_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_get_material_Public_Virtual_Final_New_get_Material_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint intPtr2 = num;
 			// Returns null when the native getter yields no material.
@@ -509,13 +509,13 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		set
 		{
 			// Only the target object is required to be non-null; the value may be null.
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			// The argument array holds exactly one slot, the material pointer, since the native
 			// setter takes a single reference argument.
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_set_sharedMaterial_Public_Virtual_Final_New_set_Void_Material_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref exception);
+			*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IRendererObject.NativeMethodInfoPtr_set_sharedMaterial_Public_Virtual_Final_New_set_Void_Material_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -548,7 +548,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		{
 			// Stores the delegate's native pointer in the static field; a null value stores 0,
 			// clearing the field for every user of this class.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -563,7 +563,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -578,7 +578,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate2, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate2, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -593,7 +593,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate3, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate3, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -608,7 +608,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate4, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate4, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -623,7 +623,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate5, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate5, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -638,7 +638,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate6, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate6, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -653,7 +653,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate7, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate7, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -668,7 +668,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate8, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate8, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -683,7 +683,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -698,7 +698,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate10, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate10, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -713,7 +713,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate11, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate11, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -728,7 +728,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate12, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate12, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -743,7 +743,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate13, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate13, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -758,7 +758,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate14, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate14, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -773,7 +773,7 @@ public class Wrapper_IRendererObject: Il2CppMonoGame.Core.MonoInterfaceWrapper
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate15, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Wrapper_IRendererObject.NativeFieldInfoPtr__globalDelegate15, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

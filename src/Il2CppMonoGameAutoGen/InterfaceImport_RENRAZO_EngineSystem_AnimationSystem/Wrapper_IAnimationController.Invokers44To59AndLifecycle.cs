@@ -215,16 +215,16 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// This first call only validates. It throws if this wrapper has no live native object,
 		// before any stack space or argument conversion is set up.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		// The array holds exactly one slot because the native Init takes one reference argument.
 		// If parameters are added to or removed from the signature, the size and the slot writes
 		// have to change with it.
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)config);
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(config);
 		// The instance pointer is fetched again rather than reused from the check above. Both
 		// calls resolve the same object, so the order of check, then marshal, then invoke is kept.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_AnimationControllerConfig_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_AnimationControllerConfig_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Init returns nothing, so a pending native exception is the only failure signal. Dropping
 		// this line would make native failures silent.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -236,12 +236,12 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// UnInit takes no arguments, so the argument pointer stays null. The not-null check still
 		// guards against calling it through a wrapper whose native object is gone.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = null;
 		// The only difference from UnInit and OnReuse is the method-info pointer. Using the wrong
 		// handle would call a different native method with no compile-time error.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -251,12 +251,12 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// OnReuse follows the same no-argument instance pattern as UnInit, and this check runs
 		// before the native call for the same reason.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = null;
 		// Any pooling state that OnReuse touches lives on the native side. This wrapper keeps no
 		// managed state that would need resetting.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_OnReuse_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_OnReuse_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -266,12 +266,12 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// OnRecycle also requires a live native instance. The check throws before the native call,
 		// so the runtime never receives a null this pointer.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = null;
 		// Native errors raised during recycling are rethrown below as managed exceptions. Callers
 		// that recycle inside a loop will see the loop stop at the first failure.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_OnRecycle_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_OnRecycle_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -281,15 +281,15 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// This validates the instance before the options object is converted. As a result, a dead
 		// wrapper fails here even when options is valid.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		// One slot is used for the single options reference. Il2CppObjectBaseToPtr is the variant
 		// that does not throw on null, unlike the NotNull call used for this.
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
-		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)options);
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
 		// The native side reads the options pointer from the stackalloc buffer only during this
 		// call. The buffer is freed when the method returns.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_PlayController_Public_Virtual_Final_New_Void_PlayControllerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_PlayController_Public_Virtual_Final_New_Void_PlayControllerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -299,12 +299,12 @@ public partial class Wrapper_IAnimationController : Il2CppMonoGame.Core.MonoInte
 	{
 		// GetCurrentController is the only instance method here that returns a value, so it
 		// combines the instance check with the nullable-wrap pattern used by the invoker getters.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = null;
 		// intPtr2 is the native result and must not be read until the exception check below has
 		// passed.
-		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_GetCurrentController_Public_Virtual_Final_New_ControllerReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.InterfaceImport_RENRAZO_EngineSystem_AnimationSystem.Wrapper_IAnimationController.NativeMethodInfoPtr_GetCurrentController_Public_Virtual_Final_New_ControllerReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// If the native getter throws, the call stops here and no wrapper is built from an invalid
 		// result pointer.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
