@@ -52,7 +52,7 @@ public partial class TypeRegister : MonoBehaviour
 		private static readonly nint NativeFieldInfoPtr___9__0_24;
 		private static readonly nint NativeFieldInfoPtr___9__0_25;
 
-		// The constructor's token is not in the commit, so its handle stays zero.
+		// No token is known for the constructor, so its handle stays zero.
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		static __c()

@@ -74,8 +74,8 @@ namespace Il2CppMonoGameAutoGen
             static del_ret_void_param_ulong_ArrayRef_float_float()
             {
                 nint val = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_void_param_ulong_ArrayRef_float_float");
-                // The class pointer must be published before lines 52 to 54 read it back from the
-                // store.
+                // The class pointer must be published before the lookups below read it back from
+                // the store.
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_ArrayRef_float_float>.NativeClassPtr = val;
                 NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(val, 100674895);
                 NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_UInt64_byref_ArrayRef_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_ArrayRef_float_float>.NativeClassPtr, 100674896);

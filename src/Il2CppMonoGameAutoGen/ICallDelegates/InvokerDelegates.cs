@@ -1,6 +1,6 @@
 namespace Il2CppMonoGameAutoGen.ICallDelegates;
 
-// The invoker delegates of the interface wrappers. Their method tokens are not in the commit; the
+// The invoker delegates of the interface wrappers. Their method tokens are not known here; the
 // wrappers only read and write them as objects, so each binds its class and adopts native objects.
 
 public sealed class del_ret_bool_param_ulong_System_IntPtr_out_System_IntPtr : Il2CppSystem.MulticastDelegate
