@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 		{
 			// Combine runs in the native runtime and returns the base delegate type, so the result
 			// is cast back to this wrapper.
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<del_ret_void_param_ulong_int_float>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_float>();
 		}
 
 		public static del_ret_void_param_ulong_int_float operator -(del_ret_void_param_ulong_int_float a, del_ret_void_param_ulong_int_float b)
@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			{
 				return null;
 			}
-			return ((Il2CppObjectBase)@delegate).Cast<del_ret_void_param_ulong_int_float>();
+			return @delegate.Cast<del_ret_void_param_ulong_int_float>();
 		}
 
 		static del_ret_void_param_ulong_int_float()

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 		{
 			// Combine yields the base delegate type from the native runtime; the cast restores
 			// this wrapper type.
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<del_ret_void_param_ulong_int_float_int>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_float_int>();
 		}
 
 		public static del_ret_void_param_ulong_int_float_int operator -(del_ret_void_param_ulong_int_float_int a, del_ret_void_param_ulong_int_float_int b)
@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			{
 				return null;
 			}
-			return ((Il2CppObjectBase)@delegate).Cast<del_ret_void_param_ulong_int_float_int>();
+			return @delegate.Cast<del_ret_void_param_ulong_int_float_int>();
 		}
 
 		static del_ret_void_param_ulong_int_float_int()

@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 		{
 			// The combined delegate is created natively and typed as the base class, hence the
 			// cast back.
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<del_ret_void_param_ulong_int_float_int_float>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_float_int_float>();
 		}
 
 		public static del_ret_void_param_ulong_int_float_int_float operator -(del_ret_void_param_ulong_int_float_int_float a, del_ret_void_param_ulong_int_float_int_float b)
@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			{
 				return null;
 			}
-			return ((Il2CppObjectBase)@delegate).Cast<del_ret_void_param_ulong_int_float_int_float>();
+			return @delegate.Cast<del_ret_void_param_ulong_int_float_int_float>();
 		}
 
 		static del_ret_void_param_ulong_int_float_int_float()

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 		{
 			// Combining happens in the native runtime; the base-typed result is cast back to this
 			// wrapper.
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<del_ret_void_param_ulong_int_float_int_float_float>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_float_int_float_float>();
 		}
 
 		public static del_ret_void_param_ulong_int_float_int_float_float operator -(del_ret_void_param_ulong_int_float_int_float_float a, del_ret_void_param_ulong_int_float_int_float_float b)
@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			{
 				return null;
 			}
-			return ((Il2CppObjectBase)@delegate).Cast<del_ret_void_param_ulong_int_float_int_float_float>();
+			return @delegate.Cast<del_ret_void_param_ulong_int_float_int_float_float>();
 		}
 
 		static del_ret_void_param_ulong_int_float_int_float_float()

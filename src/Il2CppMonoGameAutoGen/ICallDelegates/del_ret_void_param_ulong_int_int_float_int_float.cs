@@ -68,19 +68,19 @@ public sealed class del_ret_void_param_ulong_int_int_float_int_float : Il2CppSys
   /// </summary>
   public static unsafe implicit operator del_ret_void_param_ulong_int_int_float_int_float(Action<ulong, int, int, float, int, float> a)
   {
-    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_float_int_float>((Delegate) a);
+    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_float_int_float>(a);
   }
 
   public static del_ret_void_param_ulong_int_int_float_int_float operator +(del_ret_void_param_ulong_int_int_float_int_float a, del_ret_void_param_ulong_int_int_float_int_float b)
   {
     // Combine yields the base delegate type, so the result is cast back to this wrapper.
-    return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<del_ret_void_param_ulong_int_int_float_int_float>();
+    return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_int_float_int_float>();
   }
 
   public static del_ret_void_param_ulong_int_int_float_int_float operator -(del_ret_void_param_ulong_int_int_float_int_float a, del_ret_void_param_ulong_int_int_float_int_float b)
   {
     // Remove returns null when nothing is left, for example when b was the only entry.
-    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove(a, b);
     // Casting only when non-null keeps an empty result as null rather than failing on the cast.
     if (a1 != null)
       a1 = a1.Cast<del_ret_void_param_ulong_int_int_float_int_float>();

@@ -59,19 +59,19 @@ public sealed class del_ret_void_param_ulong_int_int_int : Il2CppSystem.Multicas
   /// </summary>
   public static unsafe implicit operator del_ret_void_param_ulong_int_int_int(Action<ulong, int, int, int> a)
   {
-    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_int>((Delegate) a);
+    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_int>(a);
   }
 
   public static del_ret_void_param_ulong_int_int_int operator +(del_ret_void_param_ulong_int_int_int a, del_ret_void_param_ulong_int_int_int b)
   {
     // Combine returns the base type, so the result is cast back to this wrapper.
-    return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<del_ret_void_param_ulong_int_int_int>();
+    return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_int_int>();
   }
 
   public static del_ret_void_param_ulong_int_int_int operator -(del_ret_void_param_ulong_int_int_int a, del_ret_void_param_ulong_int_int_int b)
   {
     // Remove yields null once the last matching entry is removed.
-    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove(a, b);
     // The cast is skipped for null so an empty delegate stays null.
     if (a1 != null)
       a1 = a1.Cast<del_ret_void_param_ulong_int_int_int>();

@@ -59,19 +59,19 @@ public sealed class del_ret_void_param_ulong_int_int_int_bool : Il2CppSystem.Mul
   /// </summary>
   public static unsafe implicit operator del_ret_void_param_ulong_int_int_int_bool(Action<ulong, int, int, int, bool> a)
   {
-    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_int_bool>((Delegate) a);
+    return DelegateSupport.ConvertDelegate<del_ret_void_param_ulong_int_int_int_bool>(a);
   }
 
   public static del_ret_void_param_ulong_int_int_int_bool operator +(del_ret_void_param_ulong_int_int_int_bool a, del_ret_void_param_ulong_int_int_int_bool b)
   {
     // Combine returns the base type, hence the cast back.
-    return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b).Cast<del_ret_void_param_ulong_int_int_int_bool>();
+    return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_void_param_ulong_int_int_int_bool>();
   }
 
   public static del_ret_void_param_ulong_int_int_int_bool operator -(del_ret_void_param_ulong_int_int_int_bool a, del_ret_void_param_ulong_int_int_int_bool b)
   {
     // The result is null when removing b leaves no entries.
-    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) a, (Il2CppSystem.Delegate) b);
+    Il2CppSystem.Delegate a1 = Il2CppSystem.Delegate.Remove(a, b);
     // Null is passed through uncast, so subtracting the last handler gives null.
     if (a1 != null)
       a1 = a1.Cast<del_ret_void_param_ulong_int_int_int_bool>();

@@ -170,7 +170,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static implicit operator del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int(Func<UInt64, Int32, Client.BaseService.RenderSystem.FakeGI.FakePoint> a)
         {
-            return DelegateSupport.ConvertDelegate<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>((Delegate)a);
+            return DelegateSupport.ConvertDelegate<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>(a);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int operator +(del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int a, del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int b)
         {
-            return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)).Cast<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>();
         }
 
         /// <summary>
@@ -188,12 +188,12 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int operator -(del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int a, del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int b)
         {
-            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
             // Cast is called only on a non-null result. A null result is returned as null, which
             // means the invocation list is now empty.
             if ((Il2CppObjectBase)@delegate != null)
             {
-                @delegate = ((Il2CppObjectBase)@delegate).Cast<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>();
+                @delegate = @delegate.Cast<del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_param_ulong_int>();
             }
 
             // Whether the result is null or was cast above, it passes through the base wrapper
@@ -260,7 +260,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static implicit operator del_ret_MonoGame_Core_UnityArrayRef_param_ulong(Func<UInt64, Il2CppMonoGame.Core.UnityArrayRef> a)
         {
-            return DelegateSupport.ConvertDelegate<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>((Delegate)a);
+            return DelegateSupport.ConvertDelegate<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>(a);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static del_ret_MonoGame_Core_UnityArrayRef_param_ulong operator +(del_ret_MonoGame_Core_UnityArrayRef_param_ulong a, del_ret_MonoGame_Core_UnityArrayRef_param_ulong b)
         {
-            return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)).Cast<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>();
         }
 
         /// <summary>
@@ -277,11 +277,11 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
         /// </summary>
         public static del_ret_MonoGame_Core_UnityArrayRef_param_ulong operator -(del_ret_MonoGame_Core_UnityArrayRef_param_ulong a, del_ret_MonoGame_Core_UnityArrayRef_param_ulong b)
         {
-            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
             // Cast is skipped for null, so an emptied delegate comes back as null.
             if ((Il2CppObjectBase)@delegate != null)
             {
-                @delegate = ((Il2CppObjectBase)@delegate).Cast<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>();
+                @delegate = @delegate.Cast<del_ret_MonoGame_Core_UnityArrayRef_param_ulong>();
             }
 
             return (del_ret_MonoGame_Core_UnityArrayRef_param_ulong)(Il2CppObjectBase)@delegate;
