@@ -112,8 +112,7 @@ public abstract class MiniJSON : Il2CppSystem.Object
 		/// </summary>
 		private unsafe nint InvokeOnSelf(nint method)
 		{
-			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}

@@ -37,8 +37,7 @@ namespace Il2CppMonoGame.ScriptFramework
 
         public virtual unsafe UnityArrayRef GetRef()
         {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = IL2CPP.il2cpp_runtime_invoke(GetRefMethod, self, null, out nint exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(GetRefMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns the struct boxed; its value is copied out of the unboxed
             // payload.
