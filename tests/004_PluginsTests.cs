@@ -22,7 +22,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>The launcher's start (GameLauncherManagerForUpdate.3) against the stand-in version server.</summary>
+    /// <summary>The launcher's start (GameLauncherManagerForUpdate.GameStart) against the stand-in version server.</summary>
     public sealed class PluginsLauncherTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "t004-" + Guid.NewGuid().ToString("N"));
@@ -178,7 +178,7 @@ namespace Game.Tests
         }
     }
 
-    /// <summary>Resource copy and local hot-fix config (GameLauncherManagerForUpdate.4).</summary>
+    /// <summary>Resource copy and local hot-fix config (GameLauncherManagerForUpdate.ResourceCopyAndLocalConfig).</summary>
     public sealed unsafe class PluginsResourceTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "t004-" + Guid.NewGuid().ToString("N"));
