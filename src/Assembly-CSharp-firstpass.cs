@@ -28,7 +28,7 @@ public class LensTex2DArr : UnityEngine.MonoBehaviour {
     public unsafe LensTex2DArr() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LensTex2DArr>.NativeClassPtr)) {
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LensTex2DArr.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LensTex2DArr.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any managed exception thrown inside the native constructor is rethrown here, so a failed
         // construction surfaces as an exception rather than a half-built object.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,31 +44,31 @@ public class LensTex2DArr : UnityEngine.MonoBehaviour {
             // The field offset is looked up from the native field info on every access, so reads
             // follow the runtime layout rather than a fixed offset; the object pointer must be
             // non-null or the call throws before any memory is read.
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_tf));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_tf));
             return *(UnityEngine.TextureFormat*)fieldAddress;
         }
         set {
-            *(UnityEngine.TextureFormat*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_tf)) = value;
+            *(UnityEngine.TextureFormat*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_tf)) = value;
         }
     }
     public unsafe int WH {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_WH));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_WH));
             return *(System.Int32*)fieldAddress;
         }
         set {
-            *(System.Int32*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_WH)) = value;
+            *(System.Int32*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_WH)) = value;
         }
     }
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture2D> texture2Ds {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_texture2Ds));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_texture2Ds));
             System.IntPtr objectPointer = *(System.IntPtr*)fieldAddress;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture2D> result;
             // A zero pointer means the native field is unset; returning null here keeps callers
             // from wrapping an invalid address.
             if(objectPointer == (System.IntPtr) 0) {
-                result = (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Texture2D>) null;
+                result = null;
             }
             else {
                 // A non-zero pointer is resolved through the object pool, so repeated reads of the
@@ -79,11 +79,11 @@ public class LensTex2DArr : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields go through the IL2CPP write barrier rather than a raw pointer
             // store, so the garbage collector sees the new array; a null value stores a zero
             // pointer, which the getter hands back as null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((System.IntPtr)(void*)thisPointer), ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_texture2Ds)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LensTex2DArr.NativeFieldInfoPtr_texture2Ds)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
@@ -103,7 +103,7 @@ public class MantisLODEditorProfessional : UnityEngine.MonoBehaviour {
     public unsafe MantisLODEditorProfessional() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MantisLODEditorProfessional>.NativeClassPtr)) {
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MantisLODEditorProfessional.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MantisLODEditorProfessional.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     public MantisLODEditorProfessional(System.IntPtr pointer) : base(pointer) {
@@ -162,10 +162,10 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     public unsafe void ApplyShaderGlobals() {
         // This check runs before the invoke so a destroyed or unbound wrapper fails early with a
         // managed exception.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_ApplyShaderGlobals_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_ApplyShaderGlobals_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(41)]
@@ -190,37 +190,37 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070595, XrefRangeEnd = 1070596, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnEnable() {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070596, XrefRangeEnd = 1070605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDisable() {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070605, XrefRangeEnd = 1070614, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDestroy() {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1070614, XrefRangeEnd = 1070616, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnValidate() {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnValidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr_OnValidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -228,7 +228,7 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     public unsafe SetMatcapGlobals() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetMatcapGlobals>.NativeClassPtr)) {
         System.IntPtr exception;
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)args, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetMatcapGlobals.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     public SetMatcapGlobals(System.IntPtr pointer) : base(pointer) {
@@ -280,11 +280,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe bool useMatcap {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_useMatcap));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_useMatcap));
             return *(System.Boolean*)fieldAddress;
         }
         set {
-            *(System.Boolean*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_useMatcap)) = value;
+            *(System.Boolean*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_useMatcap)) = value;
         }
     }
     /// <summary>
@@ -292,11 +292,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe float matcapStrength {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapStrength));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapStrength));
             return *(System.Single*)fieldAddress;
         }
         set {
-            *(System.Single*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapStrength)) = value;
+            *(System.Single*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapStrength)) = value;
         }
     }
     /// <summary>
@@ -305,11 +305,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe float matcapRoughness {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapRoughness));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapRoughness));
             return *(System.Single*)fieldAddress;
         }
         set {
-            *(System.Single*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapRoughness)) = value;
+            *(System.Single*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcapRoughness)) = value;
         }
     }
     /// <summary>
@@ -317,11 +317,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe UnityEngine.Texture matcap {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap));
             System.IntPtr objectPointer = *(System.IntPtr*)fieldAddress;
             UnityEngine.Texture result;
             if(objectPointer == (System.IntPtr) 0) {
-                result = (UnityEngine.Texture) null;
+                result = null;
             }
             else {
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Texture>(objectPointer);
@@ -329,11 +329,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The texture is stored through the write barrier so the IL2CPP garbage collector
             // tracks the new reference; a raw store here could leave a live texture looking
             // unreferenced.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((System.IntPtr)(void*)thisPointer), ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -341,11 +341,11 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe UnityEngine.Texture matcap_in {
         get {
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap_in));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap_in));
             System.IntPtr objectPointer = *(System.IntPtr*)fieldAddress;
             UnityEngine.Texture result;
             if(objectPointer == (System.IntPtr) 0) {
-                result = (UnityEngine.Texture) null;
+                result = null;
             }
             else {
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Texture>(objectPointer);
@@ -353,10 +353,10 @@ public class SetMatcapGlobals : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as the outdoor texture; passing null clears the field, and
             // the getter then returns null rather than a wrapper.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((System.IntPtr)(void*)thisPointer), ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap_in)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, ((System.IntPtr)(void *)((byte*)(void *)thisPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SetMatcapGlobals.NativeFieldInfoPtr_matcap_in)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

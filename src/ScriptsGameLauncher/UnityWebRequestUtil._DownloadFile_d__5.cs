@@ -397,7 +397,7 @@ public partial class UnityWebRequestUtil
             IntPtr exc = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 689276L, XrefRangeEnd = 689279L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -81,7 +81,7 @@ public partial class UnityWebRequestUtil : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, so the result must be unboxed and read through a
         // pointer.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
     /// <summary>

@@ -24,17 +24,17 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
                 // The getter reads the raw reference stored at the field's offset inside the
                 // native object. A stored 0 becomes null; otherwise the object pool hands back a
                 // managed wrapper for that pointer.
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<GameLauncherManagerForUpdate>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
+                nint pointer = Pointer;
                 // Reference writes go through the write barrier so the native garbage collector
                 // sees the new reference. Writing the slot directly could let it collect or miss
                 // the object. A null value stores 0.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -42,7 +42,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl);
                 var oP = *(IntPtr*)objOffset;
                 // The native string is converted to a managed string on every read, so repeated
                 // reads each allocate a new copy.
@@ -50,10 +50,10 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
+                nint pointer = Pointer;
                 // Each assignment allocates a fresh native string from the managed value and
                 // stores it through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -61,7 +61,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0);
                 var oP = *(nint*)objOffset;
                 // Cached delegate slot: 0 means the delegate has not been created yet and reads as
                 // null.
@@ -69,8 +69,8 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -78,14 +78,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -93,14 +93,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -137,14 +137,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath);
                 var oP = *(IntPtr*)objOffset;
                 return IL2CPP.Il2CppStringToManaged(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -156,14 +156,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<HotFix.PatchInfo>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -175,14 +175,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<__c__DisplayClass80_0>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0)), value?.Pointer ?? (IntPtr)0);
             }
         }
 
@@ -190,14 +190,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = (nint)(((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4);
+                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4);
                 var oP = *(nint*)objOffset;
                 return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(oP);
             }
             set
             {
-                nint pointer = ((Il2CppObjectBase)this).Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, ((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4)), ((Il2CppObjectBase)value)?.Pointer ?? (IntPtr)0);
+                nint pointer = Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4)), value?.Pointer ?? (IntPtr)0);
             }
         }
 

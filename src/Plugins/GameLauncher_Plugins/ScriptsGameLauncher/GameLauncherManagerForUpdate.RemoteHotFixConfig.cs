@@ -20,14 +20,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             {
                 // The field offset is looked up on every access and added to the native object's
                 // address. The wrapper must still point at a live native object.
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_needHint));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_needHint));
                 return *(bool*)num;
             }
             set
             {
                 // bool is not a GC reference, so a plain store is enough and no write barrier is
                 // needed.
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_needHint));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_needHint));
                 *(bool*)num = value;
             }
         }
@@ -36,14 +36,14 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_downLoadUrl));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr_downLoadUrl));
                 // The native string is converted to a new managed string on every read, so
                 // repeated reads allocate each time.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field must be stored through il2cpp_gc_wbarrier_set_field so the
                 // IL2CPP garbage collector sees the new string. A raw pointer store here could let
                 // the string be collected while still referenced.
@@ -59,7 +59,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr___8__1));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr___8__1));
                 IntPtr intPtr = *(IntPtr*)num;
                 GameLauncherManagerForUpdate.__c__DisplayClass69_0 result;
                 // A zero pointer becomes null instead of a wrapper, so callers must check for
@@ -78,10 +78,10 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Il2CppObjectBaseToPtr, unlike the NotNull variant used for this, accepts null
                 // and stores a zero pointer. Assigning null clears the field.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr___8__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr___8__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -92,12 +92,12 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr__i_5__2));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr__i_5__2));
                 return *(int*)num;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr__i_5__2));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate._LoadAsyncRemoteDllHotFixConfig_d__69.NativeFieldInfoPtr__i_5__2));
                 *(int*)num = value;
             }
         }
@@ -134,7 +134,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr___4__this));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)num;
                 GameLauncherManagerForUpdate result;
                 if (intPtr == (IntPtr)0)
@@ -149,8 +149,8 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -158,12 +158,12 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr_downLoadUrl));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr_downLoadUrl));
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeFieldInfoPtr_downLoadUrl)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -181,7 +181,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             IntPtr ptr = default(IntPtr);
             // The constructor takes no arguments, so ptr only gives il2cpp_runtime_invoke a valid,
             // empty argument array.
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)(&ptr), out intPtr);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out intPtr);
             // A native exception comes back through intPtr rather than being thrown. This call
             // turns it into a managed exception and must come straight after the invoke.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -231,12 +231,12 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_needToast));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_needToast));
                 return *(bool*)num;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_needToast));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_needToast));
                 *(bool*)num = value;
             }
         }
@@ -249,7 +249,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_field_Public___c__DisplayClass71_0_0));
+                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_field_Public___c__DisplayClass71_0_0));
                 IntPtr intPtr = *(IntPtr*)num;
                 GameLauncherManagerForUpdate.__c__DisplayClass71_0 result;
                 if (intPtr == (IntPtr)0)
@@ -264,8 +264,8 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
             }
             set
             {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_field_Public___c__DisplayClass71_0_0)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeFieldInfoPtr_field_Public___c__DisplayClass71_0_0)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -275,7 +275,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             IntPtr intPtr;
             IntPtr ptr = default(IntPtr);
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)(&ptr), out intPtr);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -287,15 +287,15 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687189, XrefRangeEnd = 687202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void _LoadAsyncRemoteResHotFixConfig_b__0(DownloadHandler handle)
         {
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // The size works out to one pointer slot on 64-bit (8 / 8 = 1) and two on 32-bit (8 /
             // 4 = 2). Only the first slot is filled, which matches the one argument.
             IntPtr* ptr = stackalloc IntPtr[8 / sizeof(IntPtr)];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(handle);
             // A null handle goes through as a zero pointer, because Il2CppObjectBaseToPtr, not the
             // NotNull variant, built the argument.
-            IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeMethodInfoPtr__LoadAsyncRemoteResHotFixConfig_b__0_Internal_Void_DownloadHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate.__c__DisplayClass71_1.NativeMethodInfoPtr__LoadAsyncRemoteResHotFixConfig_b__0_Internal_Void_DownloadHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -365,12 +365,12 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         [CachedScanResults(RefRangeStart = 6007, RefRangeEnd = 14690, XrefRangeStart = 6007, XrefRangeEnd = 14690, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr ptr = default(IntPtr);
             // Dispose takes no arguments, so the zero-valued ptr only gives the invoke a valid
             // argument array.
-            IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate._LoadAsyncRemoteResHotFixConfig_d__71.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)(&ptr), out intPtr);
+            IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameLauncherManagerForUpdate._LoadAsyncRemoteResHotFixConfig_d__71.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
