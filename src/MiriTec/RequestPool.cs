@@ -113,8 +113,8 @@ namespace MiriTec
 			{
 				// The field is located by adding its runtime-reported offset to the object's
 				// native address, so layout changes in the runtime class need no change here.
-				IntPtr values_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__assetIndexItr);
-				IntPtr obj = *(IntPtr*)(void*)values_ptr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__assetIndexItr);
+				IntPtr obj = *(IntPtr*)(void*)fieldAddress;
 				Dictionary<Type, int> result;
 				// A zero field pointer maps to null instead of a wrapper around address zero.
 				if (obj == IntPtr.Zero)
@@ -141,8 +141,8 @@ namespace MiriTec
 		{
 			get
 			{
-				IntPtr values_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__requests);
-				IntPtr obj = *(IntPtr*)(void*)values_ptr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__requests);
+				IntPtr obj = *(IntPtr*)(void*)fieldAddress;
 				Dictionary<Type, Il2CppReferenceArray<Request>> result;
 				if (obj == IntPtr.Zero)
 				{
@@ -165,8 +165,8 @@ namespace MiriTec
 		{
 			get
 			{
-				IntPtr values_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__aliveByName);
-				IntPtr obj = *(IntPtr*)(void*)values_ptr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__aliveByName);
+				IntPtr obj = *(IntPtr*)(void*)fieldAddress;
 				Dictionary<Type, Dictionary<Request.AssetName, Request>> result;
 				if (obj == IntPtr.Zero)
 				{
@@ -189,8 +189,8 @@ namespace MiriTec
 		{
 			get
 			{
-				IntPtr values_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__freeIndices);
-				IntPtr obj = *(IntPtr*)(void*)values_ptr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__freeIndices);
+				IntPtr obj = *(IntPtr*)(void*)fieldAddress;
 				Dictionary<Type, Stack<int>> result;
 				if (obj == IntPtr.Zero)
 				{
@@ -213,8 +213,8 @@ namespace MiriTec
 		{
 			get
 			{
-				IntPtr values_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__capcity);
-				return *(int*)(void*)values_ptr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RequestPool.NativeFieldInfoPtr__capcity);
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{

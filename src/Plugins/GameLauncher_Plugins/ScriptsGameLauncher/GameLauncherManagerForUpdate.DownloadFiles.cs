@@ -24,9 +24,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
                 // The getter reads the raw reference stored at the field's offset inside the
                 // native object. A stored 0 becomes null; otherwise the object pool hands back a
                 // managed wrapper for that pointer.
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<GameLauncherManagerForUpdate>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<GameLauncherManagerForUpdate>(fieldValue);
             }
             set
             {
@@ -42,11 +42,11 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl);
-                var oP = *(IntPtr*)objOffset;
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downLoadUrl);
+                var fieldValue = *(IntPtr*)fieldAddress;
                 // The native string is converted to a managed string on every read, so repeated
                 // reads each allocate a new copy.
-                return IL2CPP.Il2CppStringToManaged(oP);
+                return IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -61,11 +61,11 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0);
-                var oP = *(nint*)objOffset;
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0);
+                var fieldValue = *(nint*)fieldAddress;
                 // Cached delegate slot: 0 means the delegate has not been created yet and reads as
                 // null.
-                return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<ulong>>(oP);
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<ulong>>(fieldValue);
             }
             set
             {
@@ -78,9 +78,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
             }
             set
             {
@@ -93,9 +93,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(fieldValue);
             }
             set
             {
@@ -137,9 +137,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath);
-                var oP = *(IntPtr*)objOffset;
-                return IL2CPP.Il2CppStringToManaged(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downloadPath);
+                var fieldValue = *(IntPtr*)fieldAddress;
+                return IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -156,9 +156,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<HotFix.PatchInfo>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bundle);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<HotFix.PatchInfo>(fieldValue);
             }
             set
             {
@@ -175,9 +175,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<__c__DisplayClass80_0>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass80_0_0);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<__c__DisplayClass80_0>(fieldValue);
             }
             set
             {
@@ -190,9 +190,9 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
         {
             get
             {
-                var objOffset = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4);
-                var oP = *(nint*)objOffset;
-                return (oP == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(oP);
+                var fieldAddress = Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4);
+                var fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
             }
             set
             {

@@ -80,9 +80,9 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
             string clientPath = Path.Combine(installPath, SharedData.LocalSaveDir);
             string versionLog = "version.log";
             string versionFile = Path.Combine(clientPath, versionLog);
-            bool has = File.Exists(versionFile);
-            Debug.Log("Check version file exist:" + has);
-            if (has)
+            bool versionFileExists = File.Exists(versionFile);
+            Debug.Log("Check version file exist:" + versionFileExists);
+            if (versionFileExists)
             {
                 string json = File.ReadAllText(versionFile);
                 Debug.Log("Check version file content:" + json);
