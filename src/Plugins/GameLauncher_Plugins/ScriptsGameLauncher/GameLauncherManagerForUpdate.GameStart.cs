@@ -78,8 +78,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
             string result = "";
             string installPath = HotFix.GameLauncherRunner.GetInstallPath();
             string clientPath = Path.Combine(installPath, SharedData.LocalSaveDir);
-            string versionLog = "version.log";
-            string versionFile = Path.Combine(clientPath, versionLog);
+            string versionFile = Path.Combine(clientPath, "version.log");
             bool versionFileExists = File.Exists(versionFile);
             Debug.Log("Check version file exist:" + versionFileExists);
             if (versionFileExists)

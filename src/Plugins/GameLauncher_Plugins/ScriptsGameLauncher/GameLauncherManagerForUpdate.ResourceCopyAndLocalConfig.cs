@@ -25,8 +25,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
             string persistentDataPath = Application.persistentDataPath;
             if (!Directory.Exists(persistentDataPath)) Directory.CreateDirectory(persistentDataPath);
 
-            string platFormName = GameLauncherHelper.GetPlatformBehaviourName();
-            string curPlatformManifestName = platFormName + GameLauncherHelper.AssetbundleManifestFileName;
+            string curPlatformManifestName = GameLauncherHelper.GetPlatformBehaviourName() + GameLauncherHelper.AssetbundleManifestFileName;
             string assetPath = Application.streamingAssetsPath;
 
             var manifestFiles = Directory.GetFiles(assetPath, "*H");
@@ -106,9 +105,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 string dllHotFixPath = Path.Combine(Application.persistentDataPath, GameLauncherHelper.DllHotfixJsonFileName);
                 if (File.Exists(dllHotFixPath))
                 {
-                    string strData =
-                        EncodeUtils.Decode(FileTools.GetInstance().ReadFileString(dllHotFixPath), "hotfix");
-                    return strData;
+                    return EncodeUtils.Decode(FileTools.GetInstance().ReadFileString(dllHotFixPath), "hotfix");
                 }
             }
             else
@@ -123,13 +120,11 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 }
                 else
                 {
-                    string content = EncodeUtils.Decode(webRequest.downloadHandler.text, "hotfix");
-                    return content;
+                    return EncodeUtils.Decode(webRequest.downloadHandler.text, "hotfix");
                 }
 #else
                 string resPath = Application.streamingAssetsPath + GameLauncherManager.curSelectedVersion_common + "/" + GameLauncherHelper.DllHotfixJsonFileName;
-                string strData = EncodeUtils.Decode(FileTools.GetInstance().ReadFileString(resPath), "hotfix");
-                return strData;
+                return EncodeUtils.Decode(FileTools.GetInstance().ReadFileString(resPath), "hotfix");
 #endif
             }
 
@@ -146,8 +141,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 string preLoadPath = Path.Combine(Application.persistentDataPath, GameLauncherHelper.PreloadResJsonFileName);
                 if (File.Exists(preLoadPath))
                 {
-                    var strData = FileTools.GetInstance().ReadFileString(preLoadPath);
-                    return strData;
+                    return FileTools.GetInstance().ReadFileString(preLoadPath);
                 }
             }
             else
@@ -162,8 +156,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 }
                 else
                 {
-                    string content = webRequest.downloadHandler.text;
-                    return content;
+                    return webRequest.downloadHandler.text;
                 }
 #endif
             }
