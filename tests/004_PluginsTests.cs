@@ -25,7 +25,7 @@ namespace Game.Tests
     /// <summary>The launcher's start (GameLauncherManagerForUpdate.GameStart) against the stand-in version server.</summary>
     public sealed class PluginsLauncherTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "t004-" + Guid.NewGuid().ToString("N"));
+        private readonly string root = Path.Combine(Path.GetTempPath(), "launcher-test-" + Guid.NewGuid().ToString("N"));
         private readonly string savedDataPath = Application.dataPath;
         private readonly SynchronizationContext savedContext = SynchronizationContext.Current;
         private readonly int mark;
@@ -181,7 +181,7 @@ namespace Game.Tests
     /// <summary>Resource copy and local hot-fix config (GameLauncherManagerForUpdate.ResourceCopyAndLocalConfig).</summary>
     public sealed unsafe class PluginsResourceTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "t004-" + Guid.NewGuid().ToString("N"));
+        private readonly string root = Path.Combine(Path.GetTempPath(), "launcher-test-" + Guid.NewGuid().ToString("N"));
         private readonly string savedStreaming = Application.streamingAssetsPath, savedPersistent = Application.persistentDataPath;
         private readonly SynchronizationContext savedContext = SynchronizationContext.Current;
         private readonly GameLauncherManagerForUpdate launcher;
@@ -353,7 +353,7 @@ namespace Game.Tests
         }
     }
 
-    /// <summary>The native proxies of 004: hot-update manager, download helpers and the small Client.dll classes.</summary>
+    /// <summary>The launcher plugins' native proxies: hot-update manager, download helpers and the small Client.dll classes.</summary>
     public sealed unsafe class PluginsProxyTests
     {
         [Fact]
