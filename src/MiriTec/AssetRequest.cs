@@ -172,9 +172,9 @@ namespace MiriTec
         private T GetSubAsset(Il2CppSystem.Collections.Generic.IEnumerable<Object> assets)
         {
             var enumerator = assets.GetEnumerator();
-            var enumerator2 = enumerator.Cast<Il2CppSystem.Collections.IEnumerator>();
+            var assetEnumerator = enumerator.Cast<Il2CppSystem.Collections.IEnumerator>();
             // Returns null for an empty sequence.
-            if (!enumerator2.MoveNext())
+            if (!assetEnumerator.MoveNext())
             {
                 return null;
             }
@@ -182,14 +182,14 @@ namespace MiriTec
             // The first element is the fallback when no name matches. A later element whose name
             // matches case-insensitively replaces it, and an exact type match ends the search.
             // With [a, X:Sprite, X:T], the result is the third element.
-            var selectAsset = enumerator2.Current;
-            while (enumerator2.MoveNext())
+            var selectAsset = assetEnumerator.Current;
+            while (assetEnumerator.MoveNext())
             {
-                if (!enumerator2.Current.Cast<Object>().name.Equals(assetName.unmapName.unmapedName,
+                if (!assetEnumerator.Current.Cast<Object>().name.Equals(assetName.unmapName.unmapedName,
                         StringComparison.OrdinalIgnoreCase))
                     continue;
-                selectAsset = enumerator2.Current;
-                if (enumerator2.Current.GetIl2CppType().Equals(Il2CppInterop.Runtime.Il2CppType.Of<T>()))
+                selectAsset = assetEnumerator.Current;
+                if (assetEnumerator.Current.GetIl2CppType().Equals(Il2CppInterop.Runtime.Il2CppType.Of<T>()))
                     break;
             }
 
