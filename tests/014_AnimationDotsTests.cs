@@ -47,7 +47,7 @@ namespace Game.Tests
             public void Execute() => done[0] = 1;
         }
 
-        // Job 1: the avatar facade hands the rig path to the native side and wraps the avatar it returns.
+        // The avatar facade hands the rig path to the native side and wraps the avatar it returns.
         [Fact]
         public void GetAvatarPassesTheRigPathAndWrapsTheNativeAvatar()
         {
@@ -61,7 +61,7 @@ namespace Game.Tests
             Assert.Equal(native.Pointer, avatar.Pointer);
         }
 
-        // Job 2: clip headers are read natively from the asset path given.
+        // Clip headers are read natively from the asset path given.
         [Fact]
         public void ClipHeadersAreReadFromTheGivenAsset()
         {
@@ -73,7 +73,7 @@ namespace Game.Tests
             Assert.Equal("anim/clips.bsa", path);
         }
 
-        // Job 3: the after-job kind crosses by value and the native job handle comes back.
+        // The after-job kind crosses by value and the native job handle comes back.
         [Fact]
         public void AnimatorStateScheduleSendsTheAfterJobAndReturnsTheNativeHandle()
         {
@@ -90,7 +90,7 @@ namespace Game.Tests
             Assert.Equal(1, done[0]);
         }
 
-        // Job 4: a plain absolute-transform job struct goes by address to the native pool.
+        // A plain absolute-transform job struct goes by address to the native pool.
         [Fact]
         public void AbsoluteTransformPoolFindsAJobByItsAddress()
         {
@@ -104,7 +104,7 @@ namespace Game.Tests
             Assert.Equal((IntPtr)UnsafeUtility.AddressOf(ref job), crossed);
         }
 
-        // Job 5: the IK holder is created natively and wrapped as returned.
+        // The IK holder is created natively and wrapped as returned.
         [Fact]
         public void IkTransformJobsAreCreatedNatively()
         {
@@ -114,7 +114,7 @@ namespace Game.Tests
             Assert.Equal(native.Pointer, IKTransformJobs.Create().Pointer);
         }
 
-        // Job 6: free slots grow two at a time, scheduling runs every valid slot once the chain completes,
+        // Free slots grow two at a time, scheduling runs every valid slot once the chain completes,
         // and disposal releases the valid slots.
         [Fact]
         public void SkinMatrixPoolSchedulesItsValidSlots()
@@ -167,7 +167,7 @@ namespace Game.Tests
             pendingDefaultLod = -1,
         };
 
-        // Job 7: Execute builds the index and area-scale tables of an instance whose default LOD starts at
+        // Execute builds the index and area-scale tables of an instance whose default LOD starts at
         // mesh 1, allocates its bones, queues the missing mesh and material, and Dispose drops them again.
         [Fact]
         public void VisibilityJobBuildsTablesAndQueuesMissingMeshAndMaterial()
@@ -203,7 +203,7 @@ namespace Game.Tests
             Assert.Empty(RenderingManager.matReferenceList);
         }
 
-        // Job 7: Evaluate places the bounds in the world, stores the far threshold as a squared distance, and
+        // Evaluate places the bounds in the world, stores the far threshold as a squared distance, and
         // switches to the far LOD only past its squared threshold.
         [Fact]
         public void VisibilityJobSwitchesLodOnSquaredDistance()
@@ -231,7 +231,7 @@ namespace Game.Tests
             Assert.Equal(1, job.pendingDefaultLod);
         }
 
-        // Job 7: visibility and shadow bits are kept apart in the flags, and a LOD adjustment is queued on
+        // Visibility and shadow bits are kept apart in the flags, and a LOD adjustment is queued on
         // the avatar itself.
         [Fact]
         public void VisibilityFlagsAndLodAdjustment()
@@ -255,7 +255,7 @@ namespace Game.Tests
             Assert.Equal(7, queued);
         }
 
-        // Job 8: resetting render data hands the avatar itself to the native pool.
+        // Resetting render data hands the avatar itself to the native pool.
         [Fact]
         public void VisibleInstanceDataResetPassesTheAvatar()
         {
@@ -284,7 +284,7 @@ namespace Game.Tests
             return XDMaskAimMixerJob.GetXDMaskAimMixer(2, 1, 0, new[] { 3 }, targets);
         }
 
-        // Job 9: with no lock, joint 0 turns to the aim target and the mask joint takes the target rotation;
+        // With no lock, joint 0 turns to the aim target and the mask joint takes the target rotation;
         // disposing the mixer frees its mask joints.
         [Fact]
         public void MaskAimTurnsTheJointToTheTarget()
@@ -307,7 +307,7 @@ namespace Game.Tests
             Assert.False(mixer.maskjoints.IsCreated);
         }
 
-        // Job 9: a lock rotation overrides the aim target.
+        // A lock rotation overrides the aim target.
         [Fact]
         public void MaskAimHoldsTheLockRotation()
         {
@@ -322,7 +322,7 @@ namespace Game.Tests
             SameRotation(math.inverse(mixer.LockRotation), output[3].rotation);
         }
 
-        // Job 10: the material ids cross as the native array's own data, on the mesh reference itself.
+        // The material ids cross as the native array's own data, on the mesh reference itself.
         [Fact]
         public void MeshRefAddsMaterialIdsNatively()
         {
@@ -342,7 +342,7 @@ namespace Game.Tests
             Assert.Equal(IL2CPP.il2cpp_object_unbox(meshRef.Pointer), instance);
         }
 
-        // Job 11: the native conversion's array pointer reads the same elements; the bind pose is read as
+        // The native conversion's array pointer reads the same elements; the bind pose is read as
         // four columns.
         [Fact]
         public void ContainerHelpersShareTheirData()
