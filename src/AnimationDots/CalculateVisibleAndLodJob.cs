@@ -133,14 +133,14 @@ namespace AnimationDots
 
         private float GetLargestAreaScale(float scaleX, float scaleY, float scaleZ)
         {
-            float f = 0, f1 = 0, f2 = 0;
+            float termY = 0, termZ = 0, termX = 0;
             // Each term is 1 minus the square root of the absolute input, so 1 gives 0, 4 gives -1
             // and 0.25 gives 0.5. The result is the absolute value of the largest term, e.g.
             // inputs 4, 0.25, 1 give terms -1, 0.5, 0 and return 0.5.
-            f2 = 1 - Mathf.Sqrt(Mathf.Abs(scaleX));
-            f = 1 - Mathf.Sqrt(Mathf.Abs(scaleY));
-            f1 = 1 - Mathf.Sqrt(Mathf.Abs(scaleZ));
-            return Mathf.Abs(Mathf.Max(f2, Mathf.Max(f, f1)));
+            termX = 1 - Mathf.Sqrt(Mathf.Abs(scaleX));
+            termY = 1 - Mathf.Sqrt(Mathf.Abs(scaleY));
+            termZ = 1 - Mathf.Sqrt(Mathf.Abs(scaleZ));
+            return Mathf.Abs(Mathf.Max(termX, Mathf.Max(termY, termZ)));
         }
 
         public UnsafeList<int2> ExtractMeshMatList()
@@ -220,21 +220,21 @@ namespace AnimationDots
             // left by an earlier run stay set.
             this.flags.Data |= (uint)this.renderingLayerMask << 8;
 
-            var len = 0;
-            // len is the total material count over all LOD levels and sizes every temporary array
-            // below.
+            var totalMatCount = 0;
+            // totalMatCount is the total material count over all LOD levels and sizes every
+            // temporary array below.
             for (int i = 0; i < avatarLodLevels.length; ++i)
             {
-                len += avatarLodLevels[i].matCount;
+                totalMatCount += avatarLodLevels[i].matCount;
             }
             // One slot per material per LOD plus one; for example 6 materials and lodCount 2 give
             // 18 floats.
-            vertexAreaScaleArray = new NativeArrayPtr<float>(len * (mainThreadData.Value.lodCount + 1), Allocator.TempJob);
+            vertexAreaScaleArray = new NativeArrayPtr<float>(totalMatCount * (mainThreadData.Value.lodCount + 1), Allocator.TempJob);
             // Clears length * sizeof(int) bytes, which matches float because both are four bytes
             // wide.
             UnsafeUtility.MemClear(vertexAreaScaleArray.Ptr, vertexAreaScaleArray.length * sizeof(int));
             
-            indexArray = new NativeArrayPtr<int>(len * 2, Allocator.TempJob);
+            indexArray = new NativeArrayPtr<int>(totalMatCount * 2, Allocator.TempJob);
             // indexArray is then filled with -1 as the empty marker; the MemClear before it is
             // overwritten by that loop.
             UnsafeUtility.MemClear(indexArray.Ptr, indexArray.length * sizeof(int));
@@ -243,9 +243,9 @@ namespace AnimationDots
                 indexArray[i] = -1;
             }
             
-            streamingBoundsArray = new NativeArrayPtr<Bounds>(len, Allocator.TempJob);
-            meshArray = new NativeArrayPtr<int>(len, Allocator.TempJob);
-            materialArray = new NativeArrayPtr<int>(len, Allocator.TempJob);
+            streamingBoundsArray = new NativeArrayPtr<Bounds>(totalMatCount, Allocator.TempJob);
+            meshArray = new NativeArrayPtr<int>(totalMatCount, Allocator.TempJob);
+            materialArray = new NativeArrayPtr<int>(totalMatCount, Allocator.TempJob);
             
             var idx = this.mainThreadData.Value.defaultLod;
             for (int i = 0; i < this.avatarLodLevels.length; ++i)
@@ -735,9 +735,9 @@ namespace AnimationDots
         public void Evaluate(float scale)
         {
             // Nothing is updated while there are no avatars.
-            bool result = mainThreadData.Value.avatarCount != 0;
+            bool hasAvatars = mainThreadData.Value.avatarCount != 0;
 
-            if (!result)
+            if (!hasAvatars)
                 return;
 
             {
@@ -777,7 +777,7 @@ namespace AnimationDots
         /// <summary>
         /// Drops the pending mesh and material references this instance added.
         /// </summary>
-        private void d_ReleaseAvatarRestResource(int instanceId)
+        private void ReleasePendingReferences(int instanceId)
         {
             RenderingManager.meshReferenceList.RemoveAll(r => r.instanceId == instanceId);
             RenderingManager.matReferenceList.RemoveAll(r => r.instanceId == instanceId);
@@ -788,7 +788,7 @@ namespace AnimationDots
             // -1 means no LOD switch is pending.
             pendingDefaultLod = -1;
 
-            this.d_ReleaseAvatarRestResource(this.instanceId);
+            this.ReleasePendingReferences(this.instanceId);
             var count = avatarMeshList.Length;
             for (int i = 0; i < count; i++)
             {

@@ -107,9 +107,9 @@ namespace AnimationDots
                 if (!LockRotation.Equals(default))
                 {
                     //굴러낼 경우 이곳이 실행됨 .		
-                    quaternion joint0parentRotaion = inputPoses[joint0Parent].rotation;
+                    quaternion joint0ParentRotation = inputPoses[joint0Parent].rotation;
                     //joint0 의 로컬 회전을 구한다 
-                    quaternion joint0Localrotation = math.mul(math.inverse(joint0parentRotaion), LockRotation);
+                    quaternion joint0Localrotation = math.mul(math.inverse(joint0ParentRotation), LockRotation);
                     quaternion resultrotation = math.mul(joint0Localrotation, outputPoses[joint0].rotation);
                     //마지막 전달값 넣어줌 
                     outputPoses[joint0].rotation = resultrotation;
@@ -119,13 +119,13 @@ namespace AnimationDots
                     // Joint 0 is treated as the root; its rotation is combined with the parent
                     // rotation to bring the aim direction into joint0's parent space.
                     quaternion playerRotation = outputPoses[0].rotation;
-                    quaternion joint0parentRotaion = inputPoses[joint0Parent].rotation;
+                    quaternion joint0ParentRotation = inputPoses[joint0Parent].rotation;
                     //joint0 의 로컬 회전을 구한다 
-                    quaternion joint0parentToAimLocalrotation = math.mul(math.inverse(math.mul(playerRotation, joint0parentRotaion)), quaternion.LookRotationSafe(aimtarget - inputPoses[lockJoint].position, up()));
+                    quaternion joint0parentToAimLocalrotation = math.mul(math.inverse(math.mul(playerRotation, joint0ParentRotation)), quaternion.LookRotationSafe(aimtarget - inputPoses[lockJoint].position, up()));
                     // Scaling the rotated X axis by angleOffset does not change its direction
                     // unless angleOffset is zero or negative; at zero the from-vector is zero
                     // length.
-                    quaternion joint0Localrotation = math.mul(math.inverse(joint0parentRotaion), Quaternion.FromToRotation(math.mul(entityRotation, new float3(1, 0, 0)) * angleOffset, float3(1, 0, 0)));
+                    quaternion joint0Localrotation = math.mul(math.inverse(joint0ParentRotation), Quaternion.FromToRotation(math.mul(entityRotation, new float3(1, 0, 0)) * angleOffset, float3(1, 0, 0)));
                     //로컬각도만큼 회전.
                     quaternion resultrotation = math.mul(math.mul(joint0parentToAimLocalrotation, joint0Localrotation), outputPoses[joint0].rotation);
                     quaternion globalrotation = math.mul(Quaternion.Euler(new Vector3(0, 0, 0)), math.mul(resultrotation, Quaternion.Euler(new Vector3(0, angleOffset, 0))));
@@ -138,11 +138,11 @@ namespace AnimationDots
             //잠글 조인트에 맞춰 이전의 계산을 보정한다 
             {
                 //전처리 
-                NativeArray<quaternion> ps = new NativeArray<quaternion>(inputPoses.LengthSafe, Allocator.Temp);
+                NativeArray<quaternion> poseRotations = new NativeArray<quaternion>(inputPoses.LengthSafe, Allocator.Temp);
 
                 for (int i = 0; i < inputPoses.LengthSafe; i++)
                 {
-                    ps[i] = outputPoses[i].rotation;
+                    poseRotations[i] = outputPoses[i].rotation;
                 }
 
                 for (int i = 0; i < maskjoints.Length; i++)
@@ -153,7 +153,7 @@ namespace AnimationDots
                     int maskjointparent = hierarchyArray[maskjoint].parentRef.value;
                     // Every mask joint receives the same target, indexed by instanceId rather than
                     // by i, so masktargetRotations must hold at least instanceId + 1 entries.
-                    quaternion localmaskrotation = math.mul(math.inverse(ps[maskjointparent]), masktargetRotations[instanceId]);
+                    quaternion localmaskrotation = math.mul(math.inverse(poseRotations[maskjointparent]), masktargetRotations[instanceId]);
                     // The mask joint's pose is reset to the default transform before the new local
                     // rotation is applied, so any input position or scale on it is discarded.
                     outputPoses[maskjoint] = BoneTransform.Default;
@@ -161,7 +161,7 @@ namespace AnimationDots
 
                 }
 
-                ps.Dispose();
+                poseRotations.Dispose();
             }
             {
                 // Converts joint0 from the rotation built in step 1 into a rotation local to its
@@ -199,18 +199,18 @@ namespace AnimationDots
         {
             quaternion parentToRootRotation = stream.GetLocalToRootRotation(trackingTargetID);
             quaternion invParentToRootRotation = math.inverse(parentToRootRotation);
-            quaternion localToRootRotation = stream.GetLocalRotation(endEffectorID);
+            quaternion localRotation = stream.GetLocalRotation(endEffectorID);
             //본 현재 Up
-            float3 currentRot = math.mul(localToRootRotation, up());
+            float3 currentUp = math.mul(localRotation, up());
             // The target direction is expressed in the tracking target's space so it can be
             // compared with the bone's local up.
             float3 targetDir = math.normalize(math.mul(invParentToRootRotation, aimtarget - stream.GetLocalToRootPosition(endEffectorID)));
             //애니메이션 보정값을 유지하는 oldBoneUp를 만들기 위해서 로컬 up에서 targetDir까지 회전각을 구함 
             //이를 current부위에 더해 oldBoneUp를 구함 
             quaternion dif = Quaternion.FromToRotation(up(), targetDir);
-            float3 oldBoneUp = math.mul(dif, currentRot);
+            float3 oldBoneUp = math.mul(dif, currentUp);
             //targetDir까지 보정 회전한다. (보정없는 회전) 
-            quaternion a = Quaternion.FromToRotation(oldBoneUp, targetDir);
+            quaternion correction = Quaternion.FromToRotation(oldBoneUp, targetDir);
 
             Debug.DrawRay(stream.GetLocalToRootPosition(endEffectorID), targetDir * 5, UnityEngine.Color.blue);
             Debug.DrawRay(stream.GetLocalToRootPosition(endEffectorID), oldBoneUp * 5, UnityEngine.Color.white);
@@ -218,7 +218,7 @@ namespace AnimationDots
             quaternion oldBoneRot = stream.GetLocalRotation(endEffectorID);
             //이전 회전 * 보정회전 = 최종 본뼈 회전 
 
-            quaternion temporaryResult = math.mul(oldBoneRot, a);
+            quaternion temporaryResult = math.mul(oldBoneRot, correction);
             // Weight blends the current local rotation with the corrected one; only the local
             // rotation is written.
             stream.SetLocalRotation(endEffectorID, slerp(stream.GetLocalRotation(endEffectorID), temporaryResult, weight));
