@@ -83,7 +83,7 @@ public sealed class Controller : Il2CppSystem.ValueType
         set
         {
             // Assigning null writes a null reference into the native static field.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_disposeHashSet, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_disposeHashSet, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -97,7 +97,7 @@ public sealed class Controller : Il2CppSystem.ValueType
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_clipPathBuilder, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_clipPathBuilder, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

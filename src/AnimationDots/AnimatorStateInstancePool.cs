@@ -100,7 +100,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 		{
 			// The wrapper is unboxed so that the raw struct bytes, not the boxed object, are
 			// copied into the static field. Passing null throws before anything is written.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceIndexPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceIndexPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -108,7 +108,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_pool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_pool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -116,7 +116,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jobHandleBuffer, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jobHandleBuffer, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -124,7 +124,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_animatorStateJobPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_animatorStateJobPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -132,7 +132,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	{
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_customJobHandles, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_customJobHandles, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -200,7 +200,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 	{
 		// AfterCustomJobFunction is an enum, so it is passed by address like any value argument.
 		void** intPtr = stackalloc void*[1] { &customJob };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParallelSchedule_Public_Static_JobHandle_AfterCustomJobFunction_0, IntPtr.Zero, (void**)intPtr, out var value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParallelSchedule_Public_Static_JobHandle_AfterCustomJobFunction_0, IntPtr.Zero, intPtr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native call returns the JobHandle boxed, so the result is unboxed and copied out by
 		// value; the boxed object itself is not kept.
@@ -225,8 +225,8 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 		// The job struct is unboxed to its raw data and that address is passed, matching the
 		// by-reference parameter of the native method. A null wrapper throws before the call is
 		// made.
-		void** intPtr = stackalloc void*[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)calculateAnimatorStateJob)).ToPointer() };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CalculateAnimatorStateJob_0, IntPtr.Zero, (void**)intPtr, out var value);
+		void** intPtr = stackalloc void*[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(calculateAnimatorStateJob)).ToPointer() };
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CalculateAnimatorStateJob_0, IntPtr.Zero, intPtr, out var value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

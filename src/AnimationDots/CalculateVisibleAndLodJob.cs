@@ -67,7 +67,7 @@ namespace AnimationDots
            meshRef.meshId = this.meshAndSockets[meshAndSocketIndex].mesh;
            if (meshRef.meshId == 0)
            {
-               meshRef.meshId = this.meshArray[(int)this.mainThreadData.Value.defaultLod];
+               meshRef.meshId = this.meshArray[this.mainThreadData.Value.defaultLod];
                this.meshAndSockets[meshAndSocketIndex].meshStreamReady = true;
            }
 
@@ -78,7 +78,7 @@ namespace AnimationDots
         public void AddMatIdToLoadPending(int meshAndSocketIndex, List<MaterialRef> matReferenceList, int animatedIndex)
         {
            this.meshAndSockets[meshAndSocketIndex].materialStreamReady = false;
-           var index = (this.mainThreadData.Value.defaultLod + 1) * animatedIndex + (int) this.materialArray[meshAndSocketIndex];
+           var index = (this.mainThreadData.Value.defaultLod + 1) * animatedIndex + this.materialArray[meshAndSocketIndex];
            var matRef = new MaterialRef();
            matRef.instanceId = this.instanceId;
            matRef.materialId = this.meshAndSockets[meshAndSocketIndex].mat;
@@ -302,10 +302,10 @@ namespace AnimationDots
                                 indexArray[avatarMesh.meshIndex + i] = ids.y;
                                 for (int k = matOffset; k < matOffset + this.avatarLodLevels[defaultLod].matCount; ++k)
                                 {
-                                    var index1 = (defaultLod + 1) * k + this.materialArray[avatarMesh.matIndex + (int) ids.y];
+                                    var index1 = (defaultLod + 1) * k + this.materialArray[avatarMesh.matIndex + ids.y];
                                     if (index1 >= this.avatarLodLevels[defaultLod].matCount * 2)
                                     {
-                                        indexArray[(this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y)] = (int) index1;
+                                        indexArray[(this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y)] = index1;
                                     }
                                 }
                             
@@ -333,8 +333,8 @@ namespace AnimationDots
                     var scale = -1000000f;
                     for (int k = matOffset; k < matOffset + matCount; ++k)
                     {
-                        var index = (defaultLod + 1) * k + this.materialArray[avatarMesh.matIndex + (int) ids.y];
-                        vertexScale = vertexAreaScaleArray[(int) index];
+                        var index = (defaultLod + 1) * k + this.materialArray[avatarMesh.matIndex + ids.y];
+                        vertexScale = vertexAreaScaleArray[index];
                         if (vertexScale > scale)
                         {
                             scale = vertexScale;
@@ -363,7 +363,7 @@ namespace AnimationDots
                     if (meshAndSocket.mat == 0)
                     {
                         meshAndSocket.materialStreamReady = false;
-                        AddMatIdToLoadPending(j, RenderingManager.matReferenceList, (defaultLod + 1) * (int) ids.y);
+                        AddMatIdToLoadPending(j, RenderingManager.matReferenceList, (defaultLod + 1) * ids.y);
                     }
                     
                     float area = 0;
@@ -398,10 +398,10 @@ namespace AnimationDots
                 
                 // The slot is (matOffset + matCount) + (defaultLod + 1) * (ids.y + matIndex),
                 // which lies past the default LOD's own range of the array.
-                this.vertexAreaScaleArray[(avatarLodLevels[defaultLod].matOffset + matCount) + ((defaultLod + 1) * ((int) ids.y + avatarMesh.matIndex))] = vertexScale;
+                this.vertexAreaScaleArray[(avatarLodLevels[defaultLod].matOffset + matCount) + ((defaultLod + 1) * (ids.y + avatarMesh.matIndex))] = vertexScale;
 
                 // Material entries sit in indexArray after avatarCount entries.
-                this.indexArray[this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y] = (int) ((defaultLod + 1) * ((int) ids.y + avatarMesh.matIndex));
+                this.indexArray[this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y] = (defaultLod + 1) * (ids.y + avatarMesh.matIndex);
 
             }
             
@@ -485,7 +485,7 @@ namespace AnimationDots
                     meshRef.meshId = this.meshAndSockets[i].mesh;
                     if (meshRef.meshId == 0)
                     {
-                        meshRef.meshId = this.meshArray[(int) this.mainThreadData.Value.defaultLod];
+                        meshRef.meshId = this.meshArray[this.mainThreadData.Value.defaultLod];
                         meshAndSocket.meshStreamReady = true;
                     }
                     
@@ -673,7 +673,7 @@ namespace AnimationDots
 
         private void UpdateLodLevel(float3 position)
         {
-            var defaultLod = (int) mainThreadData.Value.defaultLod;
+            var defaultLod = mainThreadData.Value.defaultLod;
             float* lodDistanceThresoldsPtr = &lodDistanceThresolds.Ptr[defaultLod];
             {
                 ref var avatar = ref avatarLodLevels[defaultLod];

@@ -91,7 +91,7 @@ namespace AnimationDots
             {
                 // The value is unboxed and its bytes copied into the static, so the caller's
                 // wrapper must not be null and later changes to it are not seen natively.
-                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_instanceIndexPool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)));
+                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_instanceIndexPool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
         
@@ -99,7 +99,7 @@ namespace AnimationDots
         {
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_jobHandles, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)));
+                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_jobHandles, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
         
@@ -111,7 +111,7 @@ namespace AnimationDots
         {
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_combineLocalTransformPool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)));
+                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_combineLocalTransformPool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
         
@@ -119,7 +119,7 @@ namespace AnimationDots
         {
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_pool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)));
+                IL2CPP.il2cpp_field_static_set_value(CombineLocalTransformInstancePool.NativeFieldInfoPtr_pool, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
         
@@ -130,7 +130,7 @@ namespace AnimationDots
             System.IntPtr intPtr;
             
             void** intPtr2 = (void**) null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_InitStaticFields_Internal_Static_Void_0, (System.IntPtr) 0, (void**) intPtr2, out intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_InitStaticFields_Internal_Static_Void_0, (System.IntPtr) 0, intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -141,11 +141,11 @@ namespace AnimationDots
             System.IntPtr intPtr;
             
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) lastCombineLocalJob));
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lastCombineLocalJob));
             System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CombineLocalTransformJob_0, (System.IntPtr) 0, (void**) intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native int result comes back boxed, so it is unboxed and read as four bytes.
-            return (int) *(int*) IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         [CallerCount(0)]
@@ -155,9 +155,9 @@ namespace AnimationDots
             System.IntPtr intPtr;
             
             void** intPtr2 = (void**) null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_GetFreeIndex_Public_Static_Int32_0, (System.IntPtr) 0, (void**) intPtr2, out intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_GetFreeIndex_Public_Static_Int32_0, (System.IntPtr) 0, intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (int) *(int*) IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         [CallerCount(3)]
@@ -167,7 +167,7 @@ namespace AnimationDots
             System.IntPtr intPtr;
             
             void** intPtr2 = (void**) null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_DisposeStaticFields_Internal_Static_Void_0, (System.IntPtr) 0, (void**) intPtr2, out intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_DisposeStaticFields_Internal_Static_Void_0, (System.IntPtr) 0, intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -46,10 +46,10 @@ namespace AnimationDots
             {
                 // The offset is added to the raw object pointer, so a null wrapper throws here
                 // instead of reading from address zero plus offset.
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CombineLocalTransformJobPool.NativeFieldInfoPtr_indexPool));
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CombineLocalTransformJobPool.NativeFieldInfoPtr_indexPool));
                 // Boxing copies the list header out of the struct, so the returned wrapper is a
                 // snapshot and writes through it do not reach this field.
-                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, (System.IntPtr) intPtr));
+                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, intPtr));
             }
         }
         
@@ -57,10 +57,10 @@ namespace AnimationDots
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CombineLocalTransformJobPool.NativeFieldInfoPtr_pool));
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CombineLocalTransformJobPool.NativeFieldInfoPtr_pool));
                 // Same copy rule as indexPool: the boxed list header is detached from the job
                 // pool's own storage.
-                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<CombineLocalTransformJob>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<CombineLocalTransformJob>>.NativeClassPtr, (System.IntPtr) intPtr));
+                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<CombineLocalTransformJob>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<CombineLocalTransformJob>>.NativeClassPtr, intPtr));
             }
         }
     }

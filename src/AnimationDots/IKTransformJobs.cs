@@ -53,7 +53,7 @@ namespace AnimationDots {
             get {
                 // Each pool getter adds the runtime-reported field offset to the object base, so
                 // the getter stays correct even if the native field order changes.
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_lookAtPool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_lookAtPool));
                 // Returns a boxed copy of the list header. Adding to it does not update the list
                 // stored in this object.
                 return new UnsafeList<AnimationDots.LookAtIK>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<AnimationDots.LookAtIK>>.NativeClassPtr, intPtr));
@@ -65,13 +65,13 @@ namespace AnimationDots {
         /// </summary>
         public unsafe UnsafeList<Int32> lookatIKIdxPool {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_lookatIKIdxPool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_lookatIKIdxPool));
                 return new UnsafeList<Int32>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<System.Int32>>.NativeClassPtr, intPtr));
             }
         }
         public unsafe UnsafeList<FABRIK> fabrikPool {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_fabrikPool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_fabrikPool));
                 return new UnsafeList<AnimationDots.FABRIK>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<AnimationDots.FABRIK>>.NativeClassPtr, intPtr));
             }
         }
@@ -80,7 +80,7 @@ namespace AnimationDots {
         /// </summary>
         public unsafe UnsafeList<Int32> fabrikIdxPool {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_fabrikIdxPool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.IKTransformJobs.NativeFieldInfoPtr_fabrikIdxPool));
                 return new UnsafeList<Int32>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<System.Int32>>.NativeClassPtr, intPtr));
             }
         }

@@ -41,7 +41,7 @@ namespace AnimationDots {
                 // The field address is the object base plus the offset the runtime reports for
                 // this field. The base call throws on a null wrapper instead of reading from
                 // address zero.
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_indexPool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_indexPool));
                 // Boxing copies the list header at that address into a new managed wrapper, so
                 // later changes to the native field are not seen through the returned value.
                 return new UnsafeList<Int32>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<System.Int32>>.NativeClassPtr, intPtr));
@@ -49,19 +49,19 @@ namespace AnimationDots {
         }
         public unsafe NativePtr<IKTransformJobs> transformJobs {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_transformJobs));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_transformJobs));
                 return new NativePtr<AnimationDots.IKTransformJobs>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationDots.NativePtr<AnimationDots.IKTransformJobs>>.NativeClassPtr, intPtr));
             }
         }
         public unsafe NativePtr<LookAtTransformJobs> xdlookattransformJobs {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_xdlookattransformJobs));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_xdlookattransformJobs));
                 return new NativePtr<AnimationDots.LookAtTransformJobs>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationDots.NativePtr<AnimationDots.LookAtTransformJobs>>.NativeClassPtr, intPtr));
             }
         }
         public unsafe NativePtr<MaskAimTransformJobs> xdmaskAimTransformJobs {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_xdmaskAimTransformJobs));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_xdmaskAimTransformJobs));
                 return new NativePtr<AnimationDots.MaskAimTransformJobs>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationDots.NativePtr<AnimationDots.MaskAimTransformJobs>>.NativeClassPtr, intPtr));
             }
         }
@@ -70,7 +70,7 @@ namespace AnimationDots {
         /// </summary>
         public unsafe UnsafeList<MakeAbsoluateTransformJob> pool {
             get {
-                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_pool));
+                var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AnimationDots.MakeAbsoluateTransformJobPool.NativeFieldInfoPtr_pool));
                 return new UnsafeList<MakeAbsoluateTransformJob>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<AnimationDots.MakeAbsoluateTransformJob>>.NativeClassPtr, intPtr));
             }
         }

@@ -78,13 +78,13 @@ namespace AnimationDots
             {
                 // Reads and writes go straight to the boxed struct's memory, so setters change the
                 // wrapped object itself, unlike the list getters.
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodLevel));
-                return (int) *(int*) ((System.IntPtr) intPtr);
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodLevel));
+                return *(int*) intPtr;
             }
 
             set
             {
-                *(int*) ((System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodLevel))) = value;
+                *(int*) ((System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodLevel))) = value;
             }
         }
         
@@ -92,13 +92,13 @@ namespace AnimationDots
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodForMeshSocket));
-                return (int) *(int*) ((System.IntPtr) intPtr);
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodForMeshSocket));
+                return *(int*) intPtr;
             }
 
             set
             {
-                *(int*) ((System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodForMeshSocket))) = value;
+                *(int*) ((System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_lodForMeshSocket))) = value;
             }
         }
         
@@ -106,10 +106,10 @@ namespace AnimationDots
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_meshList));
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_meshList));
                 // Boxing copies the list header, so the returned list is detached from this
                 // struct's field.
-                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, (System.IntPtr) intPtr));
+                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, intPtr));
             }
         }
         
@@ -117,8 +117,8 @@ namespace AnimationDots
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_socketList));
-                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, (System.IntPtr) intPtr));
+                System.IntPtr intPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MeshSockets.NativeFieldInfoPtr_socketList));
+                return new Unity.Collections.LowLevel.Unsafe.UnsafeList<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeList<int>>.NativeClassPtr, intPtr));
             }
         }
         
@@ -129,12 +129,12 @@ namespace AnimationDots
             System.IntPtr intPtr;
             // This first call only throws on a null wrapper before the native call is built; its
             // result is discarded.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             void** intPtr2 = (void**) null;
             // The instance argument is the unboxed data pointer, as native methods on value types
             // expect, so disposal acts on this wrapper's storage.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MeshSockets.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) intPtr2, out intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MeshSockets.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

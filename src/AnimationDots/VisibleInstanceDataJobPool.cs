@@ -131,7 +131,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
         IntPtr* intPtr = stackalloc nint[1];
         // Value-type arguments are passed as a pointer to their raw data, not as an object. So the
         // wrapper is unboxed here, and it must not be null.
-        intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)instanceDataJob));
+        intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(instanceDataJob));
         nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Static_Int32_SkinnedInstanceDataJob_0, IntPtr.Zero, (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The returned int is unboxed the same way as in GetFreeIndex.
@@ -146,7 +146,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
         IntPtr* intPtr = stackalloc nint[1];
         // Like Add, this passes the list's raw struct data rather than an object reference. The
         // list must be non-null.
-        intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)poolIndices));
+        intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(poolIndices));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendNewInstances_Internal_Static_Void_UnsafeList_1_Int32_0, IntPtr.Zero, (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -197,7 +197,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
         {
             // The native field gets the unboxed struct data, so the value must be non-null. The
             // same rule holds for every list and array setter below.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceIndexPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceIndexPool, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -205,7 +205,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceDataJobList, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instanceDataJobList, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -248,7 +248,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_counters, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_counters, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -256,7 +256,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_successCounters, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_successCounters, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -268,7 +268,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueMeshMats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueMeshMats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -276,7 +276,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueMatIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueMatIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -284,7 +284,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueSkinIndices, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueSkinIndices, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -292,7 +292,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueInstanceIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueInstanceIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -300,7 +300,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueWorldBounds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_opaqueWorldBounds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -308,7 +308,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowMeshMats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowMeshMats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -316,7 +316,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowMatIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowMatIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -327,7 +327,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowSplitMasks, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowSplitMasks, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -335,7 +335,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowSkinIndices, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowSkinIndices, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
@@ -343,7 +343,7 @@ public class VisibleInstanceDataJobPool : Il2CppSystem.Object
     {
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowInstanceIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowInstanceIds, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
     }
 
