@@ -789,8 +789,7 @@ namespace AnimationDots
             pendingDefaultLod = -1;
 
             this.ReleasePendingReferences(this.instanceId);
-            var count = avatarMeshList.Length;
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < avatarMeshList.Length; i++)
             {
                 // Resets each entry in place; the list itself stays allocated.
                 avatarMeshList[i] = new AvatarMesh();

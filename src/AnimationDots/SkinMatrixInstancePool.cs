@@ -58,10 +58,9 @@ namespace AnimationDots
             int slotCount = pool.Length;
             if (slotCount == 0) return dependsOn;
             var job = CreateJob(dependsOn);
-            var processorCount = SystemInfo.processorCount;
             // The batch size is never below 10. Example: 1000 slots on 8 cores gives 1000 / 32 =
             // 31, while 100 slots gives 3, which is raised to 10. Freed slots still count.
-            var batch = Mathf.Max(10, slotCount / (processorCount * 4));
+            var batch = Mathf.Max(10, slotCount / (SystemInfo.processorCount * 4));
             switch(afterCustomJob)
             {
                 case AfterCustomJobFunction.None : job.skinnedMesh.ScheduleUpdateNone(batch);     break;
