@@ -247,16 +247,16 @@ namespace AnimationDots
             meshArray = new NativeArrayPtr<int>(totalMatCount, Allocator.TempJob);
             materialArray = new NativeArrayPtr<int>(totalMatCount, Allocator.TempJob);
             
-            var idx = this.mainThreadData.Value.defaultLod;
+            var defaultLodLevel = this.mainThreadData.Value.defaultLod;
             for (int i = 0; i < this.avatarLodLevels.length; ++i)
             {
                 var avatar = this.avatarLodLevels[i];
                 // The range for each level is scaled by defaultLod + 1, so every material gets
                 // defaultLod + 1 consecutive slots.
-                for (int j = avatar.matOffset * (idx + 1); j < (avatar.matOffset + avatar.matCount) * (idx + 1); j++)
+                for (int j = avatar.matOffset * (defaultLodLevel + 1); j < (avatar.matOffset + avatar.matCount) * (defaultLodLevel + 1); j++)
                 {
                     var vertexAreaScale = this.vertexAreaScaleArray[j];
-                    var lod = j - avatar.matOffset * (idx + 1);
+                    var lod = j - avatar.matOffset * (defaultLodLevel + 1);
                     this.vertexAreaScaleArray[(avatar.matOffset + avatar.matCount) * lod + j] =
                         GetLargestAreaScale(vertexAreaScale, vertexAreaScale, vertexAreaScale);
                 }
@@ -627,17 +627,17 @@ namespace AnimationDots
 
             Bounds bounds = farLod.bounds;
             bounds.center += worldBound.center;
-            float lodDistance1 = (worldBound.min - bounds.max).sqrMagnitude; //sqrDistance of Far
+            float farSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //sqrDistance of Far
             // Subtracting twice the center negates it, mirroring the far bound to the opposite
             // side of the origin.
             bounds.center -= 2.0f * bounds.center;
 
-            float lodDistance2 = (worldBound.min - bounds.max).sqrMagnitude; //max sqrDistance
+            float maxSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //max sqrDistance
             // The far threshold is written only when the near one changed.
-            if (lodDistanceThresolds[mainThreadData.Value.defaultLod] != lodDistance1)
+            if (lodDistanceThresolds[mainThreadData.Value.defaultLod] != farSqrDistance)
             {
-                lodDistanceThresolds[mainThreadData.Value.defaultLod] = lodDistance1;
-                lodDistanceThresolds[farLod.farLod] = lodDistance2;
+                lodDistanceThresolds[mainThreadData.Value.defaultLod] = farSqrDistance;
+                lodDistanceThresolds[farLod.farLod] = maxSqrDistance;
             }
 
             if (mainThreadData.Value.defaultLod > 0)
