@@ -6,7 +6,7 @@ using UnityEngine.UI;
 public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
 {
     /// <summary>
-    /// The face-expression panel's own state and widgets, which the managed face methods in .2 use.
+    /// The face-expression panel's own state and widgets, which the managed face methods in LookDev_RuntimeTimelineUI.FacePanel.cs use.
     /// </summary>
     public sealed class FaceAnimClip
     {
