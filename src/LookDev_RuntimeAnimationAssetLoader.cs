@@ -23,7 +23,7 @@ public abstract class LookDev_RuntimeAnimationAssetLoader : Il2CppSystem.Object
 				// The store goes through the GC write barrier so the native collector sees the new
 				// string reference. A plain pointer write could let the collector miss it. Each
 				// set allocates a fresh native string from the managed one.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_resourcePath)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_resourcePath)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -257,7 +257,7 @@ public abstract class LookDev_RuntimeAnimationAssetLoader : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(LoadedAsset.NativeFieldInfoPtr__ResourcePath_k__BackingField)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(LoadedAsset.NativeFieldInfoPtr__ResourcePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
