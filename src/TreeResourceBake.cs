@@ -73,14 +73,14 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678980, XrefRangeEnd = 678981, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe TreeResourceBake() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TreeResourceBake>.NativeClassPtr)) {
-        nint VirtualMachineException;
-        nint* ExceptionMarshalled = null;
+        nint exception;
+        nint* args = null;
         // The constructor takes no arguments, so a null argument array is passed. The returned
         // pointer is not used because a constructor returns nothing.
-        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ExceptionMarshalled, out VirtualMachineException);
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Turns a native exception thrown by the constructor into a managed exception, so a
         // failure is never silently ignored.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// Wraps an existing native object without running any constructor. The pointer must refer to a
@@ -305,11 +305,11 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe static string _resourceBakeFilePath {
         get {
-            nint VirtualMachineException;
+            nint value;
             // The static field holds a native string pointer. It is read into a pointer-sized
             // local and then converted.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__resourceBakeFilePath, (void*)(&VirtualMachineException));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(VirtualMachineException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__resourceBakeFilePath, (void*)(&value));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
         }
 
         set {
@@ -399,10 +399,10 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678963, XrefRangeEnd = 678964, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe VisibleType() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisibleType>.NativeClassPtr)) {
-            nint VirtualMachineException;
-            nint* ExceptionMarshalled = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ExceptionMarshalled, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint exception;
+            nint* args = null;
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -411,13 +411,13 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
             // Called only for its throw when the wrapper is no longer backed by a native object.
             // The returned pointer is discarded.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint VirtualMachineException;
+            nint exception;
             // A one-slot argument array on the stack holds the pointer to obj, matching the one
             // parameter of the native Equals.
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns a boxed bool. It is unboxed and read as one byte.
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -426,10 +426,10 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678966, XrefRangeEnd = 678968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override int GetHashCode() {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint VirtualMachineException;
-            nint* ExceptionMarshalled = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ExceptionMarshalled, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint exception;
+            nint* args = null;
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is a boxed int, read back after the exception check. Reading it before
             // the check could touch an invalid return pointer.
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -520,21 +520,21 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678968, XrefRangeEnd = 678976, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ResourceData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceData>.NativeClassPtr)) {
-            nint VirtualMachineException;
-            nint* ExceptionMarshalled = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ExceptionMarshalled, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint exception;
+            nint* args = null;
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678976, XrefRangeEnd = 678978, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override bool Equals(Il2CppSystem.Object obj) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint VirtualMachineException;
+            nint exception;
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -542,10 +542,10 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678978, XrefRangeEnd = 678980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override int GetHashCode() {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint VirtualMachineException;
-            nint* ExceptionMarshalled = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ExceptionMarshalled, out VirtualMachineException);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMachineException);
+            nint exception;
+            nint* args = null;
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
         public ResourceData(nint pointer) : base(pointer) {
@@ -707,9 +707,9 @@ public class TreeResourceBake : UnityEngine.MonoBehaviour {
         /// </summary>
         public unsafe static int ResTypeSlotCount {
             get {
-                int VirtualMachineException;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ResTypeSlotCount, (void*)(&VirtualMachineException));
-                return VirtualMachineException;
+                int value;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ResTypeSlotCount, (void*)(&value));
+                return value;
             }
         }
     }
