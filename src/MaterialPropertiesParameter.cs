@@ -86,14 +86,14 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
         to.isHDR = from.isHDR;
     }
 
-    void EnsureCache(int lenght)
+    void EnsureCache(int length)
     {
         // Rebuilt only when the length changes, so repeated blends of equal size reuse the array.
-        if (m_CachedResult == null || m_CachedResult.Length == 0 || m_CachedResult.Length != lenght)
+        if (m_CachedResult == null || m_CachedResult.Length == 0 || m_CachedResult.Length != length)
         {
-            m_CachedResult = new BlendableProperty[lenght];
+            m_CachedResult = new BlendableProperty[length];
 
-            for (var i = 0; i < lenght; ++i)
+            for (var i = 0; i < length; ++i)
             {
                 m_CachedResult[i] = new BlendableProperty();
             }

@@ -65,21 +65,21 @@ public class MouseHover : MonoBehaviour
         {
             // The selected object wins over whatever is under the cursor, but only once the
             // raycast has hit something.
-            var go1 = EventSystem.currentSelectedGameObject;
-            if (go1 != null)
+            var selectedObject = EventSystem.currentSelectedGameObject;
+            if (selectedObject != null)
             {
-                var button = go1.GetComponent<Button>();
+                var button = selectedObject.GetComponent<Button>();
                 if (button != null && button.interactable)
                 {
                     var gameObject = button.gameObject;
                     var transform = gameObject.transform;
-                    var path3 = transform.GetPath();
-                    var path2 = (transform.parent != null ? transform.parent.GetPath() : "<no parent>");
-                    var path1 = (transform.parent != null && transform.parent.parent != null ? transform.parent.parent.GetPath() : "<no parent>");
+                    var selfPath = transform.GetPath();
+                    var parentPath = (transform.parent != null ? transform.parent.GetPath() : "<no parent>");
+                    var grandparentPath = (transform.parent != null && transform.parent.parent != null ? transform.parent.parent.GetPath() : "<no parent>");
             
                     // The grandparent path is written twice. Log parsers that expect four fields
                     // depend on this layout.
-                    var path = $"{path3} | {path2} | {path1} | {path1}";
+                    var path = $"{selfPath} | {parentPath} | {grandparentPath} | {grandparentPath}";
                     ThemisSDKLogger.Log($"{Time.time} [Hover] 触发按钮组件点击 路径 {path}");
                     HotFixEntry.EntryLogger.Info($"[跨境商城|InfoUtility] 按钮组件 路径 {path}");
                     CUIEventManager.OnSendEvents(CUIEvents.CheckClick, gameObject);
@@ -93,19 +93,19 @@ public class MouseHover : MonoBehaviour
             
             // The list is non-empty here, so First() cannot throw. Only the topmost hit is
             // checked, and its parents are not searched.
-            var go2 = rayResults?.First().gameObject;
-            if (go2 != null)
+            var topHitObject = rayResults?.First().gameObject;
+            if (topHitObject != null)
             {
-                var button = go2.GetComponent<Button>();
+                var button = topHitObject.GetComponent<Button>();
                 if (button != null && button.interactable)
                 {
                     var gameObject = button.gameObject;
                     var transform = gameObject.transform;
-                    var path3 = transform.GetPath();
-                    var path2 = (transform.parent != null ? transform.parent.GetPath() : "<no parent>");
-                    var path1 = (transform.parent != null && transform.parent.parent != null ? transform.parent.parent.GetPath() : "<no parent>");
+                    var selfPath = transform.GetPath();
+                    var parentPath = (transform.parent != null ? transform.parent.GetPath() : "<no parent>");
+                    var grandparentPath = (transform.parent != null && transform.parent.parent != null ? transform.parent.parent.GetPath() : "<no parent>");
             
-                    var path = $"{path3} | {path2} | {path1} | {path1}";
+                    var path = $"{selfPath} | {parentPath} | {grandparentPath} | {grandparentPath}";
                     ThemisSDKLogger.Log($"{Time.time} [Hover] 触发按钮组件点击 路径 {path}");
                     HotFixEntry.EntryLogger.Info($"[跨境商城|InfoUtility] 按钮组件 路径 {path}");
                     CUIEventManager.OnSendEvents(CUIEvents.CheckClick, gameObject);
@@ -142,11 +142,11 @@ public class MouseHover : MonoBehaviour
     /// </summary>
     private GameObject CheckButton(GameObject root, GameObject target, out int layer)
     {
-        var content = root.GetComponentInChildren<Button>();
-        if (content != null && content.gameObject == target)
+        var button = root.GetComponentInChildren<Button>();
+        if (button != null && button.gameObject == target)
         {
             layer = 0;
-            return content.gameObject;
+            return button.gameObject;
         }
         else
         {
@@ -155,8 +155,8 @@ public class MouseHover : MonoBehaviour
             layer = 0;
         }
 
-        content = target.GetComponent<Button>();
-        if (content != null)
+        button = target.GetComponent<Button>();
+        if (button != null)
         {
             layer = 1;
             return target;
@@ -165,21 +165,21 @@ public class MouseHover : MonoBehaviour
         var parent = target.transform.parent;
         if (parent != null)
         {
-            content = parent.GetComponent<Button>();
-            if (content != null)
+            button = parent.GetComponent<Button>();
+            if (button != null)
             {
                 layer = 2;
-                return content.gameObject;
+                return button.gameObject;
             }
 
             var grandpa = parent.parent;
             if (grandpa != null)
             {
-                content = grandpa.GetComponent<Button>();
-                if (content != null)
+                button = grandpa.GetComponent<Button>();
+                if (button != null)
                 {
                     layer = 3;
-                    return content.gameObject;
+                    return button.gameObject;
                 }
             }
         }

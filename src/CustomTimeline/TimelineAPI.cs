@@ -29,13 +29,13 @@ namespace CustomTimeline
             // so the per-instance values below must be set on the copy returned by GetBehaviour,
             // not on template.
             var playable = ScriptPlayable<ClipBoundsBehaviour>.Create(graph, template);
-            var doubleClip = playable.GetBehaviour();
+            var behaviour = playable.GetBehaviour();
             // Each CreatePlayable call draws a new id, so rebuilding the graph gives the same clip
             // a different instanceId.
-            doubleClip.instanceId = Game.Util.IDUtil.GenId();
+            behaviour.instanceId = Game.Util.IDUtil.GenId();
             // The clip's signalType and signalArguments replace the template's values.
-            doubleClip.signalType = signalType;
-            doubleClip.signalArguments = signalArguments;
+            behaviour.signalType = signalType;
+            behaviour.signalArguments = signalArguments;
             return playable;
         }
         
