@@ -270,8 +270,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_apiIndex))) = value;
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_apiIndex))) = value;
 		}
 	}
 
@@ -284,8 +284,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_disposeCnt))) = value;
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_disposeCnt))) = value;
 		}
 	}
 
@@ -409,8 +409,8 @@ public class ShaderWarmUp : MonoBehaviour
 		set
 		{
 			// Writes exactly 1 or 0 so the native side sees a canonical bool.
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabLoaded))) = (sbyte)(value ? 1 : 0);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(sbyte*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabLoaded))) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -423,8 +423,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_totalVariants))) = value;
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_totalVariants))) = value;
 		}
 	}
 
@@ -438,8 +438,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_useFull))) = (sbyte)(value ? 1 : 0);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(sbyte*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_useFull))) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -456,8 +456,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabCnt))) = value;
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabCnt))) = value;
 		}
 	}
 
@@ -470,8 +470,8 @@ public class ShaderWarmUp : MonoBehaviour
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((long)value2 + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabStep))) = value;
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*)((long)thisPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShaderWarmUp.NativeFieldInfoPtr_m_PrefabStep))) = value;
 		}
 	}
 }

@@ -130,12 +130,12 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier instead of a raw store
                 // so the native collector tracks the new reference; a plain pointer write could
                 // let the target be collected while still referenced. A null value stores a zero
                 // pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -152,10 +152,10 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Allocates a native copy of the managed string and stores it through the write
                 // barrier, for the same collector reason as the object fields.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_socketName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_socketName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -198,8 +198,8 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_director)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_director)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -224,8 +224,8 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_plotService)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectBehaviour.NativeFieldInfoPtr_plotService)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -75,10 +75,10 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier so the collector keeps the referenced behaviour
                 // alive while the clip holds it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectClip.NativeFieldInfoPtr_template)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectClip.NativeFieldInfoPtr_template)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -109,8 +109,8 @@ namespace CustomTimeline
             
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2) + IL2CPP.il2cpp_field_get_offset(EffectClip.NativeFieldInfoPtr_socketName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + IL2CPP.il2cpp_field_get_offset(EffectClip.NativeFieldInfoPtr_socketName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
