@@ -95,10 +95,10 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
         this._facePanel.AddComponent<CanvasRenderer>();
 
         GameObject titleRow = new GameObject("TitleRow");
-        HorizontalLayoutGroup tr = titleRow.AddComponent<HorizontalLayoutGroup>();
-        tr.childAlignment = TextAnchor.MiddleCenter;
-        tr.childForceExpandWidth = false;
-        tr.spacing = 6f;
+        HorizontalLayoutGroup titleLayout = titleRow.AddComponent<HorizontalLayoutGroup>();
+        titleLayout.childAlignment = TextAnchor.MiddleCenter;
+        titleLayout.childForceExpandWidth = false;
+        titleLayout.spacing = 6f;
         titleRow.AddComponent<LayoutElement>().preferredHeight = 26f;
         titleRow.transform.SetParent(this._facePanel.transform);
 
@@ -213,13 +213,13 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
     public void RefreshFacePresetDropdown()
     {
         if (this._btnFacePresetLoadDropdown == null) return;
-        Dropdown d = this._btnFacePresetLoadDropdown.GetComponent<Dropdown>();
+        Dropdown dropdown = this._btnFacePresetLoadDropdown.GetComponent<Dropdown>();
 
         if (this._faceEditorPresets == null || this._faceEditorPresets.Count <= 0)
         {
             // With no presets the dropdown is cleared and disabled, so it cannot show a stale
             // entry.
-            if (d != null) { d.ClearOptions(); d.enabled = false; }
+            if (dropdown != null) { dropdown.ClearOptions(); dropdown.enabled = false; }
             return;
         }
 
@@ -227,10 +227,10 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
             new Il2CppSystem.Collections.Generic.List<string>();
         for (int i = 0; i < this._faceEditorPresets.Count; i++)
             opts.Add(this._faceEditorPresets[i].name);
-        if (d == null) return;
-        d.ClearOptions();
-        d.AddOptions(opts);
-        d.enabled = true;
+        if (dropdown == null) return;
+        dropdown.ClearOptions();
+        dropdown.AddOptions(opts);
+        dropdown.enabled = true;
     }
 
     public void OnRefreshFacePresets() { this.RefreshFacePresetDropdown(); }
