@@ -166,8 +166,7 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
         {
             // ".ini" is appended before the extension is stripped. A dotted animName therefore
             // keeps its own dot segment, and only the added suffix is removed.
-            string fileName = Path.GetFileNameWithoutExtension(this._faceAnimClips[i].animName + ".ini");
-            opts.Add(fileName);
+            opts.Add(Path.GetFileNameWithoutExtension(this._faceAnimClips[i].animName + ".ini"));
         }
         this._faceEditorDrop.ClearOptions();
         this._faceEditorDrop.AddOptions(opts);
