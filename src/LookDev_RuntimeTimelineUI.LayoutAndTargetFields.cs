@@ -221,7 +221,7 @@ public partial class LookDev_RuntimeTimelineUI : MonoBehaviour
             nint arg1 = value;
             // Non-null results come from the object pool, so repeated reads of the same native
             // array return its pooled wrapper.
-            return (arg1 == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Color>>((IntPtr)arg1);
+            return (arg1 == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Color>>(arg1);
         }
         set
         {
