@@ -524,7 +524,7 @@ public class ShaderVariants : UnityEngine.ScriptableObject
 			unsafe
 			{
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			}
 			Il2CppException.RaiseExceptionIfNecessary(exc);
