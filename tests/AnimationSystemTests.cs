@@ -9,7 +9,7 @@ using RENRAZO.EngineSystem.AnimationSystem;
 using UnityEngine;
 using Xunit;
 
-public unsafe class DraveNia026Tests
+public unsafe class AnimationSystemTests
 {
     private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

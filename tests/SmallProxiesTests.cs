@@ -20,7 +20,7 @@ using Xunit;
 namespace Game.Tests
 {
     // Small proxies over the game's native code, one or two tests for each.
-    public unsafe class SmallPartsTests
+    public unsafe class SmallProxiesTests
     {
         private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
