@@ -31,8 +31,8 @@ public class MaterialPropertiesParameter : VolumeParameter<BlendableProperty[]>
                 // the source entry unchanged.
                 var result = m_CachedResult[i];
                 CopyFrom(result, from[i]);
-                // Returns null when no entry in to has this nameId, and the Lerp lines then throw.
-                var toParam = FindByNameId(to, from[i].nameId);
+                // An entry with no match in to blends with itself and keeps its source values.
+                var toParam = FindByNameId(to, from[i].nameId) ?? from[i];
 
                 result.floatValue = Mathf.Lerp(from[i].floatValue, toParam.floatValue, t);
                 result.colorValue = Color.Lerp(from[i].colorValue, toParam.colorValue, t);

@@ -52,6 +52,9 @@ namespace Game.Tests
 
             param.Interp(from, new[] { Prop("_Rim", 99, 5f, Color.white, Vector4.one) }, 0.25f);
             Assert.Equal((0f, 2f), (param.value[0].floatValue, param.value[1].floatValue));
+
+            param.Interp(from, new[] { Prop("_Gloss", 9, 9f, Color.white, Vector4.one), Prop("_Rim", 8, 3f, Color.black, Vector4.one) }, 0.5f);
+            Assert.Equal((0f, 2f), (param.value[0].floatValue, param.value[1].floatValue));
         }
 
         [Fact]
