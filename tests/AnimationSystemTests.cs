@@ -195,4 +195,16 @@ public unsafe class AnimationSystemTests
         Assert.Equal(timer.Pointer, constructed);
         Assert.Equal(2.5, timer.totalTime);
     }
+
+    [Fact]
+    public void VFXUtility_AsksTheNativeSideForAnEffectsDuration()
+    {
+        IntPtr asked = IntPtr.Zero;
+        var classPtr = IL2CPP.GetIl2CppClass("RalroVel.dll", "DraveNia.AnimXFX", "VFXUtility");
+        NativeRuntime.Register(IL2CPP.GetIl2CppMethod(classPtr, false, "GetVfxDuration", "System.Double", "UnityEngine.GameObject"), (self, args) => { asked = args[0]; return NativeRuntime.Box(1.5); });
+        var fx = new GameObject("Burst");
+
+        Assert.Equal(1.5, fx.GetVfxDuration());
+        Assert.Equal(fx.Pointer, asked);
+    }
 }

@@ -263,6 +263,15 @@ namespace DraveNia.AnimXFX
         private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_MinMaxCurve_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_AnimationCurve_0;
 
+        static VFXUtility()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("RalroVel.dll", "DraveNia.AnimXFX", "VFXUtility");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetVfxDuration_Public_Static_Double_GameObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetVfxDuration", "System.Double", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMaxValue", "System.Single", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_AnimationCurve_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMaxValue", "System.Single", "UnityEngine.AnimationCurve");
+        }
+
         // 静的メソッド
         [CallerCount(1), CachedScanResults(RefRangeStart = 650587, RefRangeEnd = 650588, XrefRangeStart = 650580, XrefRangeEnd = 650587, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe double GetVfxDuration(this GameObject fx)
