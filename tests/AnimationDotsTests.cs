@@ -189,11 +189,11 @@ namespace Game.Tests
 
             Assert.Equal(0b101u << 8, job.flags.Data);
             Assert.Equal(5, job.meshAndSockets[0].boundTransformIndex);
-            Assert.Equal(new[] { 1f, 0f, 0f, 0f }, Enumerable.Range(0, 4).Select(i => job.vertexAreaScaleArray[i]));
+            Assert.Equal(new[] { 1f, 1f, 0f, 0f }, Enumerable.Range(0, 4).Select(i => job.vertexAreaScaleArray[i]));
             Assert.Equal(new[] { 1, -1, 1, -1 }, Enumerable.Range(0, 4).Select(i => job.indexArray[i]));
             Assert.True(job.meshAndSockets[1].meshStreamReady);
-            Assert.Equal(new[] { 7 }, job.meshIdLoadPending.ToArray());
-            Assert.Equal(new[] { 7 }, job.matIdLoadPending.ToArray());
+            Assert.Equal(new[] { 1 }, job.meshIdLoadPending.ToArray());
+            Assert.Equal(new[] { 1 }, job.matIdLoadPending.ToArray());
             Assert.Equal(1, Assert.Single(RenderingManager.matReferenceList).materialId);
             Assert.Equal(1, RenderingManager.Instance.meshIdArray[0]);
 
@@ -201,6 +201,34 @@ namespace Game.Tests
 
             Assert.Empty(RenderingManager.meshReferenceList);
             Assert.Empty(RenderingManager.matReferenceList);
+        }
+
+        // At default LOD 1 every material of every level has two area-scale slots, and a renderer with an
+        // empty bound is skipped while the renderers after it still get their entries.
+        [Fact]
+        public void VisibilityJobFillsTheTablesOfASecondLodPastAnEmptyRenderer()
+        {
+            RenderingManager.Instance = new RenderingManager(100);
+            var job = NewInstance(new MainThreadData { avatarCount = 2, lodCount = 2, defaultLod = 1 },
+                new OptimizeAvatar { matCount = 1, nearLod = 255, farLod = 1 },
+                new OptimizeAvatar { validRendererCount = 2, meshCount = 2, matOffset = 1, matCount = 2, nearLod = 0, farLod = 255 });
+            job.meshAndSockets = new NativeArrayPtr<MeshSockets>(2, Allocator.Persistent);
+            for (int i = 0; i < 2; i++)
+            {
+                job.meshAndSockets[i].mesh = 1;
+                job.meshAndSockets[i].mat = 1;
+            }
+            job.meshAndSockets[1].skinMeshRendererIndex = 1;
+            job.meshAndSockets[1].bounds = new Bounds(Vector3.zero, new Vector3(2, 1, 3));
+            job.avatarMeshList = new UnsafeList<AvatarMesh>(2, Allocator.Persistent);
+            job.avatarMeshList.Add(new AvatarMesh());
+            job.avatarMeshList.Add(new AvatarMesh());
+
+            job.Execute();
+
+            Assert.Equal(new[] { 1f, 1f, 1f, 1f, 1f, 0f }, Enumerable.Range(0, 6).Select(i => job.vertexAreaScaleArray[i]));
+            Assert.Equal(new[] { 0, 1, -1, 2 }, Enumerable.Range(0, 4).Select(i => job.indexArray[i]));
+            Assert.Equal(1, RenderingManager.Instance.meshIdArray[1]);
         }
 
         // Evaluate places the bounds in the world, stores the far threshold as a squared distance, and

@@ -72,7 +72,7 @@ namespace AnimationDots
            }
 
            meshReferenceList.Add(meshRef);
-           meshIdLoadPending.Add(this.instanceId);
+           meshIdLoadPending.Add(meshAndSocketIndex);
         }
 
         public void AddMatIdToLoadPending(int meshAndSocketIndex, List<MaterialRef> matReferenceList, int animatedIndex)
@@ -88,7 +88,7 @@ namespace AnimationDots
                this.meshAndSockets[meshAndSocketIndex].materialStreamReady = true;
            }
            matReferenceList.Add(matRef);
-           this.matIdLoadPending.Add(this.instanceId);
+           this.matIdLoadPending.Add(meshAndSocketIndex);
         }
 
         public void EnableShadow(bool isOn, int splitIndex)
@@ -256,8 +256,7 @@ namespace AnimationDots
                 for (int j = avatar.matOffset * (defaultLodLevel + 1); j < (avatar.matOffset + avatar.matCount) * (defaultLodLevel + 1); j++)
                 {
                     var vertexAreaScale = this.vertexAreaScaleArray[j];
-                    var lod = j - avatar.matOffset * (defaultLodLevel + 1);
-                    this.vertexAreaScaleArray[(avatar.matOffset + avatar.matCount) * lod + j] =
+                    this.vertexAreaScaleArray[j] =
                         GetLargestAreaScale(vertexAreaScale, vertexAreaScale, vertexAreaScale);
                 }
             }
@@ -367,10 +366,10 @@ namespace AnimationDots
                     }
                     
                     float area = 0;
-                    // A zero-sized bound returns from Execute entirely, skipping the remaining
-                    // meshes, CopyMeshMatIdList and the mesh and material data calls.
+                    // A zero-sized bound skips the rest of this mesh, so its area scale and material
+                    // entry stay empty.
                     if (meshAndSocket.bounds.size == Vector3.zero)
-                        return;
+                        continue;
                     // The area is that of the face opposite the longest axis; for a size of (2, 1,
                     // 3), z is longest and the area is 2 * 1 = 2.
                     var maxScale = Mathf.Max(meshAndSocket.bounds.size.x, meshAndSocket.bounds.size.y,
@@ -404,6 +403,7 @@ namespace AnimationDots
                 this.indexArray[this.mainThreadData.Value.avatarCount + avatarMesh.matIndex + ids.y] = (defaultLod + 1) * (ids.y + avatarMesh.matIndex);
 
             }
+            indexArrays.Dispose();
             
            CopyMeshMatIdList(defaultLod);
             
@@ -490,8 +490,8 @@ namespace AnimationDots
                     }
                     
                     RenderingManager.meshReferenceList.Add(meshRef);
-                    // Pushes the meshAndSockets index here, while AddMeshIdToLoadPending pushes
-                    // instanceId.
+                    // Pushes the meshAndSockets index, as AddMeshIdToLoadPending does; RequestPending
+                    // reads the entries back as indices.
                     meshIdLoadPending.Add(i);
                 }
             }
