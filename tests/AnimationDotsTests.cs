@@ -243,8 +243,7 @@ namespace Game.Tests
             job.streamingBoundsArray = new NativeArrayPtr<Bounds>(2, Allocator.Persistent);
             job.worldMatrixArray = new UnsafeListPtr<float4x4>(Allocator.Persistent);
             job.worldMatrixArray.Add(float4x4.Translate(new float3(10, 0, 0)));
-            job.lodDistanceThresolds = new NativeArrayPtr<float>(256, Allocator.Persistent);
-            job.lodDistanceThresolds[1] = 100f;
+            job.lodDistanceThresolds = Array(0f, 100f);
             job.lightProbePosition = Ptr(new Vector3(0, 0, 5));
 
             job.Evaluate(1f);
@@ -256,6 +255,29 @@ namespace Game.Tests
             job.lightProbePosition.Data = new Vector3(0, 0, 20);
             job.Evaluate(1f);
 
+            Assert.Equal(1, job.pendingDefaultLod);
+        }
+
+        // From the farthest of three LODs, an instance moves in one level only, to the level whose own
+        // squared threshold it is past.
+        [Fact]
+        public void VisibilityJobStepsInFromTheFarthestLodOneLevelAtATime()
+        {
+            NativeRuntime.Register<UnsafeListPtr<float4x4>>(UnsafeListPtrPtr, (self, args) => (IntPtr)ListOf<float4x4>(self).Ptr);
+            var job = NewInstance(new MainThreadData { avatarCount = 1, defaultLod = 2 },
+                new OptimizeAvatar { nearLod = 255, farLod = 1 },
+                new OptimizeAvatar { nearLod = 0, farLod = 2, bounds = new Bounds(new Vector3(20, 0, 0), Vector3.one) },
+                new OptimizeAvatar { nearLod = 1, farLod = 255 });
+            job.streamingBoundsArray = new NativeArrayPtr<Bounds>(3, Allocator.Persistent);
+            job.worldMatrixArray = new UnsafeListPtr<float4x4>(Allocator.Persistent);
+            job.worldMatrixArray.Add(float4x4.identity);
+            // The last entry lies past the chain; the level walk must not read it.
+            job.lodDistanceThresolds = Array(0f, 100f, 0f, 1000f);
+            job.lightProbePosition = Ptr(new Vector3(10, 10, 0));
+
+            job.Evaluate(1f);
+
+            Assert.Equal(400f, job.lodDistanceThresolds[2], 3);
             Assert.Equal(1, job.pendingDefaultLod);
         }
 

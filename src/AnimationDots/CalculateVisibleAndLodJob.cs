@@ -623,21 +623,27 @@ namespace AnimationDots
         public void UpdateLodThresolds()
         {
             ref var avatar = ref this.avatarLodLevels[mainThreadData.Value.defaultLod];
-            ref var farLod = ref this.avatarLodLevels[avatar.farLod];
-
-            Bounds bounds = farLod.bounds;
-            bounds.center += worldBound.center;
-            float farSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //sqrDistance of Far
-            // Subtracting twice the center negates it, mirroring the far bound to the opposite
-            // side of the origin.
-            bounds.center -= 2.0f * bounds.center;
-
-            float maxSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //max sqrDistance
-            // The far threshold is written only when the near one changed.
-            if (lodDistanceThresolds[mainThreadData.Value.defaultLod] != farSqrDistance)
+            // 255 ends the chain: the farthest LOD has no far level to measure against.
+            if (avatar.farLod != 255)
             {
-                lodDistanceThresolds[mainThreadData.Value.defaultLod] = farSqrDistance;
-                lodDistanceThresolds[farLod.farLod] = maxSqrDistance;
+                ref var farLod = ref this.avatarLodLevels[avatar.farLod];
+
+                Bounds bounds = farLod.bounds;
+                bounds.center += worldBound.center;
+                float farSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //sqrDistance of Far
+                // Subtracting twice the center negates it, mirroring the far bound to the opposite
+                // side of the origin.
+                bounds.center -= 2.0f * bounds.center;
+
+                float maxSqrDistance = (worldBound.min - bounds.max).sqrMagnitude; //max sqrDistance
+                // The far threshold is written only when the near one changed, and only where the
+                // far level has a level beyond it.
+                if (lodDistanceThresolds[mainThreadData.Value.defaultLod] != farSqrDistance)
+                {
+                    lodDistanceThresolds[mainThreadData.Value.defaultLod] = farSqrDistance;
+                    if (farLod.farLod != 255)
+                        lodDistanceThresolds[farLod.farLod] = maxSqrDistance;
+                }
             }
 
             if (mainThreadData.Value.defaultLod > 0)
@@ -687,9 +693,9 @@ namespace AnimationDots
                     while (newLod != 255)
                     {
                         avatar = ref avatarLodLevels[newLod];
-                        // Thresholds are read at offset defaultLod - newLod from the current LOD's
-                        // entry, so moving to a nearer LOD reads entries after it.
-                        if (avatar.nearLod == 255 || sqrDistance >= lodDistanceThresoldsPtr[-newLod + defaultLod])
+                        // The pointer sits at the current LOD's entry, so newLod's own entry, its
+                        // near bound, is newLod - defaultLod away; its far bound is the one after.
+                        if (avatar.nearLod == 255 || sqrDistance >= lodDistanceThresoldsPtr[newLod - defaultLod])
                             break;
 
                         newLod = avatar.nearLod;
@@ -713,7 +719,7 @@ namespace AnimationDots
                     while (newLod != 255)
                     {
                         avatar = ref avatarLodLevels[newLod];
-                        if (avatar.farLod == 255 || sqrDistance < lodDistanceThresoldsPtr[-newLod + defaultLod])
+                        if (avatar.farLod == 255 || sqrDistance < lodDistanceThresoldsPtr[newLod - defaultLod + 1])
                             break;
 
                         newLod = avatar.farLod;
